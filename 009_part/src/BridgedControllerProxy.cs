@@ -1,0 +1,373 @@
+/*
+ * Exposes a native IL2CPP controller object to managed code through Il2CppInterop. Each property
+ * and method of BridgedControllerProxy forwards to one native method by calling
+ * il2cpp_runtime_invoke on the wrapper's own pointer. Every call first checks that the wrapper
+ * still points at a native object, then turns any native exception into a managed one before it
+ * reads the result. Results come back in three ways: value types are unboxed and copied, strings
+ * are converted to managed strings, and object results become pool wrappers or null.
+ */
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Rewired;
+using System;
+
+public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
+{
+
+    // Nested Types
+    #region Nested Types
+
+    public partial class BridgedControllerProxy : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Each read makes a fresh native call and unboxes an Int32; nothing is cached on the
+        /// managed side.
+        /// </summary>
+        public virtual Int32 rewiredId
+        {
+            get
+            {
+                // The returned pointer is discarded. The call only acts as a guard that throws
+                // before any native invoke when this wrapper has no native object.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // ___exc starts at zero, and il2cpp_runtime_invoke sets it to the native exception
+                // object if the callee throws; zero after the call means success.
+                nint ___exc = default;
+                // A null argument array fits a getter with no parameters. For an Int32 return, the
+                // runtime hands back a pointer to a boxed object, not the raw value.
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                // This has to run before the result is touched, because when the native call
+                // threw, ___0 is not a usable boxed value.
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // il2cpp_object_unbox points at the value inside the box, and dereferencing it
+                // copies the 4-byte integer out; a box holding 3 returns 3.
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        /// <summary>
+        /// Follows the same invoke, check and unbox steps as rewiredId, against a different native
+        /// method-info pointer.
+        /// </summary>
+        public virtual Int32 inputManagerId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        public virtual String name
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // Builds a separate managed System.String from the native string pointer; the
+                // native string is not kept by this wrapper.
+                return IL2CPP.Il2CppStringToManaged(___0);
+            }
+        }
+
+        public virtual Il2CppSystem.Nullable<Int64> systemId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // The boxed result is not unboxed here. Its pointer is wrapped in a new
+                // Il2CppSystem.Nullable<Int64>, so callers read presence and value through that
+                // wrapper.
+                return new Il2CppSystem.Nullable<Int64>(___0);
+            }
+        }
+
+        public virtual Int32 unityId
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                // Same Int32 route as rewiredId; only the native method-info pointer differs.
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        public virtual Controller.Extension extension
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                Controller.Extension ___result;
+                // ___0_gen holds the same pointer and is used only for the pool lookup below.
+                var ___0_gen = ___0;
+                // A zero pointer means the native getter returned null, so null is returned and
+                // the pool is never consulted.
+                if (___0 == 0)
+                {
+                    ___result = null;
+                }
+                else
+                {
+                    // Il2CppObjectPool.Get supplies a managed Controller.Extension wrapper for the
+                    // non-zero native pointer.
+                    ___result = Il2CppObjectPool.Get<Controller.Extension>(___0_gen);
+                }
+                return ___result;
+            }
+        }
+
+        public virtual Il2CppSystem.Guid instanceGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // Guid is a 16-byte struct; dereferencing the unbox pointer copies all of it, so
+                // the returned value does not depend on the box.
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        public virtual Il2CppSystem.Guid persistentGuid
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // Unboxed and copied the same way as instanceGuid, from a separate native getter.
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        /// <summary>
+        /// Unlike the members above, this property is not virtual. It binds to its own native
+        /// getter and converts the string the same way as name.
+        /// </summary>
+        public String HardwareName
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ySlbfRuWQOfPgBnTlmbwAkehRzqrb_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                return IL2CPP.Il2CppStringToManaged(___0);
+            }
+        }
+
+        /// <summary>
+        /// Non-virtual like HardwareName, and uses the same string conversion, reading from a
+        /// different native getter.
+        /// </summary>
+        public String HardwareIdentifier
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tZVewgRHEDddjruCjdcGsLoRycwV_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                return IL2CPP.Il2CppStringToManaged(___0);
+            }
+        }
+
+        public Boolean IsConnected3
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ___exc = default;
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_skFlaoIklCBippdfmmEMXGZoBiEDA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                Il2CppException.RaiseExceptionIfNecessary(___exc);
+                // The box is read as a one-byte Boolean; a native true comes back as true.
+                return *(Boolean*)IL2CPP.il2cpp_object_unbox(___0);
+            }
+        }
+
+        // Methods
+        public virtual void StopVibration()
+        {
+            // Void methods ignore the pointer that il2cpp_runtime_invoke returns; only the
+            // exception check after the call matters.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public virtual void Update()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // Takes no arguments. Its only visible effect in this wrapper is an Il2CppException
+            // thrown when the native method fails.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public void ResetBridgeState()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // No arguments and no result, so this gives nothing back to the caller apart from a
+            // possible exception.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JiWviFcDkPiYGTgxqGbtjZcHdfnu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public void ClearCachedData()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // Same argument-free void call pattern as ResetBridgeState, against its own native
+            // method.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AyaRMUdEcIpVwYBpwuWAnxukPOpG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public virtual void FillData(ControllerDataUpdater dataUpdater)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // There is one slot because the native method takes exactly one parameter. stackalloc
+            // keeps the pointer array on the stack only for the duration of this call.
+            var __params = stackalloc void*[1];
+            // The plain Il2CppObjectBaseToPtr is used, not the NotNull form, so a null dataUpdater
+            // goes in as a zero pointer instead of throwing here. A reference-type argument is
+            // passed as its object pointer, with no boxing.
+            __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
+            // The params array replaces the null argument array used by the parameterless members;
+            // the native side reads dataUpdater from slot 0.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public BridgedControllerHWInfo GetHardwareInfo()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPIcvJAqyPMgGfGoNMIJwLpnAGreb_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+            BridgedControllerHWInfo ___result;
+            var ___0_gen = ___0;
+            // Maps a zero native result to null, so callers must handle a missing
+            // BridgedControllerHWInfo.
+            if (___0 == 0)
+            {
+                ___result = null;
+            }
+            else
+            {
+                // Wraps a non-zero result in a pooled BridgedControllerHWInfo wrapper of the
+                // requested type.
+                ___result = Il2CppObjectPool.Get<BridgedControllerHWInfo>(___0_gen);
+            }
+            return ___result;
+        }
+
+        public virtual BridgedController ToBridgedController()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+            BridgedController ___result;
+            var ___0_gen = ___0;
+            // As with GetHardwareInfo, a null native result returns null rather than an empty
+            // BridgedController.
+            if (___0 == 0)
+            {
+                ___result = null;
+            }
+            else
+            {
+                // The pool yields the managed BridgedController wrapper that matches this native
+                // pointer.
+                ___result = Il2CppObjectPool.Get<BridgedController>(___0_gen);
+            }
+            return ___result;
+        }
+
+        public virtual ControllerDisconnectedEventArgs ToControllerDisconnectedEventArgs()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+            ControllerDisconnectedEventArgs ___result;
+            var ___0_gen = ___0;
+            // A zero pointer from the native method gives a null ControllerDisconnectedEventArgs.
+            if (___0 == 0)
+            {
+                ___result = null;
+            }
+            else
+            {
+                // A non-zero pointer is turned into a ControllerDisconnectedEventArgs wrapper
+                // through the pool.
+                ___result = Il2CppObjectPool.Get<ControllerDisconnectedEventArgs>(___0_gen);
+            }
+            return ___result;
+        }
+
+        public void RefreshState()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // Calls a parameterless void native method. Any exception it raises surfaces through
+            // the next line.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PnFVZbrCbPcduIhDvSzaMJouiwGWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public Boolean IsSupported()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kVszEwPAcgDsnfgqFuvjDuVnEqGu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+            // The Boolean result is unboxed and copied the same way as IsConnected3.
+            return *(Boolean*)IL2CPP.il2cpp_object_unbox(___0);
+        }
+
+        public void Initialize4()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // Same parameterless void invoke as RefreshState, against a different native method.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PdiqkPfJhpkJGKJEbBaUFPwCRqjh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+
+        public void Release()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ___exc = default;
+            // Like the other void calls, the invoke's return pointer is ignored, and only an
+            // exception reported in ___exc reaches the caller.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dtTtCSwAmbAYpGUPJpTzpbEbhzNvA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            Il2CppException.RaiseExceptionIfNecessary(___exc);
+        }
+    }
+
+    #endregion
+}

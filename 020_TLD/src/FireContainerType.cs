@@ -1,0 +1,9 @@
+/// <summary>
+/// Fire container kinds; WoodStoveOrCampfire is a single value, 2.
+/// </summary>
+public enum FireContainerType
+{
+    Forge,
+    SteamTrainFireBox,
+    WoodStoveOrCampfire
+}

@@ -1,0 +1,11 @@
+/*
+ * An empty component with no state or logic that marks a depot.
+ */
+using TLD.PDID.Tags;
+using UnityEngine;
+
+namespace TLD.SteamTrain;
+
+public class TrainDepot : MonoBehaviour
+{
+}
