@@ -47,7 +47,7 @@ public class ITrialProvider : Il2CppObjectBase
 		ITrialProvider.NativeMethodInfoPtr_TrialModeActive_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITrialProvider>.NativeClassPtr, 100663304);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void Initialize()
 	{
 		// Makes a null wrapper fail here, before any native call is made.
@@ -61,7 +61,7 @@ public class ITrialProvider : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void Shutdown()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -70,7 +70,7 @@ public class ITrialProvider : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -79,7 +79,7 @@ public class ITrialProvider : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual float GetTrialRemainingSeconds()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -93,7 +93,7 @@ public class ITrialProvider : Il2CppObjectBase
 		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void PurchaseFullGame()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -102,7 +102,7 @@ public class ITrialProvider : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
-	[Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual bool TrialModeActive()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
