@@ -244,6 +244,23 @@ public static unsafe class NativeRuntime
         }
     }
 
+    private static readonly Dictionary<IntPtr, Dictionary<string, object>> States = new();
+
+    /// <summary>Managed state that a stand-in keeps for a native object (it outlives the proxy, which the pool may recreate).</summary>
+    public static T Get<T>(IntPtr obj, string key, T fallback = default)
+    {
+        lock (Lock) return States.TryGetValue(obj, out var d) && d.TryGetValue(key, out object v) ? (T)v : fallback;
+    }
+
+    public static void Set(IntPtr obj, string key, object value)
+    {
+        lock (Lock)
+        {
+            if (!States.TryGetValue(obj, out var d)) States[obj] = d = new Dictionary<string, object>();
+            d[key] = value;
+        }
+    }
+
     public static IntPtr Box(NativeClass c, void* data, int size)
     {
         IntPtr o = NewObject(c, size);

@@ -1,0 +1,229 @@
+// Stand-in for the Unity engine's core object model (UnityEngine.CoreModule) as Il2CppInterop exposes
+// it: proxies over the in-memory runtime; state a stand-in keeps lives with the native object
+// (NativeRuntime.Get/Set). Called members only.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace UnityEngine;
+
+public class Object : Il2CppSystem.Object
+{
+    static Object()
+    {
+        Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+    }
+
+    public Object(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Object() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
+    {
+    }
+
+    public string name
+    {
+        get => NativeRuntime.Get<string>(Pointer, "name");
+        set => NativeRuntime.Set(Pointer, "name", value);
+    }
+
+    public static void Destroy(Object obj)
+    {
+        if (obj != null) NativeRuntime.Destroy(obj.Pointer);
+    }
+
+    public static void DontDestroyOnLoad(Object target)
+    {
+    }
+
+    public static bool operator ==(Object x, Object y) => x?.IsAlive() == y?.IsAlive() && (x is null || x.Pointer == y.Pointer);
+
+    public static bool operator !=(Object x, Object y) => !(x == y);
+
+    public static implicit operator bool(Object exists) => exists is not null && exists.IsAlive();
+
+    private bool IsAlive() => NativeRuntime.IsObject(Pointer);
+
+    public override bool Equals(object other) => other is Object o && o == this;
+
+    public override int GetHashCode() => Pointer.GetHashCode();
+}
+
+public class Component : Object
+{
+    static Component()
+    {
+        Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
+    }
+
+    public Component(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public GameObject gameObject => Il2CppObjectPool.Get<GameObject>(NativeRuntime.Get<IntPtr>(Pointer, "gameObject"));
+
+    public Transform transform => gameObject?.transform;
+
+    public T GetComponent<T>() where T : Il2CppObjectBase => gameObject?.GetComponent<T>();
+}
+
+public class Behaviour : Component
+{
+    static Behaviour()
+    {
+        Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
+    }
+
+    public Behaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public bool enabled
+    {
+        get => NativeRuntime.Get(Pointer, "enabled", true);
+        set => NativeRuntime.Set(Pointer, "enabled", value);
+    }
+}
+
+public class MonoBehaviour : Behaviour
+{
+    static MonoBehaviour()
+    {
+        Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+    }
+
+    public MonoBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class ScriptableObject : Object
+{
+    static ScriptableObject()
+    {
+        Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject");
+    }
+
+    public ScriptableObject(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class Transform : Component
+{
+    static Transform()
+    {
+        Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+    }
+
+    public Transform(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Transform parent
+    {
+        get => Il2CppObjectPool.Get<Transform>(NativeRuntime.Get<IntPtr>(Pointer, "parent"));
+        set => NativeRuntime.Set(Pointer, "parent", IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public Vector3 position
+    {
+        get => NativeRuntime.Get<Vector3>(Pointer, "position");
+        set => NativeRuntime.Set(Pointer, "position", value);
+    }
+}
+
+/// <summary>A game object holds its components; each component knows its game object.</summary>
+public sealed class GameObject : Object
+{
+    static GameObject()
+    {
+        Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+    }
+
+    public GameObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public GameObject(string name) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+    {
+        this.name = name;
+        AddComponent<Transform>();
+    }
+
+    private List<IntPtr> Components => NativeRuntime.Get<List<IntPtr>>(Pointer, "components") ?? Init();
+
+    private List<IntPtr> Init()
+    {
+        var list = new List<IntPtr>();
+        NativeRuntime.Set(Pointer, "components", list);
+        return list;
+    }
+
+    public Transform transform => GetComponent<Transform>();
+
+    public bool activeSelf => NativeRuntime.Get(Pointer, "active", true);
+
+    public bool activeInHierarchy => activeSelf && (transform?.parent?.gameObject?.activeInHierarchy ?? true);
+
+    public void SetActive(bool value) => NativeRuntime.Set(Pointer, "active", value);
+
+    public T AddComponent<T>() where T : Il2CppObjectBase
+    {
+        IntPtr p = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        NativeRuntime.Set(p, "gameObject", Pointer);
+        Components.Add(p);
+        return Il2CppObjectPool.Get<T>(p);
+    }
+
+    public T GetComponent<T>() where T : Il2CppObjectBase
+    {
+        NativeClass c = NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr);
+        foreach (IntPtr p in Components)
+            if (NativeRuntime.ClassOfObject(p)?.IsAssignableTo(c) == true) return Il2CppObjectPool.Get<T>(p);
+        return null;
+    }
+
+    public Il2CppArrayBase<T> GetComponents<T>() where T : Il2CppObjectBase
+    {
+        NativeClass c = NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr);
+        var found = new List<T>();
+        foreach (IntPtr p in Components)
+            if (NativeRuntime.ClassOfObject(p)?.IsAssignableTo(c) == true) found.Add(Il2CppObjectPool.Get<T>(p));
+        return new Il2CppReferenceArray<T>(found.ToArray());
+    }
+}
+
+public static class Resources
+{
+    /// <summary>Finds every live object the runtime made whose class is T's or derives from it.</summary>
+    public static Il2CppArrayBase<T> FindObjectsOfTypeAll<T>() where T : Object
+    {
+        var found = new List<T>();
+        foreach (IntPtr p in NativeRuntime.ObjectsOf(NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr)))
+            found.Add(Il2CppObjectPool.Get<T>(p));
+        return new Il2CppReferenceArray<T>(found.ToArray());
+    }
+}
+
+public enum LogType
+{
+    Error,
+    Assert,
+    Warning,
+    Log,
+    Exception
+}
+
+public static class Debug
+{
+    public static void Log(object message) => Console.WriteLine(message);
+
+    public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
+
+    public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
+}

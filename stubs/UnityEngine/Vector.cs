@@ -1,0 +1,67 @@
+// Stand-in for the Unity engine's value types (UnityEngine.CoreModule): blittable structs with the
+// called members only.
+using System;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine;
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Vector2
+{
+    public float x, y;
+
+    public Vector2(float x, float y)
+    {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Vector3
+{
+    public float x, y, z;
+
+    public Vector3(float x, float y, float z)
+    {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+    }
+
+    public static Vector3 zero => default;
+
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+    public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+
+    public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Vector4
+{
+    public float x, y, z, w;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Quaternion
+{
+    public float x, y, z, w;
+
+    public static Quaternion identity => new Quaternion { w = 1 };
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Color
+{
+    public float r, g, b, a;
+
+    public Color(float r, float g, float b, float a = 1)
+    {
+        this.r = r;
+        this.g = g;
+        this.b = b;
+        this.a = a;
+    }
+}
