@@ -3,7 +3,7 @@
  * write to the Unity console only in debug builds, prefixing each message with the calling
  * method's name.
  */
-using System.Diagnostics;
+using Debug = UnityEngine.Debug;
 using UnityEngine;
 
 public class UniumComponent : MonoBehaviour {

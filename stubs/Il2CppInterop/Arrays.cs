@@ -98,7 +98,7 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanage
     {
     }
 
-    public Il2CppStructArray(T[] managedArray) : this(managedArray.Length)
+    public Il2CppStructArray(T[] managedArray) : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
     }
@@ -122,7 +122,7 @@ public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2Cp
     {
     }
 
-    public Il2CppReferenceArray(T[] managedArray) : this(managedArray.Length)
+    public Il2CppReferenceArray(T[] managedArray) : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
     }
@@ -150,7 +150,7 @@ public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
     }
 
-    public Il2CppStringArray(string[] managedArray) : this(managedArray.Length)
+    public Il2CppStringArray(string[] managedArray) : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
     }

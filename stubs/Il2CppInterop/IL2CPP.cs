@@ -30,7 +30,7 @@ public static unsafe class IL2CPP
     {
         NativeField f = NativeRuntime.FieldOf(field);
         if (f == null) return;
-        int size = f.IsReference ? IntPtr.Size : f.Size;
+        int size = f.IsReference ? IntPtr.Size : f.ValueSize;
         Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
     }
 
@@ -42,7 +42,7 @@ public static unsafe class IL2CPP
         if (f.IsReference || value == null || NativeRuntime.IsObject((IntPtr)value))
             *(IntPtr*)f.StaticData = (IntPtr)value;
         else
-            Buffer.MemoryCopy(value, (void*)f.StaticData, f.Size, f.Size);
+            Buffer.MemoryCopy(value, (void*)f.StaticData, f.ValueSize, f.ValueSize);
     }
 
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => *(IntPtr*)targetAddress = gcObj;

@@ -43,6 +43,8 @@ public sealed class NativeField
     public NativeClass Class;
     public string Name;
     public int Offset, Size;
+    /// <summary>Bytes of the value itself (Size is its slot); what a static get/set copies.</summary>
+    public int ValueSize = 8;
     public bool IsReference;
     public IntPtr StaticData;
 }
@@ -64,7 +66,7 @@ public static unsafe class NativeRuntime
     private static readonly Dictionary<IntPtr, NativeField> FieldsByHandle = new();
     private static readonly Dictionary<IntPtr, NativeMethod> Methods = new();
     private static readonly Dictionary<string, NativeMethod> MethodsByKey = new();
-    private static readonly Dictionary<string, NativeBody> Bodies = new();
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, NativeBody> Bodies = new(); // tests register bodies in parallel
     private static readonly List<IntPtr> LiveObjects = new();
     private static readonly HashSet<IntPtr> ObjectSet = new();
     public static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(1024);
@@ -156,6 +158,7 @@ public static unsafe class NativeRuntime
             if (ft != null)
             {
                 f.IsReference = !ft.IsValueType;
+                f.ValueSize = SizeOf(ft);
                 f.Size = Math.Max(16, (SizeOf(ft) + 15) / 16 * 16);
             }
             f.Offset = StartOffset(c);

@@ -99,6 +99,10 @@ public class MonoBehaviour : Behaviour
     public MonoBehaviour(IntPtr pointer) : base(pointer)
     {
     }
+
+    public MonoBehaviour() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+    {
+    }
 }
 
 public class ScriptableObject : Object
@@ -221,6 +225,9 @@ public enum LogType
 
 public static class Debug
 {
+    /// <summary>The game runs as a release (non-development) player build.</summary>
+    public static bool isDebugBuild => false;
+
     public static void Log(object message) => Console.WriteLine(message);
 
     public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
