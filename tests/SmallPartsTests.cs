@@ -79,6 +79,18 @@ public unsafe class SmallPartsTests
     }
 
     [Fact]
+    public void TB_Highlight_TogglesObjectAndRendererTogether_SkipsDestroyedObject()
+    {
+        var go = new UnityEngine.GameObject("highlight");
+        var h = new Highlight { highlightObject = go, highlightRend = go.AddComponent<UnityEngine.MeshRenderer>() };
+        h.Disable();
+        Assert.False(go.activeSelf || h.highlightRend.enabled);
+        UnityEngine.Object.Destroy(go);
+        h.Enable();
+        Assert.False(go.activeSelf || h.highlightRend.enabled);
+    }
+
+    [Fact]
     public void SuperSplines_SplineNode_FieldsReferenceAndMethods()
     {
         var spline = new Spline(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Spline>.NativeClassPtr));
