@@ -31,14 +31,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			}
 		}
 
-		public unsafe NativeInputDevice.DeviceSnapshot Snapshot
+		public unsafe DeviceSnapshot Snapshot
 		{
 			get
 			{
 				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LrCZRoNqAUYDfOSYyEbNgdZpHZYS));
 				// il2cpp_value_box copies the field into a new boxed native object, so the
 				// returned wrapper does not refer to the field itself. There is no setter.
-				return new NativeInputDevice.DeviceSnapshot(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeInputDevice.DeviceSnapshot>.NativeClassPtr, val));
+				return new DeviceSnapshot(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DeviceSnapshot>.NativeClassPtr, val));
 			}
 		}
 

@@ -205,13 +205,13 @@ public abstract partial class BaseInteropObject : Object
     /// Taking the local's address requires DeviceState to be an unmanaged value type, so each read
     /// returns a snapshot copy rather than a live view of native memory.
     /// </summary>
-    public unsafe static BaseInteropObject.DeviceState CurrentState
+    public unsafe static DeviceState CurrentState
 	{
 		get
 		{
 			// The local is left uninitialized on purpose, because the native call below overwrites
 			// all of it.
-			BaseInteropObject.DeviceState result;
+			DeviceState result;
 			// The runtime copies the whole DeviceState struct into the local. Two reads made at
 			// different times can differ if the native side updates the field in between.
 			IL2CPP.il2cpp_field_static_get_value(BaseInteropObject.NativeFieldInfoPtr_sXSafLaSoydwzoXSWQQauZEAOzUN, (void*)(&result));

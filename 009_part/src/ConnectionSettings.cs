@@ -110,7 +110,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 		/// Follows the same reference-return steps as FirstItem. Callers must handle null, because
 		/// a zero native result comes back as null rather than raising an error.
 		/// </summary>
-		public virtual global::DocumentNode CurrentState
+		public virtual DocumentNode CurrentState
 		{
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get
@@ -122,7 +122,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::System.IntPtr* ptr = null;
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_rQJmvSgaXtuBaBIajtUstnJbhOPz_Public_Virtual_Final_New_get_ZBWqsvdDGnwzfsdioguScRuqfGpbb_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
-					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DocumentNode>(intPtr);
+					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DocumentNode>(intPtr);
 				}
 			}
 		}

@@ -126,7 +126,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
-            public unsafe ControllerPlatformInputManager.InputSourceMode.PlatformDevice Current { [CallerCount(5)][CachedScanResults(RefRangeStart = 59, RefRangeEnd = 64, XrefRangeStart = 59, XrefRangeEnd = 64, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
+            public unsafe PlatformDevice Current { [CallerCount(5)][CachedScanResults(RefRangeStart = 59, RefRangeEnd = 64, XrefRangeStart = 59, XrefRangeEnd = 64, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
                     nint exception = default;
                     // Calls the typed native getter, whose returned pointer refers to a device
                     // record object.
@@ -134,7 +134,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer maps to null rather than to a wrapper around no object; any
                     // other pointer is wrapped through the object pool as a PlatformDevice.
-                    ControllerPlatformInputManager.InputSourceMode.PlatformDevice result = intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerPlatformInputManager.InputSourceMode.PlatformDevice>(intPtr);
+                    PlatformDevice result = intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlatformDevice>(intPtr);
                     return result;
                 }
             }
@@ -164,7 +164,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1068937, XrefRangeEnd = 1068943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPlatformInputManager.InputSourceMode.PlatformDevice> System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator() {
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<PlatformDevice> System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator() {
                 nint exception = default;
                 // Asks the native object for a typed enumerator; the pointer it returns is
                 // wrapped, not copied.
@@ -172,7 +172,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer becomes null; otherwise the pool supplies a typed enumerator
                 // wrapper that callers drive with MoveNext and Current.
-                Il2CppSystem.Collections.Generic.IEnumerator<ControllerPlatformInputManager.InputSourceMode.PlatformDevice> result = intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPlatformInputManager.InputSourceMode.PlatformDevice>>(intPtr);
+                Il2CppSystem.Collections.Generic.IEnumerator<PlatformDevice> result = intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<PlatformDevice>>(intPtr);
                 return result;
             }
 

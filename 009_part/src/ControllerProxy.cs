@@ -231,7 +231,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnPollingUpdate() {
+        public virtual void OnPollingUpdate() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             IntPtr* args = null;

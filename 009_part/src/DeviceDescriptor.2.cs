@@ -14,7 +14,7 @@ using System.Runtime.InteropServices;
 /// the class adds no state to the record; the record is reached as
 /// DeviceDescriptor.ExplicitLayoutRecord.
 /// </summary>
-public class DeviceDescriptor : Il2CppSystem.Object
+public partial class DeviceDescriptor : Il2CppSystem.Object
 {
 	/// <summary>
 	/// LayoutKind.Explicit makes the runtime place each instance field at its FieldOffset rather

@@ -149,7 +149,7 @@ public class DeviceInputState : NativeObjectWrapper
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1065373, XrefRangeEnd = 1065388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputAttached(WindowsInputDeviceProxy device)
+	public virtual unsafe void OnInputAttached(WindowsInputDeviceProxy device)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
@@ -167,7 +167,7 @@ public class DeviceInputState : NativeObjectWrapper
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1065402, XrefRangeEnd = 1065405, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnReset()
+	public virtual unsafe void OnReset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;

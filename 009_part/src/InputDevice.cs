@@ -76,7 +76,7 @@ public class InputDevice : Il2CppSystem.Object
 	public unsafe IntPtr Handle
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 58uL, RefRangeEnd = 59uL, XrefRangeStart = 58uL, XrefRangeEnd = 59uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[CachedScanResults(RefRangeStart = 58, RefRangeEnd = 59, XrefRangeStart = 58, XrefRangeEnd = 59, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -104,7 +104,7 @@ public class InputDevice : Il2CppSystem.Object
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 1069999uL, XrefRangeEnd = 1070000uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1069999, XrefRangeEnd = 1070000, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[CallerCount(0)]
 	public virtual unsafe void Refresh()
 	{
@@ -116,7 +116,7 @@ public class InputDevice : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 1070000uL, XrefRangeEnd = 1070007uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070000, XrefRangeEnd = 1070007, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[CallerCount(0)]
 	public virtual unsafe void Dispose()
 	{
@@ -129,7 +129,7 @@ public class InputDevice : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 0uL, XrefRangeEnd = 0uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[CallerCount(0)]
 	public override unsafe void Finalize()
 	{

@@ -363,7 +363,7 @@ public class InputLoopProxy : RawInputDevice2
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1064762, XrefRangeEnd = 1064765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Refresh2()
+	public virtual unsafe void Refresh2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
@@ -376,7 +376,7 @@ public class InputLoopProxy : RawInputDevice2
 
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 38, RefRangeEnd = 44, XrefRangeStart = 38, XrefRangeEnd = 44, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Flush()
+	public virtual unsafe void Flush()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
@@ -387,7 +387,7 @@ public class InputLoopProxy : RawInputDevice2
 
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 38, RefRangeEnd = 44, XrefRangeStart = 38, XrefRangeEnd = 44, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Shutdown()
+	public virtual unsafe void Shutdown()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);

@@ -1,3 +1,4 @@
+using System;
 public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
     public partial class ControllerDescriptor : Il2CppSystem.Object

@@ -75,7 +75,7 @@ public class ReleasableUnknown : NativeBindingBase
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070458, XrefRangeEnd = 1070466, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void FlushPending() {
+    public virtual unsafe void FlushPending() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;

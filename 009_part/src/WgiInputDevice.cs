@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.Platforms.Microsoft.WindowsGamingInput;
 
 /// <summary>
@@ -848,7 +848,7 @@ public class WgiInputDevice : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1069603, XrefRangeEnd = 1069604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void ReleaseUnmanaged()
+	public virtual unsafe void ReleaseUnmanaged()
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;

@@ -81,7 +81,7 @@ public class WindowsInputDeviceProxy : ControllerState
 	}
 
 	[CallerCount(0)]
-	public override unsafe void ZeDZlaaWiZIERdNEguePiAgajXPZ()
+	public virtual unsafe void ZeDZlaaWiZIERdNEguePiAgajXPZ()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default;

@@ -412,7 +412,7 @@ public class WindowsNativeBridge : Il2CppSystem.Object
 	/// Write-only static field of a value type; there is no getter, so the stored value can't be
 	/// read back through this class.
 	/// </summary>
-	public static unsafe NativeInputDevice.XadLASLHNACjnejAakESELiacdisB ActiveSetting
+	public static unsafe XadLASLHNACjnejAakESELiacdisB ActiveSetting
 	{
 		set
 		{

@@ -315,7 +315,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager 
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Initialize3() {
+		public virtual unsafe void Initialize3() {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default;
 			// il2cpp_object_get_virtual_method resolves the method against the actual class of

@@ -23,6 +23,17 @@ public class Object : Il2CppObjectBase
     }
 
     public override string ToString() => NativeRuntime.ClassOfObject(Pointer)?.FullName ?? base.ToString();
+
+    /// <summary>The native Finalize (the runtime's, not the managed destructor); generated proxies override it.</summary>
+    public virtual unsafe void Finalize()
+    {
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Finalize", "System.Void")), Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>Native equality of the interop mscorlib: the same native object.</summary>
+    public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
 }
 
 public class ValueType : Object
@@ -49,6 +60,14 @@ public unsafe class Type : Object
     public string FullName => NativeRuntime.ClassOf(ClassPointer)?.FullName;
 
     public string Name => NativeRuntime.ClassOf(ClassPointer)?.Name;
+
+    /// <summary>Closes a generic class over type arguments: one class per distinct argument list, the same handle each time.</summary>
+    public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+    {
+        NativeClass open = NativeRuntime.ClassOf(ClassPointer);
+        string args = string.Join(",", System.Linq.Enumerable.Select(typeArguments, t => t.FullName));
+        return internal_from_handle(NativeRuntime.GetClass(open.Assembly, open.Namespace, open.Name + "[" + args + "]").Handle);
+    }
 
     public static Type internal_from_handle(IntPtr handle)
     {

@@ -1,0 +1,6 @@
+// Stand-in for Rewired.Libraries.SharpDX.Windows.Forms.Keys (Rewired_Core, not held by any part): an enum stored in native fields; no member is named by the parts.
+namespace Rewired.Libraries.SharpDX.Windows.Forms;
+
+public enum Keys
+{
+}

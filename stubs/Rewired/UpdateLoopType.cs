@@ -1,0 +1,6 @@
+// Stand-in for Rewired.UpdateLoopType (Rewired_Core, not held by any part): an enum stored in native fields; no member is named by the parts.
+namespace Rewired;
+
+public enum UpdateLoopType
+{
+}

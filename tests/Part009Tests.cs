@@ -1,0 +1,33 @@
+// Part 009 (Rewired_Windows): a proxy class through the runtime stand-in.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Xunit;
+
+public class Part009Tests
+{
+    [Fact]
+    public unsafe void DeviceDescriptorFieldsStaticsAndMethodsGoThroughTheRuntime()
+    {
+        var d = new DeviceDescriptor();
+        d.DeviceName = "Pad";
+        d.ProductId = 0x28E;
+        d.ButtonCount = 12;
+        Assert.Equal("Pad", d.DeviceName);
+        Assert.Equal(0x28E, d.ProductId);
+        Assert.Equal((short)12, d.ButtonCount);
+
+        // A static field keeps its bytes in the runtime. The native field's name matches no managed
+        // member, so the stand-in can't size it; it is given the size of the bool the getter reads.
+        bool ready = true;
+        NativeField f = NativeRuntime.GetField(Il2CppClassPointerStore<RuntimeFlags>.NativeClassPtr, "pPTvBEVUzrkwPibEiprEtSFRpgIB");
+        f.Size = sizeof(bool);
+        IL2CPP.il2cpp_field_static_set_value(f.Handle, &ready);
+        Assert.True(RuntimeFlags.IsReady);
+
+        // A virtual getter runs the body the runtime holds for the object's class.
+        NativeRuntime.RegisterBody(NativeRuntime.ClassOf(Il2CppClassPointerStore<StateFlag>.NativeClassPtr).FullName, 100664605, (obj, args) => NativeRuntime.Box(true));
+        var flag = new StateFlag(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateFlag>.NativeClassPtr));
+        Assert.True(flag.IsOn);
+    }
+}
