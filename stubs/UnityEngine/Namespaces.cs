@@ -1,0 +1,16 @@
+// Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
+// UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline): each needs one type to exist.
+namespace UnityEngine.Rendering
+{
+    internal static class RenderingNamespace { }
+}
+
+namespace UnityEngine.Events
+{
+    internal static class EventsNamespace { }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    internal static class SceneManagementNamespace { }
+}
