@@ -2,6 +2,7 @@
 // the generic method stores wrap one to get a method's handle back.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Reflection;
 
@@ -15,4 +16,7 @@ public class MethodInfo : Il2CppSystem.Object
     public MethodInfo(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The stand-in runtime finds a method by its class and token, so a generic method's instance is the same method.</summary>
+    public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments) => this;
 }
