@@ -195,18 +195,18 @@ public class Feat_MasterHunter : Feat
 		NativeFieldInfoPtr_m_SmellScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, "m_SmellScale");
 		NativeFieldInfoPtr_m_SoundScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, "m_SoundScale");
 		// Method handles are resolved by metadata token within the class just resolved.
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670195u);
-		NativeMethodInfoPtr_GetSightRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670196u);
-		NativeMethodInfoPtr_GetSmellRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670197u);
-		NativeMethodInfoPtr_GetSoundRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670198u);
-		NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670199u);
-		NativeMethodInfoPtr_GetNormalizedProgress_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670200u);
-		NativeMethodInfoPtr_SetNormalizedProgress_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670201u);
-		NativeMethodInfoPtr_Serialize_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670202u);
-		NativeMethodInfoPtr_Deserialize_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670203u);
-		NativeMethodInfoPtr_ValidateSaveData_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670204u);
-		NativeMethodInfoPtr_Unlock_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670205u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670206u);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670195);
+		NativeMethodInfoPtr_GetSightRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670196);
+		NativeMethodInfoPtr_GetSmellRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670197);
+		NativeMethodInfoPtr_GetSoundRangeScale_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670198);
+		NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670199);
+		NativeMethodInfoPtr_GetNormalizedProgress_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670200);
+		NativeMethodInfoPtr_SetNormalizedProgress_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670201);
+		NativeMethodInfoPtr_Serialize_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670202);
+		NativeMethodInfoPtr_Deserialize_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670203);
+		NativeMethodInfoPtr_ValidateSaveData_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670204);
+		NativeMethodInfoPtr_Unlock_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670205);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Feat_MasterHunter>.NativeClassPtr, 100670206);
 	}
 
 	/// <summary>

@@ -16,6 +16,19 @@ public sealed class Application : Il2CppSystem.Object
     {
     }
 
+    /// <summary>Asks the native getter (answered by a body registered with the runtime stand-in).</summary>
+    public static unsafe bool isPlaying
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Application>.NativeClassPtr, false, "get_isPlaying", "System.Boolean");
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
     public sealed class LogCallback : Il2CppSystem.MulticastDelegate
     {
         static LogCallback()
