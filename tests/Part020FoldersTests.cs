@@ -1,0 +1,39 @@
+// Tests of part 020's folders outside src/TLD and the top level (Atlas, Il2CppInterop, Rendering, ...):
+// one proxy class a folder through the runtime stand-in.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Xunit;
+
+public unsafe class Part020FoldersTests
+{
+    [Fact]
+    public void Atlas_AtlasUtils_StaticStampKeepsObject_IsHDRPAnswersNative()
+    {
+        var stamp = new Atlas.Unity.Stamp(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Atlas.Unity.Stamp>.NativeClassPtr));
+        Atlas.Unity.AtlasUtils.previewMaskStamp = stamp;
+        Assert.Equal(stamp.Pointer, Atlas.Unity.AtlasUtils.previewMaskStamp.Pointer);
+        NativeRuntime.RegisterBody("Atlas.Unity.AtlasUtils", 100690034, (o, a) => NativeRuntime.Box(true));
+        Assert.True(Atlas.Unity.AtlasUtils.IsHDRP());
+    }
+
+    [Fact]
+    public void Il2CppInterop_PoorCirculation_FieldsKeepValues_GetterRunsNative()
+    {
+        var p = new Il2CppInterop.Generated.PoorCirculation { m_WarmingUpMultiplier = 0.5f, _HasAffliction_k__BackingField = true };
+        Assert.Equal((0.5f, true), (p.m_WarmingUpMultiplier, p._HasAffliction_k__BackingField));
+        NativeRuntime.RegisterBody("PoorCirculation", 100673499, (o, a) => NativeRuntime.Box(2.5f));
+        Assert.Equal(2.5f, p.WarmingUpMultiplier);
+    }
+
+    [Fact]
+    public void Rendering_Sector_KeepsIdAndManager_SectorIdFromNative()
+    {
+        var s = new Rendering.Sectors.Sector { m_SectorID = 42 };
+        var m = new Rendering.Sectors.SectorManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Rendering.Sectors.SectorManager>.NativeClassPtr));
+        s.m_SectorManager = m;
+        Assert.Equal(42, s.m_SectorID);
+        Assert.Equal(m.Pointer, s.m_SectorManager.Pointer);
+        Assert.Equal(0, s.SectorID);
+    }
+}
