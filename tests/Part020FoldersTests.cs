@@ -36,4 +36,19 @@ public unsafe class Part020FoldersTests
         Assert.Equal(m.Pointer, s.m_SectorManager.Pointer);
         Assert.Equal(0, s.SectorID);
     }
+
+    [Fact]
+    public void NodeCanvas_SaveInventorySnapshot_KeepsKey_ExecuteRunsNativeOverride()
+    {
+        var a = new NodeCanvas.Tasks.Actions.Action_SaveInventorySnapshot { m_SnapshotKey = "before_ride" };
+        string seen = null;
+        NativeRuntime.RegisterBody("NodeCanvas.Tasks.Actions.Action_SaveInventorySnapshot", 100694345, (o, args) =>
+        {
+            seen = new NodeCanvas.Tasks.Actions.Action_SaveInventorySnapshot(o).m_SnapshotKey;
+            return IntPtr.Zero;
+        });
+        NodeCanvas.Framework.ActionTask task = a;
+        task.OnExecute();
+        Assert.Equal("before_ride", seen);
+    }
 }
