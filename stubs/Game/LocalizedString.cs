@@ -1,5 +1,4 @@
-// Stand-in for the game's LocalizedString (Assembly-CSharp): a proxy over the in-memory runtime; the
-// parts only hold it in fields.
+// Stand-in for the game's LocalizedString (Assembly-CSharp, not held by any part): a proxy over the in-memory runtime; called members only.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,4 @@
-// Stand-in for the NodeCanvas framework's BBParameter<T> (NodeCanvas.Framework), a blackboard-bound
-// value, as Il2CppInterop exposes it: a proxy over the in-memory runtime; the parts only hold it in fields.
+// Stand-in for the NodeCanvas library's BBParameter<T> (NodeCanvas): a proxy over the in-memory runtime; called members only.
 using System;
 using Il2CppInterop.Runtime;
 

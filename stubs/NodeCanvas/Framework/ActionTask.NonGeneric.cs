@@ -1,5 +1,5 @@
-// Stand-in for the NodeCanvas framework's ActionTask (NodeCanvas.Framework) as Il2CppInterop exposes
-// it: a proxy over the in-memory runtime. Called members only.
+// Stand-in for the NodeCanvas framework's ActionTask (NodeCanvas.Framework; the non-generic one, not ActionTask<T>)
+// in ActionTask.cs) as Il2CppInterop exposes it: a proxy over the in-memory runtime. Called members only.
 using System;
 using Il2CppInterop.Runtime;
 
