@@ -36,7 +36,7 @@ public class PdidTable : MonoBehaviour
 		// table exists; it is only logged and both tables keep working.
 		if (FindObjectsOfType<PdidTable>().Length > 1)
 		{
-			s_LogFilter.LogError("[TLD.PDID] PdidTable.Awake: PdidTable initialized more than once!", this.gameObject);
+			Debug.LogError("[TLD.PDID] PdidTable.Awake: PdidTable initialized more than once!");
 		}
 	}
 
@@ -56,7 +56,7 @@ public class PdidTable : MonoBehaviour
 		HashSet<string> seenIds = new HashSet<string>();
 		// HashSet.Add returns false for an identifier already seen, so the first entry per
 		// identifier survives; for example a, b, a becomes a, b.
-		m_Entries.RemoveAll((TableIdEntry entry) => !seenIds.Add(entry.pdid));
+		m_Entries.RemoveAll((TableIdEntry entry) => !seenIds.Add(entry.ID));
 	}
 
 	public static void MaybeRemoveDeadGameObjects()
@@ -66,7 +66,7 @@ public class PdidTable : MonoBehaviour
 			GameObject gameObject = GetGameObject(pdid);
 			if (gameObject)
 			{
-				s_LogFilter.LogInfo(string.Concat(new string[] { "[TLD.PDID] PdidTable.maybeRemoveDeadGameObjects: Removing game object (", pdid, ") of name (", gameObject.name, ")" }));
+				Debug.Log(string.Concat(new string[] { "[TLD.PDID] PdidTable.maybeRemoveDeadGameObjects: Removing game object (", pdid, ") of name (", gameObject.name, ")" }));
 				RuntimeUnregister(pdid);
 				GameObject.Destroy(gameObject);
 			}
@@ -105,11 +105,11 @@ public class PdidTable : MonoBehaviour
 			}
 			foreach (TableIdEntry tableIdEntry in table.m_Entries)
 			{
-				if (tableIdEntry.pdid == id)
+				if (tableIdEntry.ID == id)
 				{
 					// The first matching entry across all tables wins, and its stored object is
 					// returned as is.
-					return tableIdEntry.gameObject;
+					return tableIdEntry.m_PdidObject?.gameObject;
 				}
 			}
 		}
@@ -149,11 +149,11 @@ public class PdidTable : MonoBehaviour
 		}
 		else if (!(value.gameObject != pdidObject.gameObject))
 		{
-			s_LogFilter.LogInfo("[TLD.PDID] PdidTable.RuntimeRegister: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to the same game-object.");
+			Debug.Log("[TLD.PDID] PdidTable.RuntimeRegister: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to the same game-object.");
 		}
 		else
 		{
-			s_LogFilter.LogWarning("[TLD.PDID] PdidTable.RuntimeRegister: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to a different game-object (" + value.gameObject.name + "; " + value.gameObject.scene.name + ")");
+			Debug.LogWarning("[TLD.PDID] PdidTable.RuntimeRegister: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to a different game-object (" + value.gameObject.name + "; " + value.gameObject.scene.name + ")");
 		}
 	}
 
@@ -167,7 +167,7 @@ public class PdidTable : MonoBehaviour
 		// object takes this key.
 		if (s_RuntimeGameObjectByPdid.TryGetValue(guid, out var value) && value != null && !(value.gameObject == null) && value != pdidObject)
 		{
-			s_LogFilter.LogInfo("[TLD.PDID] PdidTable.RuntimeAddOrReplace: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to a different game-object (" + value.gameObject.name + "; " + value.gameObject.scene.name + "). Replacing with the new game-object.");
+			Debug.Log("[TLD.PDID] PdidTable.RuntimeAddOrReplace: (" + guid + ") for (" + pdidObject.gameObject.name + "; " + pdidObject.gameObject.scene.name + ") is already registered to a different game-object (" + value.gameObject.name + "; " + value.gameObject.scene.name + "). Replacing with the new game-object.");
 			RemoveReference(value);
 		}
 		s_RuntimeGameObjectByPdid[guid] = pdidObject;

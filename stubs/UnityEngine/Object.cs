@@ -40,6 +40,9 @@ public class Object : Il2CppSystem.Object
     {
     }
 
+    /// <summary>The live objects of type T (a class the runtime knows); see Resources.FindObjectsOfTypeAll.</summary>
+    public static Il2CppArrayBase<T> FindObjectsOfType<T>() where T : Object => Resources.FindObjectsOfTypeAll<T>();
+
     public static bool operator ==(Object x, Object y) => x?.IsAlive() == y?.IsAlive() && (x is null || x.Pointer == y.Pointer);
 
     public static bool operator !=(Object x, Object y) => !(x == y);
@@ -169,6 +172,13 @@ public sealed class GameObject : Object
     }
 
     public Transform transform => GetComponent<Transform>();
+
+    /// <summary>The scene the object lives in, as its owner set it.</summary>
+    public SceneManagement.Scene scene
+    {
+        get => NativeRuntime.Get<SceneManagement.Scene>(Pointer, "scene");
+        set => NativeRuntime.Set(Pointer, "scene", value);
+    }
 
     public bool activeSelf => NativeRuntime.Get(Pointer, "active", true);
 

@@ -1,6 +1,7 @@
-// Stand-in for UnityEngine.SceneManagement.Scene (UnityEngine.CoreModule): the scene handle value; no member is called.
+// Stand-in for UnityEngine.SceneManagement.Scene (UnityEngine.CoreModule): the scene handle value and its name.
 namespace UnityEngine.SceneManagement;
 
 public struct Scene
 {
+    public string name { get; set; }
 }
