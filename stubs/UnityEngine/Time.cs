@@ -1,0 +1,31 @@
+// Stand-in for the engine's Time (UnityEngine.CoreModule): deltaTime is the native getter run through the runtime stand-in.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class Time : Il2CppSystem.Object
+{
+    static Time()
+    {
+        Il2CppClassPointerStore<Time>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time");
+        NativeMethodInfoPtr_get_deltaTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Time>.NativeClassPtr, false, "get_deltaTime", "System.Single");
+    }
+
+    public Time(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public static unsafe float deltaTime
+    {
+        get
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deltaTime, IntPtr.Zero, null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_deltaTime;
+}
