@@ -202,6 +202,14 @@ public sealed class GameObject : Object
         return null;
     }
 
+    /// <summary>The first active object of that name among the live objects.</summary>
+    public static GameObject Find(string name)
+    {
+        foreach (GameObject g in Resources.FindObjectsOfTypeAll<GameObject>())
+            if (g.name == name && g.activeInHierarchy) return g;
+        return null;
+    }
+
     public Il2CppArrayBase<T> GetComponents<T>() where T : Il2CppObjectBase
     {
         NativeClass c = NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr);
