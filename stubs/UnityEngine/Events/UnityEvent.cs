@@ -14,4 +14,12 @@ public class UnityEvent : UnityEventBase
     public UnityEvent(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>Runs the native Invoke (the listeners) through the runtime stand-in.</summary>
+    public unsafe void Invoke()
+    {
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "Invoke", "System.Void"), Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }
