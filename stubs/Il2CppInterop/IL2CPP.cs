@@ -45,7 +45,7 @@ public static unsafe class IL2CPP
             Buffer.MemoryCopy(value, (void*)f.StaticData, f.ValueSize, f.ValueSize);
     }
 
-    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => *(IntPtr*)targetAddress = gcObj;
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr srcObj) => *(IntPtr*)targetAddress = srcObj;
 
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc, int unused = 0) =>
         NativeRuntime.Invoke(method, obj, param, ref exc);
