@@ -54,4 +54,19 @@ public unsafe class Part020RestTests
         Assert.Equal(4f, s.m_CurrentState.m_TimeUntilNextWoundHours);
         Assert.False(s.enabled);
     }
+
+    [Fact]
+    public void FramedPhoto_FieldKeepsValue_AwakeThroughBaseRunsNativeOverride()
+    {
+        var photo = new FramedPhoto { m_PhotoMaterialIndex = 2 };
+        int seen = -1;
+        NativeRuntime.RegisterBody("FramedPhoto", 100669180, (o, a) =>
+        {
+            seen = new FramedPhoto(o).m_PhotoMaterialIndex;
+            return IntPtr.Zero;
+        });
+        DecorationItem item = photo;
+        item.Awake();
+        Assert.Equal(2, seen);
+    }
 }
