@@ -121,4 +121,16 @@ public unsafe class SixATests
         Assert.True(TLD.IO.PlatformPath.CheckTargetExists("saves"));
         Assert.False(TLD.IO.PlatformPath.CheckTargetExists("other"));
     }
+    [Fact]
+    public void SaveState_SettingsStateFieldsSingletonStaticAndInheritedHasData()
+    {
+        NativeRuntime.RegisterBody("TLD.SaveState.BaseState", 100663300, (o, a) => NativeRuntime.Box(new TLD.SaveState.BaseState(o).m_Version > 0 && IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) == "hud"));
+        var settings = new TLD.SaveState.SettingsState { m_Version = 3, m_Resolution = new UnityEngine.Resolution { width = 1920, height = 1080, refreshRate = 60 } };
+        IntPtr instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TLD.SaveState.BaseStateSingleton<TLD.SaveState.SettingsState>>.NativeClassPtr, "<Instance>k__BackingField");
+        IL2CPP.il2cpp_field_static_set_value(instance, (void*)settings.Pointer);
+        Assert.Equal(settings.Pointer, TLD.SaveState.SettingsState._Instance_k__BackingField.Pointer);
+        Assert.Equal((3, 1080), (settings.m_Version, settings.m_Resolution.height));
+        Assert.True(settings.HasData("hud"));
+        Assert.False(settings.HasData("audio"));
+    }
 }

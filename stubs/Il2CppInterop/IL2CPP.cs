@@ -21,6 +21,8 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
         NativeRuntime.GetMethod(clazz, token, null).Handle;
 
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
         NativeRuntime.GetMethod(clazz, 0, methodName).Handle;
 

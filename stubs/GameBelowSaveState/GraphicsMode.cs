@@ -1,0 +1,4 @@
+// Stand-in for the game's enum GraphicsMode (no part holds it; 024's SettingsState/ProfileState store it): no member is named by any caller.
+public enum GraphicsMode
+{
+}

@@ -1,0 +1,4 @@
+// Stand-in for the game's enum HudSize (no part holds it; 024's SettingsState/ProfileState store it): no member is named by any caller.
+public enum HudSize
+{
+}
