@@ -51,4 +51,17 @@ public unsafe class Part020FoldersTests
         task.OnExecute();
         Assert.Equal("before_ride", seen);
     }
+
+    [Fact]
+    public void Il2Cpp_AnimationTriggeredFootsteps_KeepsTrail_FootstepPassesEventName()
+    {
+        var f = new Il2Cpp.AnimationTriggeredFootsteps();
+        var trail = new FootstepTrail(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FootstepTrail>.NativeClassPtr));
+        f.m_FootstepTrail = trail;
+        Assert.Equal(trail.Pointer, f.m_FootstepTrail.Pointer);
+        string heard = null;
+        NativeRuntime.RegisterBody("AnimationTriggeredFootsteps", 100670272, (o, a) => { heard = NativeRuntime.ReadString((IntPtr)a[0]); return IntPtr.Zero; });
+        f.OnFootStepFrontLeft("Play_FootstepWolf");
+        Assert.Equal("Play_FootstepWolf", heard);
+    }
 }
