@@ -1,0 +1,6 @@
+// Stand-in for Rewired.ElementAssignmentConflictInfo (Rewired_Core, not held by any part): a blittable value the parts unbox from native memory. Called members only.
+namespace Rewired;
+
+public struct ElementAssignmentConflictInfo
+{
+}
