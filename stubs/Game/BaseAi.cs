@@ -13,7 +13,6 @@ public class BaseAi : UnityEngine.MonoBehaviour
     {
     }
 
-    // BaseAi.FootstepInfo, the element type of AnimationTriggeredFootsteps.m_FootstepInfo.
     public class FootstepInfo : Il2CppSystem.Object
     {
         static FootstepInfo()
