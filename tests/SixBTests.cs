@@ -1,4 +1,4 @@
-// Tests of parts 016, 018, 019, 021, 024, 026, 027: one proxy class each through the runtime stand-in.
+// Tests of parts 016, 018, 019, 021, 026, 027: one proxy class each through the runtime stand-in.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -57,5 +57,21 @@ public unsafe class SixBTests
         Assert.Equal((NORNERIO.Wwise.Unity.Logging.LogLevel)3, NORNERIO.Wwise.Unity.Logging.WwiseLoggerSettings.Instance.LogLevel);
         Assert.Equal("Wwise/Logger", NORNERIO.Wwise.Unity.Logging.WwiseLoggerSettings.path);
         Assert.Null(NORNERIO.Wwise.Unity.Logging.WwiseLoggerSettings.WwiseResources);
+    }
+
+    [Fact]
+    public void OptionalContentManager_FieldsStaticAndCanUseContentBody()
+    {
+        NativeRuntime.RegisterBody("TLD.OptionalContent.OptionalContentManager", 100663329,
+            (obj, args) => NativeRuntime.Box(new TLD.OptionalContent.OptionalContentConfig(((IntPtr*)args)[0]).m_HasContent));
+        var manager = new TLD.OptionalContent.OptionalContentManager();
+        var config = new TLD.OptionalContent.OptionalContentConfig { m_HasContent = true };
+        manager.m_InitializationTimer = 2.5f;
+        manager._InitializationResult_k__BackingField = TLD.OptionalContent.OptionalContentProviderResult.Timeout;
+        TLD.OptionalContent.OptionalContentManager.m_Instance = manager;
+        Assert.True(manager.CanUseContent(config));
+        Assert.Equal(2.5f, manager.m_InitializationTimer);
+        Assert.Equal(TLD.OptionalContent.OptionalContentProviderResult.Timeout, manager._InitializationResult_k__BackingField);
+        Assert.Equal(manager.Pointer, TLD.OptionalContent.OptionalContentManager.m_Instance.Pointer);
     }
 }

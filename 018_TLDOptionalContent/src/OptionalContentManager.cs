@@ -16,7 +16,7 @@ using TLD.Logging;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.AddressableAssets.ResourceLocators;
 using UnityEngine.ResourceManagement.ResourceLocations;
-using TLD.Game.Events;
+using TLD.Events;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
