@@ -74,4 +74,16 @@ public unsafe class SixBTests
         Assert.Equal(TLD.OptionalContent.OptionalContentProviderResult.Timeout, manager._InitializationResult_k__BackingField);
         Assert.Equal(manager.Pointer, TLD.OptionalContent.OptionalContentManager.m_Instance.Pointer);
     }
+
+    [Fact]
+    public void CaseInsensitiveResourceLocator_LocatorIdThroughNativeGetter()
+    {
+        NativeRuntime.RegisterBody("TLD.AddressableAssets.CaseInsensitiveResourceLocator", 100663359,
+            (obj, args) => IL2CPP.ManagedStringToIl2Cpp(new TLD.AddressableAssets.CaseInsensitiveResourceLocator(obj)._LocatorId_k__BackingField));
+        var locator = new TLD.AddressableAssets.CaseInsensitiveResourceLocator();
+        locator._LocatorId_k__BackingField = "CaseInsensitive";
+        TLD.AddressableAssets.CaseInsensitiveResourceLocator.s_PathSeparators = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char>(new[] { '/', '\\' });
+        Assert.Equal("CaseInsensitive", locator.LocatorId);
+        Assert.Equal('\\', TLD.AddressableAssets.CaseInsensitiveResourceLocator.s_PathSeparators[1]);
+    }
 }

@@ -61,6 +61,9 @@ public unsafe class Type : Object
 
     public string Name => NativeRuntime.ClassOf(ClassPointer)?.Name;
 
+    /// <summary>The type's handle: in this runtime a type's handle is its class handle.</summary>
+    public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = ClassPointer };
+
     /// <summary>Closes a generic class over type arguments: one class per distinct argument list, the same handle each time.</summary>
     public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
     {

@@ -14,4 +14,35 @@ public class AssetReference : Il2CppSystem.Object
     public AssetReference(IntPtr pointer) : base(pointer)
     {
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReleaseAsset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ReleaseAsset", "System.Void");
+    private static readonly IntPtr NativeMethodInfoPtr_ValidateAsset_Object = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ValidateAsset", "System.Boolean", "UnityEngine.Object");
+    private static readonly IntPtr NativeMethodInfoPtr_ValidateAsset_String = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ValidateAsset", "System.Boolean", "System.String");
+
+    public virtual unsafe void ReleaseAsset()
+    {
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ReleaseAsset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe bool ValidateAsset(Object obj)
+    {
+        IntPtr exc = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ValidateAsset_Object), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe bool ValidateAsset(string mainAssetPath)
+    {
+        IntPtr exc = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(mainAssetPath);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ValidateAsset_String), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
 }
