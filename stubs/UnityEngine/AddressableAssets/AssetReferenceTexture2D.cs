@@ -1,5 +1,6 @@
 // Stand-in for Addressables' AssetReferenceTexture2D (Unity.Addressables): a proxy over the in-memory runtime.
 using System;
+using UnityEngine;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.AddressableAssets;
