@@ -86,4 +86,15 @@ public unsafe class SixBTests
         Assert.Equal("CaseInsensitive", locator.LocatorId);
         Assert.Equal('\\', TLD.AddressableAssets.CaseInsensitiveResourceLocator.s_PathSeparators[1]);
     }
+
+    [Fact]
+    public void SteamPlatformProvider_AppIdFieldAndValidateContentIdBody()
+    {
+        NativeRuntime.RegisterBody("TLD.Platform.SteamPlatformProvider", 100663366,
+            (obj, args) => NativeRuntime.Box(new Steamworks.AppId_t { m_AppId = uint.Parse(IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])) }));
+        var provider = new TLD.Platform.SteamPlatformProvider();
+        provider.STEAM_APP_ID = new Steamworks.AppId_t { m_AppId = 1000 };
+        Assert.Equal(1000u, provider.STEAM_APP_ID.m_AppId);
+        Assert.Equal(42u, provider.ValidateContentID("42").m_AppId);
+    }
 }
