@@ -1,0 +1,34 @@
+// Handles that the pieces of ControllerMapProxy.ControllerInteropTypes.ControllerStateData call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+partial class ControllerMapProxy
+{
+    partial class ControllerInteropTypes
+    {
+        partial class ControllerStateData
+        {
+            internal static IntPtr NativeFieldInfoPtr_EEnfpQPWNMmQxdLlNkUCHNjlCHaE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "EEnfpQPWNMmQxdLlNkUCHNjlCHaE");
+            internal static IntPtr NativeMethodInfoPtr_ABsfzRwYPbMfAPrQwBSnmoeJYLVi_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "ABsfzRwYPbMfAPrQwBSnmoeJYLVi", "");
+            internal static IntPtr NativeMethodInfoPtr_BKkrbjwNEVsttsDFvURJdTCcTecb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "BKkrbjwNEVsttsDFvURJdTCcTecb", "");
+            internal static IntPtr NativeMethodInfoPtr_EEKkqxGoTSImhYYuFwxCKwqzjjjF_Internal_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "EEKkqxGoTSImhYYuFwxCKwqzjjjF", "");
+            internal static IntPtr NativeMethodInfoPtr_LXYMkChAOFfkkLhWFBIsGIxSdIxGb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "LXYMkChAOFfkkLhWFBIsGIxSdIxGb", "");
+            internal static IntPtr NativeMethodInfoPtr_NGxucNIzWJiHnJLxnFPFqjUmLHRB_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "NGxucNIzWJiHnJLxnFPFqjUmLHRB", "");
+            internal static IntPtr NativeMethodInfoPtr_RgQHZhLdYdqktbRKEeQpxaktFcRr_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "RgQHZhLdYdqktbRKEeQpxaktFcRr", "");
+            internal static IntPtr NativeMethodInfoPtr_TfzPzgvbtSkHWbOAojvvWmuUTRSo_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "TfzPzgvbtSkHWbOAojvvWmuUTRSo", "");
+            internal static IntPtr NativeMethodInfoPtr_TgAndMAGrqalMHKlBdrlhbHNIBPGA_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "TgAndMAGrqalMHKlBdrlhbHNIBPGA", "");
+            internal static IntPtr NativeMethodInfoPtr_VzPQpwvKcCIRDJrIZVUklAGubJXg_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "VzPQpwvKcCIRDJrIZVUklAGubJXg", "");
+            internal static IntPtr NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "_ctor", "");
+            internal static IntPtr NativeMethodInfoPtr_cjPdbiJMutWfDvDchdmpEgUGCJxIb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "cjPdbiJMutWfDvDchdmpEgUGCJxIb", "");
+            internal static IntPtr NativeMethodInfoPtr_dhhsWEeWKpbUUFbZorbWkfVKDhQEA_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "dhhsWEeWKpbUUFbZorbWkfVKDhQEA", "");
+            internal static IntPtr NativeMethodInfoPtr_gWOCuDCsvNKSwMhBBCIMdIZmMPhnA_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "gWOCuDCsvNKSwMhBBCIMdIZmMPhnA", "");
+            internal static IntPtr NativeMethodInfoPtr_htqRjrXfFBwMjEeDUPoqChIKAmUs_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "htqRjrXfFBwMjEeDUPoqChIKAmUs", "");
+            internal static IntPtr NativeMethodInfoPtr_pwniwpFCyEtIASjWXOJnwgeErrCp_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "pwniwpFCyEtIASjWXOJnwgeErrCp", "");
+            internal static IntPtr NativeMethodInfoPtr_qNgjnKypVKrbDIrRGueNIZaggTQe_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "qNgjnKypVKrbDIrRGueNIZaggTQe", "");
+            internal static IntPtr NativeMethodInfoPtr_vJpevjsXqddaBjMsYLJPdwwaoOEvb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "vJpevjsXqddaBjMsYLJPdwwaoOEvb", "");
+            internal static IntPtr NativeMethodInfoPtr_wygPflQabzIhaQGNlysomWuITpQB_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "wygPflQabzIhaQGNlysomWuITpQB", "");
+            internal static IntPtr NativeMethodInfoPtr_xfimtCQSrQRHAfQiyCHkyhEUQDJn_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "xfimtCQSrQRHAfQiyCHkyhEUQDJn", "");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Handles that the pieces of ControllerMapProxy.InteropGroup.LoopHandler call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+partial class ControllerMapProxy
+{
+    partial class InteropGroup
+    {
+        partial class LoopHandler
+        {
+            internal static IntPtr NativeFieldInfoPtr_JHEqlQWEKgjdIGdUxhLnfTJKtDxlA;
+            internal static IntPtr NativeFieldInfoPtr_pwBuDIwXwdCtzGGxKfoVXnCABpSw;
+            internal static IntPtr NativeMethodInfoPtr_EmcXUbnBQvieHTJpSJOoYNouDYuN_Internal_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_NydtLCTdhSsFoZDPpclTfYhljXxuA_Internal_Void_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        }
+    }
+}

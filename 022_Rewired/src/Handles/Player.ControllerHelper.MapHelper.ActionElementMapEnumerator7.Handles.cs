@@ -1,0 +1,28 @@
+// Handles that the pieces of Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7 call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class MapHelper
+            {
+                partial class ActionElementMapEnumerator7
+                {
+                    internal static IntPtr NativeFieldInfoPtr_ByqrWvtCXUfNbougniYdEKdefvLpA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "ByqrWvtCXUfNbougniYdEKdefvLpA");
+                    internal static IntPtr NativeFieldInfoPtr_HyTQGOmFCmrHIoOfIDvywHaNQUaE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "HyTQGOmFCmrHIoOfIDvywHaNQUaE");
+                    internal static IntPtr NativeFieldInfoPtr_OcnHdnKPZPFvCABOmPefBlMUjPTSA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "OcnHdnKPZPFvCABOmPefBlMUjPTSA");
+                    internal static IntPtr NativeFieldInfoPtr_QDLOuRajcUVpYoMiDdzTafaHIPnD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QDLOuRajcUVpYoMiDdzTafaHIPnD");
+                    internal static IntPtr NativeFieldInfoPtr_QVGlaoTIEKOEcPHPHIkbJujVjlFG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QVGlaoTIEKOEcPHPHIkbJujVjlFG");
+                    internal static IntPtr NativeFieldInfoPtr_jUcbobiPbeJSdGSHbwCNGnupGvyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "jUcbobiPbeJSdGSHbwCNGnupGvyy");
+                    internal static IntPtr NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "mnaJSFrpkieQGDaIMqZjbpAcJLhIB");
+                    internal static IntPtr NativeFieldInfoPtr_vgOgGbELfKJxalsihezSgxfgMXyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "vgOgGbELfKJxalsihezSgxfgMXyy");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Handles that the pieces of Player.ControllerHelper.MapHelper.ControllerMapEnumerator2 call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class MapHelper
+            {
+                partial class ControllerMapEnumerator2
+                {
+                    internal static IntPtr NativeFieldInfoPtr_BNbWrPoSkCkgjClKSvBZTMPoTfhj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "BNbWrPoSkCkgjClKSvBZTMPoTfhj");
+                    internal static IntPtr NativeFieldInfoPtr_HbCRVHCXCsnALhoCUUjUmiFjrNpc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "HbCRVHCXCsnALhoCUUjUmiFjrNpc");
+                    internal static IntPtr NativeFieldInfoPtr_NXfKSluUbpwxtrIuofodzCHxTMtV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "NXfKSluUbpwxtrIuofodzCHxTMtV");
+                    internal static IntPtr NativeFieldInfoPtr_cgJZhJswBclBeuevcPiQgcLyBRxHA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "cgJZhJswBclBeuevcPiQgcLyBRxHA");
+                    internal static IntPtr NativeFieldInfoPtr_eePGklArUlluWtozTEdyouDufCwlA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "eePGklArUlluWtozTEdyouDufCwlA");
+                    internal static IntPtr NativeFieldInfoPtr_kBhTYKwqFOLyUGFvnBSgRvruLuSU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "kBhTYKwqFOLyUGFvnBSgRvruLuSU");
+                    internal static IntPtr NativeFieldInfoPtr_lWJYmvPrJjRrIKhxqZLdiZTEftRK => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "lWJYmvPrJjRrIKhxqZLdiZTEftRK");
+                    internal static IntPtr NativeFieldInfoPtr_pOjbZcMUXsPOFQDBrQVzEoYIveNd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "pOjbZcMUXsPOFQDBrQVzEoYIveNd");
+                    internal static IntPtr NativeFieldInfoPtr_swKxojCKoWoBeUAwsmUGYtBhhcse => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "swKxojCKoWoBeUAwsmUGYtBhhcse");
+                    internal static IntPtr NativeFieldInfoPtr_ueKDyVxmEOuGBJRjVCYhhrIejMfR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "ueKDyVxmEOuGBJRjVCYhhrIejMfR");
+                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Handles that the pieces of Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class PollingHelper
+            {
+                partial class PollingEnumeratorHolder
+                {
+                    internal static IntPtr NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb;
+                }
+            }
+        }
+    }
+}

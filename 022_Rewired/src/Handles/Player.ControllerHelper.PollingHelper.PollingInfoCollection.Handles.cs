@@ -1,0 +1,30 @@
+// Handles that the pieces of Player.ControllerHelper.PollingHelper.PollingInfoCollection call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class PollingHelper
+            {
+                partial class PollingInfoCollection
+                {
+                    internal static IntPtr NativeFieldInfoPtr_GsrqBZKdeCFJrAUIDfOmiSgpWrmrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "GsrqBZKdeCFJrAUIDfOmiSgpWrmrA");
+                    internal static IntPtr NativeFieldInfoPtr_LvSPLDklOexnVvUjrcDecBJSGzWL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "LvSPLDklOexnVvUjrcDecBJSGzWL");
+                    internal static IntPtr NativeFieldInfoPtr_NuAceYoQzcwAAwGhFNyMPvPveezF => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "NuAceYoQzcwAAwGhFNyMPvPveezF");
+                    internal static IntPtr NativeFieldInfoPtr_earJQJIlhFHnqwPrLTJkexNmllPw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "earJQJIlhFHnqwPrLTJkexNmllPw");
+                    internal static IntPtr NativeFieldInfoPtr_gIRgGIipkPYvHjWnZIpnEByTLLgzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "gIRgGIipkPYvHjWnZIpnEByTLLgzA");
+                    internal static IntPtr NativeFieldInfoPtr_oydDiDcgABJooQDuQGSoGQSinFAQB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "oydDiDcgABJooQDuQGSoGQSinFAQB");
+                    internal static IntPtr NativeFieldInfoPtr_wWNtTeOvKBGSZJiCQvXGiOiMCaCr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "wWNtTeOvKBGSZJiCQvXGiOiMCaCr");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                }
+            }
+        }
+    }
+}

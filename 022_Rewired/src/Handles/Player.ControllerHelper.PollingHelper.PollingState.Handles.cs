@@ -1,0 +1,25 @@
+// Handles that the pieces of Player.ControllerHelper.PollingHelper.PollingState call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class PollingHelper
+            {
+                partial class PollingState
+                {
+                    internal static IntPtr NativeFieldInfoPtr_EKyKLiseXSGjlxyHkadwWSwoOIIu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "EKyKLiseXSGjlxyHkadwWSwoOIIu");
+                    internal static IntPtr NativeFieldInfoPtr_SQlyAlUCYLIFfgBHpAGZDCwdTXHiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "SQlyAlUCYLIFfgBHpAGZDCwdTXHiA");
+                    internal static IntPtr NativeFieldInfoPtr_XvWesIoqFSbIikiYOImWKlsUPuhfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "XvWesIoqFSbIikiYOImWKlsUPuhfA");
+                    internal static IntPtr NativeFieldInfoPtr_rrEiFKftpjeHUbWvQVzBkORAwnFH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "rrEiFKftpjeHUbWvQVzBkORAwnFH");
+                    internal static IntPtr NativeFieldInfoPtr_sRbAqOpLplNGUoaySrllXPBopgFt => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "sRbAqOpLplNGUoaySrllXPBopgFt");
+                }
+            }
+        }
+    }
+}

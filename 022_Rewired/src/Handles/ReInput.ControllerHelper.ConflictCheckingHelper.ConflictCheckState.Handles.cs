@@ -1,0 +1,33 @@
+// Handles that the pieces of ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class ControllerHelper
+        {
+            partial class ConflictCheckingHelper
+            {
+                partial class ConflictCheckState
+                {
+                    internal static IntPtr NativeFieldInfoPtr_CdrsOAzmWJbjNhdwglfoklgKYrdn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "CdrsOAzmWJbjNhdwglfoklgKYrdn");
+                    internal static IntPtr NativeFieldInfoPtr_FCkhUFFANSAnTEypzsmfkiePpffm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "FCkhUFFANSAnTEypzsmfkiePpffm");
+                    internal static IntPtr NativeFieldInfoPtr_TPzbPacafbBmmucSJfLmlFMALyPfb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "TPzbPacafbBmmucSJfLmlFMALyPfb");
+                    internal static IntPtr NativeFieldInfoPtr_UJBTPHALCgLSuQnIgTnieKOOHmqY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "UJBTPHALCgLSuQnIgTnieKOOHmqY");
+                    internal static IntPtr NativeFieldInfoPtr_pCtTEYsCpdcdPAQRMRxqjUZTiyFNA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "pCtTEYsCpdcdPAQRMRxqjUZTiyFNA");
+                    internal static IntPtr NativeFieldInfoPtr_qYSWdhFLiTXAeSqLsZOlOpDETiDX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "qYSWdhFLiTXAeSqLsZOlOpDETiDX");
+                    internal static IntPtr NativeFieldInfoPtr_rkyVsDLvrvoDjiXVpEaPckYOpTuk => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "rkyVsDLvrvoDjiXVpEaPckYOpTuk");
+                    internal static IntPtr NativeFieldInfoPtr_swbeAFRJAHBWIofcurfcJgNEcQhU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "swbeAFRJAHBWIofcurfcJgNEcQhU");
+                    internal static IntPtr NativeFieldInfoPtr_uJdfzIySjgPIgiNTeHKfZvrSldcx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uJdfzIySjgPIgiNTeHKfZvrSldcx");
+                    internal static IntPtr NativeFieldInfoPtr_uRPkiunjiTgzjqdyDVdJriNlGTZIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uRPkiunjiTgzjqdyDVdJriNlGTZIA");
+                    internal static IntPtr NativeFieldInfoPtr_wUmzryNtBjcsWYiiavqjFaNcPFmo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "wUmzryNtBjcsWYiiavqjFaNcPFmo");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                }
+            }
+        }
+    }
+}

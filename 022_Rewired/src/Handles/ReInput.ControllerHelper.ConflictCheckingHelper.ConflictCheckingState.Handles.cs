@@ -1,0 +1,26 @@
+// Handles that the pieces of ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class ControllerHelper
+        {
+            partial class ConflictCheckingHelper
+            {
+                partial class ConflictCheckingState
+                {
+                    internal static IntPtr NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EhMwLSzqEMzGsZsCojjaOckrtuTu");
+                    internal static IntPtr NativeFieldInfoPtr_GibigRcCIDrhgreMYiLbwHefRBFu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "GibigRcCIDrhgreMYiLbwHefRBFu");
+                    internal static IntPtr NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "NplLbgizINhbiorsMJxGKEenVAb");
+                    internal static IntPtr NativeFieldInfoPtr_QAIqVNKNlGFjnMgnSitpdRiWLAbzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "QAIqVNKNlGFjnMgnSitpdRiWLAbzA");
+                    internal static IntPtr NativeFieldInfoPtr_lBnJrSHiqaSgELkNtuSrgrQucGSR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "lBnJrSHiqaSgELkNtuSrgrQucGSR");
+                    internal static IntPtr NativeFieldInfoPtr_zWaksVIUKZQKZxNSfENiEcodnQVcb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "zWaksVIUKZQKZxNSfENiEcodnQVcb");
+                }
+            }
+        }
+    }
+}

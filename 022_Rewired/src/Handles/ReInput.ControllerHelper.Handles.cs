@@ -1,0 +1,18 @@
+// Handles that the pieces of ReInput.ControllerHelper call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class ControllerHelper
+        {
+            internal static IntPtr NativeFieldInfoPtr_Instance2;
+            internal static IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
+            // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
+            public ControllerHelper(IntPtr pointer) : base(pointer) { }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Handles that the pieces of ReInput.ControllerHelper.PollingHelper.PollingEnumerator call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class ControllerHelper
+        {
+            partial class PollingHelper
+            {
+                partial class PollingEnumerator
+                {
+                    internal static IntPtr NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "AWsLPNldGaUIvWxmPhmwMpkrPhJG");
+                    internal static IntPtr NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TbTteWDoQbYlzcqRZJfCDEDHtteg");
+                    internal static IntPtr NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XhToCKsASvnuacHNNlBZcaFtsYTP");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Handles that the pieces of ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class ControllerHelper
+        {
+            partial class PollingHelper
+            {
+                partial class PollingInfoEnumerator
+                {
+                    internal static IntPtr NativeFieldInfoPtr_CXMEeobOXyhdylixNdUFxpaxfKOJA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "CXMEeobOXyhdylixNdUFxpaxfKOJA");
+                    internal static IntPtr NativeFieldInfoPtr_IZUifPAnkQWTYCQkGLAjKJekKqWw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "IZUifPAnkQWTYCQkGLAjKJekKqWw");
+                    internal static IntPtr NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "eXpsghskTPajGaITTkoXDwfEtwkL");
+                    internal static IntPtr NativeFieldInfoPtr_wjpUEpBViqpiftbsMFIHczdVozOM => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "wjpUEpBViqpiftbsMFIHczdVozOM");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Handles that the pieces of ReInput.MappingHelper call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class MappingHelper
+        {
+            internal static IntPtr NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionCategoriesWithTag", "");
+            internal static IntPtr NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategoryId", "");
+            internal static IntPtr NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategory", "");
+            internal static IntPtr NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickLayoutId", "");
+            internal static IntPtr NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickLayout", "");
+            internal static IntPtr NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetKeyboardLayoutId", "");
+            internal static IntPtr NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetKeyboardLayout", "");
+            internal static IntPtr NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMapCategoryId", "");
+            internal static IntPtr NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMapCategory", "");
+            internal static IntPtr NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseLayoutId", "");
+            internal static IntPtr NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseLayout", "");
+            internal static IntPtr NativeMethodInfoPtr_JCxcMuRwzBQtVOjKDGuyDMAvUxtR_Internal_Static_get_MappingHelper_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "JCxcMuRwzBQtVOjKDGuyDMAvUxtR", "");
+            internal static IntPtr NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "MapCategoriesWithTag", "");
+            internal static IntPtr NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableActionCategoriesWithTag", "");
+            internal static IntPtr NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableMapCategoriesWithTag", "");
+            internal static IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_ActionCategories", "");
+            internal static IntPtr NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_MapCategories", "");
+            internal static IntPtr NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_UserAssignableActionCategories", "");
+            internal static IntPtr NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_UserAssignableMapCategories", "");
+        }
+    }
+}

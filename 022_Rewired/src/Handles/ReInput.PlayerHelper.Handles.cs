@@ -1,0 +1,20 @@
+// Handles that the pieces of ReInput.PlayerHelper call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        partial class PlayerHelper
+        {
+            internal static IntPtr NativeFieldInfoPtr_jyWOlbMYKLzfSPLIqlWEWElHRSJh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "jyWOlbMYKLzfSPLIqlWEWElHRSJh");
+            internal static IntPtr NativeMethodInfoPtr_GetPlayerId_Public_Int32_String_0;
+            internal static IntPtr NativeMethodInfoPtr_GetPlayer_Public_Player_String_0;
+            internal static IntPtr NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0;
+            internal static IntPtr NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0;
+            internal static IntPtr NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0;
+        }
+    }
+}
