@@ -48,7 +48,7 @@ namespace TaribArabic
         public static void Apply(Harmony h)
         {
             Patch(h, AccessTools.Method(typeof(Localization), "Get", new System.Type[] { typeof(string) }), null, "GetPostfix");
-            Patch(h, AccessTools.Method(typeof(UILabel), "ProcessText", new System.Type[] { typeof(bool), typeof(bool) }), "ProcessPrefix", "ProcessPostfix");
+            Patch(h, AccessTools.Method(typeof(UILabel), "ProcessText", new System.Type[] { typeof(bool), typeof(bool) }), null, "ProcessPostfix");
             Patch(h, AccessTools.Method(typeof(NGUIText), "Print"), "PrintPrefix", "PrintPostfix");
             // Both WrapText overloads end up in the same handler; WrapPostfix2 only forwards its
             // arguments.

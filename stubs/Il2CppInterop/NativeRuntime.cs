@@ -255,6 +255,18 @@ public static unsafe class NativeRuntime
         lock (Lock) return States.TryGetValue(obj, out var d) && d.TryGetValue(key, out object v) ? (T)v : fallback;
     }
 
+    /// <summary>Copies a native object's stand-in state to another object, except the keys named.</summary>
+    public static void CopyState(IntPtr from, IntPtr to, params string[] except)
+    {
+        lock (Lock)
+        {
+            if (!States.TryGetValue(from, out var d)) return;
+            if (!States.TryGetValue(to, out var e)) States[to] = e = new Dictionary<string, object>();
+            foreach (var kv in d)
+                if (Array.IndexOf(except, kv.Key) < 0) e[kv.Key] = kv.Value;
+        }
+    }
+
     public static void Set(IntPtr obj, string key, object value)
     {
         lock (Lock)

@@ -24,6 +24,9 @@ public class Object : Il2CppObjectBase
 
     public override string ToString() => NativeRuntime.ClassOfObject(Pointer)?.FullName ?? base.ToString();
 
+    /// <summary>The native type of this object.</summary>
+    public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
+
     /// <summary>The native Finalize (the runtime's, not the managed destructor); generated proxies override it.</summary>
     public virtual unsafe void Finalize()
     {

@@ -16,6 +16,9 @@ public sealed class Application : Il2CppSystem.Object
     {
     }
 
+    /// <summary>The running program's version.</summary>
+    public static string version => System.Reflection.Assembly.GetEntryAssembly()?.GetName().Version?.ToString() ?? "0.0";
+
     public sealed class LogCallback : Il2CppSystem.MulticastDelegate
     {
         static LogCallback()

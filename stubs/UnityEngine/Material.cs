@@ -14,4 +14,15 @@ public class Material : Object
     public Material(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Material(Shader shader) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr))
+    {
+        this.shader = shader;
+    }
+
+    public Shader shader
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Shader>(Il2CppInterop.Runtime.Runtime.NativeRuntime.Get<IntPtr>(Pointer, "shader"));
+        set => Il2CppInterop.Runtime.Runtime.NativeRuntime.Set(Pointer, "shader", IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
 }

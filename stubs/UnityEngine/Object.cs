@@ -40,6 +40,21 @@ public class Object : Il2CppSystem.Object
     {
     }
 
+    /// <summary>A copy of the game object and its components (their state copied), placed under parent.</summary>
+    public static GameObject Instantiate(GameObject original, Transform parent)
+    {
+        var copy = new GameObject(original.name);
+        NativeRuntime.CopyState(original.Pointer, copy.Pointer, "components");
+        copy.transform.parent = parent;
+        foreach (IntPtr p in original.ComponentPointers())
+        {
+            if (NativeRuntime.ClassOfObject(p) == NativeRuntime.ClassOf(Il2CppClassPointerStore<Transform>.NativeClassPtr)) { NativeRuntime.CopyState(p, copy.transform.Pointer, "gameObject", "parent"); continue; }
+            IntPtr c = copy.AddComponent(NativeRuntime.ClassOfObject(p));
+            NativeRuntime.CopyState(p, c, "gameObject");
+        }
+        return copy;
+    }
+
     /// <summary>The live objects of type T (a class the runtime knows); see Resources.FindObjectsOfTypeAll.</summary>
     public static Il2CppArrayBase<T> FindObjectsOfType<T>() where T : Object => Resources.FindObjectsOfTypeAll<T>();
 
@@ -68,6 +83,13 @@ public class Component : Object
     }
 
     public GameObject gameObject => Il2CppObjectPool.Get<GameObject>(NativeRuntime.Get<IntPtr>(Pointer, "gameObject"));
+
+    /// <summary>A component's name is its game object's.</summary>
+    public new string name
+    {
+        get => gameObject?.name;
+        set { if (gameObject != null) gameObject.name = value; }
+    }
 
     public Transform transform => gameObject?.transform;
 
@@ -142,6 +164,12 @@ public class Transform : Component
         get => NativeRuntime.Get<Vector3>(Pointer, "position");
         set => NativeRuntime.Set(Pointer, "position", value);
     }
+
+    public Vector3 localPosition
+    {
+        get => NativeRuntime.Get<Vector3>(Pointer, "localPosition");
+        set => NativeRuntime.Set(Pointer, "localPosition", value);
+    }
 }
 
 /// <summary>A game object holds its components; each component knows its game object.</summary>
@@ -186,6 +214,32 @@ public sealed class GameObject : Object
 
     public void SetActive(bool value) => NativeRuntime.Set(Pointer, "active", value);
 
+    internal List<IntPtr> ComponentPointers() => Components;
+
+    internal IntPtr AddComponent(NativeClass c)
+    {
+        IntPtr p = NativeRuntime.NewObject(c);
+        NativeRuntime.Set(p, "gameObject", Pointer);
+        Components.Add(p);
+        return p;
+    }
+
+    /// <summary>The first T on this object or, depth first, on its children (inactive ones only when asked).</summary>
+    public T GetComponentInChildren<T>(bool includeInactive) where T : Il2CppObjectBase
+    {
+        T mine = GetComponent<T>();
+        if (mine != null) return mine;
+        foreach (IntPtr p in NativeRuntime.ObjectsOf(NativeRuntime.ClassOf(Il2CppClassPointerStore<Transform>.NativeClassPtr)))
+        {
+            Transform t = Il2CppObjectPool.Get<Transform>(p);
+            if (t.parent == null || t.parent.Pointer != transform.Pointer) continue;
+            if (!includeInactive && !t.gameObject.activeSelf) continue;
+            T found = t.gameObject.GetComponentInChildren<T>(includeInactive);
+            if (found != null) return found;
+        }
+        return null;
+    }
+
     public T AddComponent<T>() where T : Il2CppObjectBase
     {
         IntPtr p = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
@@ -221,6 +275,15 @@ public static class Resources
         foreach (IntPtr p in NativeRuntime.ObjectsOf(NativeRuntime.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr)))
             found.Add(Il2CppObjectPool.Get<T>(p));
         return new Il2CppReferenceArray<T>(found.ToArray());
+    }
+
+    /// <summary>Finds every live object of the given native type or one derived from it.</summary>
+    public static Il2CppReferenceArray<Object> FindObjectsOfTypeAll(Il2CppSystem.Type type)
+    {
+        var found = new List<Object>();
+        foreach (IntPtr p in NativeRuntime.ObjectsOf(NativeRuntime.ClassOf(type.ClassPointer)))
+            found.Add(Il2CppObjectPool.Get<Object>(p));
+        return new Il2CppReferenceArray<Object>(found.ToArray());
     }
 }
 
