@@ -1,4 +1,4 @@
-// Stand-in for the engine's Light (UnityEngine.CoreModule): a proxy over the in-memory runtime.
+// Stand-in for UnityEngine.Light (UnityEngine.CoreModule) as Il2CppInterop exposes it: a proxy over the in-memory runtime.
 using System;
 using Il2CppInterop.Runtime;
 
