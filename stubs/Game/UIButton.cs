@@ -1,8 +1,10 @@
-// Stand-in for NGUI's UIButton (Assembly-CSharp, not held by any part): a proxy over the in-memory runtime; called members only.
+// Stand-in for NGUI's UIButton (game assembly): the button's click handlers.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
 
-public class UIButton : UnityEngine.MonoBehaviour
+public class UIButton : MonoBehaviour
 {
     static UIButton()
     {
@@ -11,5 +13,11 @@ public class UIButton : UnityEngine.MonoBehaviour
 
     public UIButton(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public Il2CppSystem.Collections.Generic.List<EventDelegate> onClick
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EventDelegate>>(NativeRuntime.Get<IntPtr>(Pointer, "onClick"));
+        set => NativeRuntime.Set(Pointer, "onClick", IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

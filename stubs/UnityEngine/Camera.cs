@@ -1,4 +1,4 @@
-// Stand-in for the engine's Camera (UnityEngine.CoreModule): a proxy over the in-memory runtime.
+// Stand-in for UnityEngine.Camera (UnityEngine.CoreModule): a camera whose screen space is world x/y shifted by its position.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,5 +13,11 @@ public class Camera : Behaviour
 
     public Camera(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public Vector3 WorldToScreenPoint(Vector3 position)
+    {
+        Vector3 c = transform != null ? transform.position : default;
+        return new Vector3(position.x - c.x, position.y - c.y, position.z - c.z);
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the engine's Time (UnityEngine.CoreModule): deltaTime is the native getter run through the runtime stand-in.
+// Stand-in for the engine's Time (UnityEngine.CoreModule): deltaTime is the native getter run through the runtime stand-in;
+// realtimeSinceStartup and frameCount are moved on by the player loop (PlayerLoop.cs).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -28,4 +29,9 @@ public class Time : Il2CppSystem.Object
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_get_deltaTime;
+
+    /// <summary>Seconds since the program started, as of the current frame (moved on by PlayerLoop.cs).</summary>
+    public static float realtimeSinceStartup { get; internal set; }
+
+    public static int frameCount { get; internal set; }
 }
