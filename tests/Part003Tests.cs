@@ -8,11 +8,12 @@ using Xunit;
 
 public class Part003Tests
 {
+    static readonly StringWriter Log = new();
     static readonly Lazy<(UILabel label, StringTableData table)> World = new(() =>
     {
         string cfg = Path.Combine(AppContext.BaseDirectory, "BepInEx", "config");
         Directory.CreateDirectory(cfg);
-        File.WriteAllText(Path.Combine(cfg, "tarib.arabic.cfg"), "[Tarib]\ncredit_text = ترجمة\nautotest = until=Panel_MainMenu:5;wait=1;dump;bogus;flag=NoDot;click=menu.quit\n");
+        File.WriteAllText(Path.Combine(cfg, "tarib.arabic.cfg"), "[Tarib]\ncredit_text = ترجمة\ntrace = true\nautotest = until=NoSuchPanel:0.5;until=Panel_MainMenu:5;wait=1;dump;bogus;flag=NoDot;click=menu.quit\n");
         Localization.Set("menu.quit", "Quit");
         var scene = new Scene { name = "Menu" };
         var root = new GameObject("Menu") { scene = scene };
@@ -32,6 +33,7 @@ public class Part003Tests
             e.m_Languages.Add("x");
             table.m_Entries.Add(e);
         }
+        Console.SetOut(Log);
         new Plugin().Load();
         label.text = Localization.Get("menu.quit");
         menu.SetVersionLabel();
@@ -50,7 +52,7 @@ public class Part003Tests
         Assert.True(Arabic.HasArabic(label.processedText));                                   // 4: label
         Assert.Equal(Shaper.Shape("خروج").Length * 4, label.Fill().size);                     //    a quad a letter
         Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text)); // 6
-        Assert.StartsWith("6 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // 8: bad steps logged, script goes on
+        Assert.StartsWith("7 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // 8: bad steps logged, script goes on
         Assert.Contains("menu.quit", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_labels_03.txt")));
         var tmp = new GameObject("Tmp").AddComponent<TMPro.TMP_Text>();                     // 5: TMP setter
         tmp.text = "خروج";
@@ -91,5 +93,17 @@ public class Part003Tests
         NguiMirror.Lines(v, 0, 8, 20);
         Assert.Equal(10, v[0].x);
         Assert.Equal(0, v[4].x);
+    }
+
+    [Fact]
+    public void LogsPatchesUntilTimeoutBadStepsAndTrace()
+    {
+        World.Value.ToString();
+        string log = Log.ToString();
+        Assert.Matches(@"\[Tarib\] patches: [1-9]\d* ok, 0 failed", log);                        // 1
+        Assert.Contains("[Tarib] autotest until=NoSuchPanel:0.5", log);                         // 8: timed out, went on
+        Assert.Contains("[Tarib] autotest bogus", log);
+        Assert.Contains("[Tarib] autotest click=menu.quit", log);
+        Assert.Contains("label ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_trace.txt")));  // 10
     }
 }
