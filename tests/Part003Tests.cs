@@ -33,11 +33,13 @@ public class Part003Tests
             e.m_Languages.Add("x");
             table.m_Entries.Add(e);
         }
+        var console = Console.Out;
         Console.SetOut(Log);
         new Plugin().Load();
         label.text = Localization.Get("menu.quit");
         menu.SetVersionLabel();
         PlayerLoop.RunFrames(30, 0.1f);
+        Console.SetOut(console);
         return (label, table);
     });
 
