@@ -55,7 +55,7 @@ public class Part003Tests
         Assert.Equal(Shaper.Shape("خروج").Length * 4, label.Fill().size);                     //    a quad a letter
         Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text)); // 6
         Assert.StartsWith("7 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // 8: bad steps logged, script goes on
-        Assert.Contains("menu.quit", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_labels_03.txt")));
+        Assert.Contains("menu.quit", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_labels_04.txt")));
         var tmp = new GameObject("Tmp").AddComponent<TMPro.TMP_Text>();                     // 5: TMP setter
         tmp.text = "خروج";
         Assert.True(tmp.isRightToLeftText);
