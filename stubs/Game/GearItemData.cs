@@ -1,0 +1,15 @@
+// Stand-in for the game's GearItemData (Assembly-CSharp, not held by any part): a proxy over the in-memory runtime; called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+public class GearItemData : UnityEngine.ScriptableObject
+{
+    static GearItemData()
+    {
+        Il2CppClassPointerStore<GearItemData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GearItemData");
+    }
+
+    public GearItemData(IntPtr pointer) : base(pointer)
+    {
+    }
+}
