@@ -15,8 +15,9 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
-        public long MetadataInitTokenRva, MetadataInitFlagRva;
+        // ulong: the proxies write these as int, long (L) or ulong (UL) constants, and each converts to it.
+        public ulong RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public ulong MetadataInitTokenRva, MetadataInitFlagRva;
     }
 
     [AttributeUsage(AttributeTargets.All)]
