@@ -1,5 +1,5 @@
-// Stand-in for Il2CppInterop.Runtime's version-specific namespaces (MethodInfo, Class) that part 020's
-// generated proxies import but call nothing from: each needs one type to exist.
+// Stand-in for Il2CppInterop.Runtime's version-specific namespaces (MethodInfo, Class, Type, FieldInfo,
+// PointerUtils, TypeDetails, TypeSignature) that parts 011 and 020's generated proxies import but call nothing from: each needs one type to exist.
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 {
     internal static class MethodInfoNamespace { }
@@ -8,4 +8,29 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class
 {
     internal static class ClassNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type
+{
+    internal static class TypeNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo
+{
+    internal static class FieldInfoNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils
+{
+    internal static class PointerUtilsNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeDetails
+{
+    internal static class TypeDetailsNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature
+{
+    internal static class TypeSignatureNamespace { }
 }

@@ -1,5 +1,6 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
-// UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline): each needs one type to exist.
+// UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
+// UnityEngine.Assertions, AOT): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -13,4 +14,14 @@ namespace UnityEngine.Events
 namespace UnityEngine.SceneManagement
 {
     internal static class SceneManagementNamespace { }
+}
+
+namespace UnityEngine.Assertions
+{
+    internal static class AssertionsNamespace { }
+}
+
+namespace AOT
+{
+    internal static class AOTNamespace { }
 }
