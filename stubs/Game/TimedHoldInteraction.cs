@@ -14,6 +14,10 @@ public class TimedHoldInteraction : TLD.Interactions.BaseInteraction
     {
     }
 
+    public TimedHoldInteraction() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimedHoldInteraction>.NativeClassPtr))
+    {
+    }
+
     private unsafe IntPtr Call(string name, void** args)
     {
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(Pointer, IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimedHoldInteraction>.NativeClassPtr, false, name, null));

@@ -36,3 +36,15 @@ public sealed class Func<T, TResult> : MulticastDelegate
 
     public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(f);
 }
+
+public sealed class Func<T1, T2, TResult> : MulticastDelegate
+{
+    static Func()
+    {
+        Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3");
+    }
+
+    public Func(IntPtr pointer) : base(pointer)
+    {
+    }
+}

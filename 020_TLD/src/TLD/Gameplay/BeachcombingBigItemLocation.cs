@@ -110,7 +110,7 @@ public class BeachcombingBigItemLocation : MonoBehaviour
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Storing through the GC write barrier lets the collector see the new reference; a
 			// null list is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, fieldPtr: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllowedObjects));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllowedObjects));
 		}
 	}
 
@@ -128,7 +128,7 @@ public class BeachcombingBigItemLocation : MonoBehaviour
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed value is first turned into a new native string, and that pointer is what
 			// gets stored.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.ManagedStringToIl2Cpp(value), obj: num, fieldPtr: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Guid_k__BackingField));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.ManagedStringToIl2Cpp(value), obj: num, targetAddress: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Guid_k__BackingField));
 		}
 	}
 
@@ -145,7 +145,7 @@ public class BeachcombingBigItemLocation : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, fieldPtr: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Child_k__BackingField));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Child_k__BackingField));
 		}
 	}
 

@@ -307,10 +307,10 @@ public class BodyHarvestTimelineSet : ScriptableObject
 			{
 				// The tag is a value type stored inline, so this computes the address of the
 				// field's bytes rather than reading a pointer.
-				IntPtr field = (IntPtr)((byte*)(void*)il2cpp.Il2CppObjectBaseToPtrNotNull(this) + il2cpp.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ToolTag));
+				IntPtr @field = (IntPtr)((byte*)(void*)il2cpp.Il2CppObjectBaseToPtrNotNull(this) + il2cpp.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ToolTag));
 				// Boxing copies the inline bytes, so the returned GameplayTag is a copy, and
 				// changing it does not change this entry; there is no setter.
-				return new GameplayTag(il2cpp.il2cpp_value_box(Il2CppClassPointerStore<GameplayTag>.NativeClassPtr, field));
+				return new GameplayTag(il2cpp.il2cpp_value_box(Il2CppClassPointerStore<GameplayTag>.NativeClassPtr, @field));
 			}
 		}
 
