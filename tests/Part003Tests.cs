@@ -9,11 +9,15 @@ using Xunit;
 public class Part003Tests
 {
     static readonly StringWriter Log = new();
+    static UIFont uiFont;
+    static TMPro.TMP_FontAsset gameTmp;
     static readonly Lazy<(UILabel label, StringTableData table)> World = new(() =>
     {
         string cfg = Path.Combine(AppContext.BaseDirectory, "BepInEx", "config");
         Directory.CreateDirectory(cfg);
-        File.WriteAllText(Path.Combine(cfg, "tarib.arabic.cfg"), "[Tarib]\ncredit_text = ترجمة\ntrace = true\nautotest = until=NoSuchPanel:0.5;until=Panel_MainMenu:5;wait=1;dump;bogus;flag=NoDot;click=menu.quit\n");
+        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "tarib_fonts.bundle"), "assets/tarib/taribcreatinin.otf\n");
+        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "TaribArabic.ttf"), "font");
+        File.WriteAllText(Path.Combine(cfg, "tarib.arabic.cfg"), "[Tarib]\ncredit_text = ترجمة\ncredit_dy = 40\ntrace = true\nautotest = until=NoSuchPanel:0.5;until=Panel_MainMenu:5;wait=1;dump;bogus;flag=NoDot;click=menu.quit\n");
         Localization.Set("menu.quit", "Quit");
         var scene = new Scene { name = "Menu" };
         var root = new GameObject("Menu") { scene = scene };
@@ -33,6 +37,10 @@ public class Part003Tests
             e.m_Languages.Add("x");
             table.m_Entries.Add(e);
         }
+        uiFont = new GameObject("Font").AddComponent<UIFont>();
+        uiFont.dynamicFont = new Font("PiS - PiS Creatinin Pro Regular");
+        new TMPro.TMP_Settings();
+        gameTmp = new TMPro.TMP_FontAsset { name = "Game SDF", material = new Material(new Shader()) };
         var console = Console.Out;
         Console.SetOut(Log);
         new Plugin().Load();
@@ -53,13 +61,22 @@ public class Part003Tests
         Assert.Equal("x", table.m_Entries[1].m_Languages[0]);
         Assert.True(Arabic.HasArabic(label.processedText));                                   // 4: label
         Assert.Equal(Shaper.Shape("خروج").Length * 4, label.Fill().size);                     //    a quad a letter
-        Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text)); // 6
+        Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text) && l.transform.localPosition.y == 40); // 6: at credit_dy
         Assert.StartsWith("7 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // 8: bad steps logged, script goes on
         Assert.Contains("menu.quit", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_labels_04.txt")));
         var tmp = new GameObject("Tmp").AddComponent<TMPro.TMP_Text>();                     // 5: TMP setter
         tmp.text = "خروج";
         Assert.True(tmp.isRightToLeftText);
         Assert.Equal(Arabic.ForTmp("خروج"), tmp.text);
+    }
+
+    [Fact]
+    public void FontsGoOntoLatinUiFontsAndTmpFallbacks()
+    {
+        World.Value.ToString();                                                               // 7: bundle and TaribArabic.ttf beside the plug-in
+        Assert.Equal("taribcreatinin", uiFont.dynamicFont.name);
+        Assert.Equal("TaribArabic", gameTmp.fallbackFontAssetTable[0].name);
+        Assert.Equal("TaribArabic", TMPro.TMP_Settings.fallbackFontAssets[0].name);
     }
 
     [Fact]
