@@ -1,6 +1,8 @@
-// Stand-in for the piece of RecoveryCamp (src/TLD/Gameplay/RecoveryCamp.cs, partial) that holds FindOrInstantiateRuinedTravoisContainer,
-// which Awake calls and no file holds: the Container already at the first ruined travois position, else one on a copy of
-// m_RuinedTravoisReference's prefab placed there (none when the prefab isn't loaded).
+/*
+ * The piece of RecoveryCamp that holds FindOrInstantiateRuinedTravoisContainer, which Awake calls:
+ * the Container already at the first ruined travois position, else one on a copy of
+ * m_RuinedTravoisReference's prefab placed there (none when the prefab isn't loaded).
+ */
 using UnityEngine;
 
 namespace TLD.Gameplay
