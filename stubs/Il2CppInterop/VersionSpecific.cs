@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop.Runtime's version-specific namespaces (MethodInfo, Class, Type, FieldInfo,
-// PointerUtils, TypeDetails, TypeSignature) that parts 011 and 020's generated proxies import but call nothing from: each needs one type to exist.
+// PointerUtils, TypeDetails, TypeSignature) and the mscorlib namespaces Il2CppSystem.ComponentModel, .IO, .Runtime.InteropServices that parts 011 and 020's generated proxies import but call nothing from: each needs one type to exist.
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 {
     internal static class MethodInfoNamespace { }
@@ -33,4 +33,19 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeDetails
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature
 {
     internal static class TypeSignatureNamespace { }
+}
+
+namespace Il2CppSystem.ComponentModel
+{
+    internal static class ComponentModelNamespace { }
+}
+
+namespace Il2CppSystem.IO
+{
+    internal static class IONamespace { }
+}
+
+namespace Il2CppSystem.Runtime.InteropServices
+{
+    internal static class InteropServicesNamespace { }
 }
