@@ -1,6 +1,6 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, AOT): each needs one type to exist.
+// UnityEngine.Assertions, UnityEngine.UIElements, AOT): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -24,4 +24,9 @@ namespace UnityEngine.Assertions
 namespace AOT
 {
     internal static class AOTNamespace { }
+}
+
+namespace UnityEngine.UIElements
+{
+    internal static class UIElementsNamespace { }
 }

@@ -18,7 +18,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppTLD.Gear;
+using TLD.Gear;
 
 using HarmonyLib;
 

@@ -3,11 +3,11 @@
  * progress totals and one private Addressables handle per reference kind.
  */
 using System;
-using FENTAREL.Gear;
-using FENTAREL.IntBackedUnit;
+using TLD.Gear;
+using TLD.IntBackedUnit;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
-namespace FENTAREL.Trader;
+namespace TLD.Trader;
 
 [Serializable]
 public class ExchangeItem

@@ -4,10 +4,10 @@
  */
 using System;
 using Il2CppInterop.Runtime.Attributes;
-using FENTAREL.AI;
-using FENTAREL.Logging;
+using TLD.AI;
+using TLD.Logging;
 
-namespace FENTAREL.Gameplay.Tunable
+namespace TLD.Gameplay.Tunable
 {
 	[Serializable]
 	public class CustomTunableLookup_LMH : CustomTunableLookup<CustomTunableLMH, float>
