@@ -17,7 +17,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-namespace Il2Cpp;
 
 /// <summary>
 /// The managed object only wraps a native object's pointer. The parameterless constructor creates a

@@ -21,7 +21,6 @@ using TLD.UI.Generics;
 using TLD.UI.Scroll;
 using UnityEngine;
 
-namespace Il2Cpp;
 
 /// <summary>
 /// Derives from Panel_GenericContainerGearGrid. The methods marked override here replace that base

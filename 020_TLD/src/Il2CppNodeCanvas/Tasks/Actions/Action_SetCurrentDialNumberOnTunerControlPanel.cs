@@ -15,9 +15,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 #nullable enable
-namespace Il2CppNodeCanvas.Tasks.Actions;
 
-public class Action_SetCurrentDialNumberOnTunerControlPanel : global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase
+public class Action_SetCurrentDialNumberOnTunerControlPanel : global::Action_TunerControlPanelBase
 {
     /// <summary>
     /// Handle for the native m_DialNumber field, resolved by name once per class in the static
@@ -34,12 +33,12 @@ public class Action_SetCurrentDialNumberOnTunerControlPanel : global::Il2CppNode
     /// </summary>
     static Action_SetCurrentDialNumberOnTunerControlPanel()
     {
-        Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_SetCurrentDialNumberOnTunerControlPanel");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr);
-        NativeFieldInfoPtr_m_DialNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, "m_DialNumber");
-        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674879);
-        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674880);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674881);
+        Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_SetCurrentDialNumberOnTunerControlPanel");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr);
+        NativeFieldInfoPtr_m_DialNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, "m_DialNumber");
+        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674879);
+        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674880);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr, 100674881);
     }
 
     public unsafe override string info
@@ -85,7 +84,7 @@ public class Action_SetCurrentDialNumberOnTunerControlPanel : global::Il2CppNode
     /// </summary>
     [CallerCount(0)]
     public unsafe Action_SetCurrentDialNumberOnTunerControlPanel()
-        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr))
+        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Action_SetCurrentDialNumberOnTunerControlPanel>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(0), out val);

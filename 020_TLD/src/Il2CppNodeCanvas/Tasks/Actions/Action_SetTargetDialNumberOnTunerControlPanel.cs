@@ -15,9 +15,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 #nullable enable
-namespace Il2CppNodeCanvas.Tasks.Actions;
 
-public class Action_SetTargetDialNumberOnTunerControlPanel : global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase
+public class Action_SetTargetDialNumberOnTunerControlPanel : global::Action_TunerControlPanelBase
 {
     /// <summary>
     /// Native handle for this class's own m_DialNumber field. It is separate from the handle of the
@@ -34,12 +33,12 @@ public class Action_SetTargetDialNumberOnTunerControlPanel : global::Il2CppNodeC
     /// </summary>
     static Action_SetTargetDialNumberOnTunerControlPanel()
     {
-        Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_SetTargetDialNumberOnTunerControlPanel");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr);
-        NativeFieldInfoPtr_m_DialNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, "m_DialNumber");
-        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674882);
-        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674883);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674884);
+        Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_SetTargetDialNumberOnTunerControlPanel");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr);
+        NativeFieldInfoPtr_m_DialNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, "m_DialNumber");
+        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674882);
+        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674883);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr, 100674884);
     }
 
     public unsafe override string info
@@ -86,7 +85,7 @@ public class Action_SetTargetDialNumberOnTunerControlPanel : global::Il2CppNodeC
     /// </summary>
     [CallerCount(0)]
     public unsafe Action_SetTargetDialNumberOnTunerControlPanel()
-        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr))
+        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Action_SetTargetDialNumberOnTunerControlPanel>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(0), out val);

@@ -14,9 +14,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 #nullable enable
-namespace Il2CppNodeCanvas.Tasks.Actions;
 
-public class Action_StartTimerOnTunerControlPanel : global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase
+public class Action_StartTimerOnTunerControlPanel : global::Action_TunerControlPanelBase
 {
     /// <summary>
     /// Native handle for the float parameter field, resolved by name in the static constructor.
@@ -32,12 +31,12 @@ public class Action_StartTimerOnTunerControlPanel : global::Il2CppNodeCanvas.Tas
     /// </summary>
     static Action_StartTimerOnTunerControlPanel()
     {
-        Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_StartTimerOnTunerControlPanel");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr);
-        NativeFieldInfoPtr_m_TimerSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr, "m_TimerSeconds");
-        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674885);
-        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674886);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674887);
+        Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_StartTimerOnTunerControlPanel");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr);
+        NativeFieldInfoPtr_m_TimerSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr, "m_TimerSeconds");
+        NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674885);
+        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674886);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr, 100674887);
     }
 
     public unsafe override string info
@@ -83,7 +82,7 @@ public class Action_StartTimerOnTunerControlPanel : global::Il2CppNodeCanvas.Tas
     /// </summary>
     [CallerCount(0)]
     public unsafe Action_StartTimerOnTunerControlPanel()
-        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_StartTimerOnTunerControlPanel>.NativeClassPtr))
+        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Action_StartTimerOnTunerControlPanel>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(0), out val);

@@ -15,7 +15,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 #nullable enable
-namespace Il2CppNodeCanvas.Tasks.Actions;
 
 public class Action_TunerControlPanelBase : global::NodeCanvas.Framework.ActionTask
 {
@@ -33,16 +32,16 @@ public class Action_TunerControlPanelBase : global::NodeCanvas.Framework.ActionT
     /// </summary>
     static Action_TunerControlPanelBase()
     {
-        Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_TunerControlPanelBase");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr);
-        NativeFieldInfoPtr_m_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr, "m_Target");
-        NativeMethodInfoPtr_GetTunerControlPanel_Protected_TunerControlPanel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr, 100674877);
-        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr, 100674878);
+        Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Action_TunerControlPanelBase");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr);
+        NativeFieldInfoPtr_m_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr, "m_Target");
+        NativeMethodInfoPtr_GetTunerControlPanel_Protected_TunerControlPanel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr, 100674877);
+        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr, 100674878);
     }
 
     [CallerCount(4)]
     [CachedScanResults(RefRangeStart = 185540, RefRangeEnd = 185544, XrefRangeStart = 185507, XrefRangeEnd = 185540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe global::Il2Cpp.TunerControlPanel GetTunerControlPanel()
+    public unsafe global::TunerControlPanel GetTunerControlPanel()
     {
         // Checks that this wrapper holds a native object before any native call is made. The
         // returned pointer is discarded, and the call below converts it again.
@@ -54,12 +53,12 @@ public class Action_TunerControlPanelBase : global::NodeCanvas.Framework.ActionT
         // Turns a reported native exception into a managed throw before the result pointer is
         // touched.
         Il2CppException.RaiseExceptionIfNecessary(val);
-        global::Il2Cpp.TunerControlPanel? val2;
+        global::TunerControlPanel? val2;
         // A zero result pointer becomes null even though the return type is non-nullable, so
         // callers must check for it.
         if (!(intPtr2 == default(IntPtr)))
         {
-            val2 = Il2CppObjectPool.Get<global::Il2Cpp.TunerControlPanel>(intPtr2);
+            val2 = Il2CppObjectPool.Get<global::TunerControlPanel>(intPtr2);
         }
         else
         {
@@ -75,7 +74,7 @@ public class Action_TunerControlPanelBase : global::NodeCanvas.Framework.ActionT
     /// </summary>
     [CallerCount(0)]
     public unsafe Action_TunerControlPanelBase()
-        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppNodeCanvas.Tasks.Actions.Action_TunerControlPanelBase>.NativeClassPtr))
+        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Action_TunerControlPanelBase>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(0), out val);
