@@ -1,6 +1,7 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, AOT): each needs one type to exist.
+// UnityEngine.Assertions, AOT, the game's TLD.Addressables,
+// TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -24,4 +25,29 @@ namespace UnityEngine.Assertions
 namespace AOT
 {
     internal static class AOTNamespace { }
+}
+
+namespace TLD.Addressables
+{
+    internal static class AddressablesNamespace { }
+}
+
+namespace TLD.Decals
+{
+    internal static class DecalsNamespace { }
+}
+
+namespace TLD.Effects
+{
+    internal static class EffectsNamespace { }
+}
+
+namespace TLD.Serialization
+{
+    internal static class SerializationNamespace { }
+}
+
+namespace TLD.Weather
+{
+    internal static class WeatherNamespace { }
 }

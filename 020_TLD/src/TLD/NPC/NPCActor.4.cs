@@ -1,6 +1,6 @@
 /*
- * Holds a Unity component's object references, tuning numbers and runtime flags as public fields
- * plus one auto-property, with no methods, so every value is assigned from outside, in the
+ * Holds a Unity component's object references, tuning numbers and runtime flags as public fields,
+ * with no methods, so every value is assigned from outside, in the
  * Inspector or by other code.
  */
 using NodeCanvas.Framework;
@@ -48,12 +48,6 @@ public partial class NPCActor : MonoBehaviour
 	public float m_NextAmbientAudioTime;
 
 	public bool m_ControlTaken;
-
-	/// <summary>
-	/// Unity serializes the public fields here but not this auto-property, so it starts false on
-	/// each load.
-	/// </summary>
-	public bool HasBeenInteractedWith { get; set; }
 
 	public Transform m_BodyTrackingRoot;
 

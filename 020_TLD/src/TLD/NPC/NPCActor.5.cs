@@ -13,15 +13,18 @@ namespace TLD.NPC
 		public float m_BlendDistance;
 
 		/// <summary>
-		/// Nullable, so having no waypoint in progress is stored as no value rather than as a
-		/// default waypoint.
+		/// Null when no waypoint is in progress, rather than a default waypoint.
 		/// </summary>
-		public Nullable<NPCActor.WaypointInfo> m_CurrentWaypoint;
+		public NPCActor.WaypointInfo m_CurrentWaypoint;
 
 		public List<NPCActor.WaypointInfo> m_WaypointQueue;
 
-		public class SavedData
+		public class SavedData : Il2CppSystem.Object
 		{
+			public SavedData(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public string m_AfflictionsSerialized;
 
 			public string m_ConditionSerialized;
@@ -58,7 +61,7 @@ namespace TLD.NPC
 		}
 
 		[Serializable]
-		public partial struct WaypointInfo
+		public partial class WaypointInfo
 		{
 		}
 	}

@@ -16,11 +16,11 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppTLD.Decals;
-using Il2CppTLD.Effects;
-using Il2CppTLD.IntBackedUnit;
-using Il2CppTLD.Serialization;
-using Il2CppTLD.Weather;
+using TLD.Decals;
+using TLD.Effects;
+using TLD.IntBackedUnit;
+using TLD.Serialization;
+using TLD.Weather;
 using TLD.AI;
 using UnityEngine;
 
