@@ -1,6 +1,6 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, AOT, the game's TLD.Addressables,
+// UnityEngine.Assertions, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
 // TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
@@ -20,6 +20,11 @@ namespace UnityEngine.SceneManagement
 namespace UnityEngine.Assertions
 {
     internal static class AssertionsNamespace { }
+}
+
+namespace UnityEngine.EventSystems
+{
+    internal static class EventSystemsNamespace { }
 }
 
 namespace AOT

@@ -55,7 +55,7 @@ public class Action_AddMissionObjectPOI : NPCTargetActionTask
             // The managed string is first turned into a native string, and that pointer is stored
             // through the write barrier so the native garbage collector tracks the reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissionObjectID),
+                (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissionObjectID),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -76,7 +76,7 @@ public class Action_AddMissionObjectPOI : NPCTargetActionTask
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEvent),
+                (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEvent),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }

@@ -59,7 +59,7 @@ public class Action_AddPOI : NPCTargetActionTask
             // pointer write, so the native collector learns of the new reference; a null value is
             // stored as a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POI),
+                (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POI),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

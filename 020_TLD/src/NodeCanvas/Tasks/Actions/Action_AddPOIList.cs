@@ -54,7 +54,7 @@ public class Action_AddPOIList : NPCTargetActionTask
             // Stores the list's native pointer through the write barrier so the garbage collector
             // sees the reference; a null list is stored as zero.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POIList),
+                (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POIList),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
