@@ -88,6 +88,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_LrCZRoNqAUYDfOSYyEbNgdZpHZYS;
+		private static readonly IntPtr NativeFieldInfoPtr_MfOGoXIqBEGuSSeFqSTivdOINecIb;
+		private static readonly IntPtr NativeMethodInfoPtr_pObeUeyzdLkifYPHThxdIaIEbkWx_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_byyLYVluTuvqvnFChvrdZdZTBnOj_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_QUXEpiQVqgkuIqmCQNvdkSkkHwcW_Private_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG;
+		private static readonly IntPtr nativeBufferFieldPtr;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static ControllerHandle()
 		{
 			// Finds the nested native type by name inside the outer class. The class pointer must

@@ -19,6 +19,10 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
 {
     public sealed partial class ShortFieldLayout : Il2CppSystem.ValueType
     {
+        private static IntPtr NativeFieldInfoPtr_FirstShort => blockField12Ptr;
+        private static IntPtr NativeFieldInfoPtr_SecondShort => blockField13Ptr;
+        private static IntPtr NativeFieldInfoPtr_ThirdShort => blockField14Ptr;
+        private static IntPtr NativeFieldInfoPtr_FifthShort => blockField16Ptr;
         /// <summary>
         /// Reads and writes a signed 16-bit field directly in native memory. The address is the
         /// object's native pointer plus the field offset, which is fetched from the handle on every

@@ -13,6 +13,20 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
 {
     public sealed partial class MixedFieldLayout : Il2CppSystem.ValueType
     {
+        private static IntPtr NativeFieldInfoPtr_IpsQDxzctpBozkAbVDMCEKEALQsLA => NativeFieldInfoPtr_Level;
+        private static IntPtr NativeFieldInfoPtr_OKOZdRHgPApncReExGTmfktSzSHPA => NativeFieldInfoPtr_Height;
+        private static IntPtr NativeFieldInfoPtr_ukwaVcZGYQtbPFpGwXAqDOcapLIg => NativeFieldInfoPtr_Offset;
+        private static IntPtr NativeFieldInfoPtr_ehiOOwUprvySuuqdiGVHTBMunlrg => NativeFieldInfoPtr_Samples;
+        private static IntPtr NativeFieldInfoPtr_nJemkmQSVZrkLTKBblMBqjpeAbOo => NativeFieldInfoPtr_Checksum;
+        private static IntPtr NativeFieldInfoPtr_ETUEOHUfCclHPwbNysoXqduYaZug => NativeFieldInfoPtr_Timestamp;
+        private static IntPtr NativeFieldInfoPtr_qrlttDIBOWZXDJamQZEHgsVeLYTC => NativeFieldInfoPtr_Left;
+        private static IntPtr NativeFieldInfoPtr_gGcLDiqczryMdqJLuCnWVaJDevWK => NativeFieldInfoPtr_Top;
+        private static IntPtr NativeFieldInfoPtr_ieMhZSairgJjbamaFVGYjzpoBcQLA => NativeFieldInfoPtr_Angle;
+        private static IntPtr NativeFieldInfoPtr_WQybWaANQYzDcwGeQGpIcKPcuaxmB => NativeFieldInfoPtr_Width;
+        private static IntPtr NativeFieldInfoPtr_moKsuMCCHizOUVOfUKPYfJGzuAwU => NativeFieldInfoPtr_Index;
+        private static IntPtr NativeFieldInfoPtr_AIyAIDBPlrTEQsPPoGfrrYbDDHqj => NativeFieldInfoPtr_Payload;
+        private static IntPtr NativeFieldInfoPtr_QyWnOadcmiXrRqqhvcGkIjdCExHGA => NativeFieldInfoPtr_Enabled;
+        private static IntPtr NativeFieldInfoPtr_YbLGGljZIcxQZUkPuEdHmCcPEZhd => NativeFieldInfoPtr_IsHidden;
         /// <summary>
         /// The offset is fetched from the runtime on every access rather than cached. For example,
         /// with an object address of 0x1000 and a field offset of 0x10, the getter reads the two

@@ -18,23 +18,23 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             // Each of these lookups fetches a field handle by its native name. The handles are
             // static and shared by all instances. The properties use them only to ask for the
             // field's byte offset.
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_GWOAerJuzTLpxmCOJIzqMfaTFZvM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "GWOAerJuzTLpxmCOJIzqMfaTFZvM");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZJWCAyqFrPevrCeJThOFzTRSFIGWA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ZJWCAyqFrPevrCeJThOFzTRSFIGWA");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_LLSNJfiEOAfHJKaNSEmuHNnlJmVYA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "LLSNJfiEOAfHJKaNSEmuHNnlJmVYA");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_raPQCfufgNNdmEdlNfmTritkICXb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "raPQCfufgNNdmEdlNfmTritkICXb");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_UEQgevQWIRrKdudiemORTplkmwaD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "UEQgevQWIRrKdudiemORTplkmwaD");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_BCuqIZrUrvovhOAJJCrfcBaNUbNP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "BCuqIZrUrvovhOAJJCrfcBaNUbNP");
+            global::BaseInteropObject.HeaderBlock.headerSlot01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "GWOAerJuzTLpxmCOJIzqMfaTFZvM");
+            global::BaseInteropObject.HeaderBlock.headerSlot02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ZJWCAyqFrPevrCeJThOFzTRSFIGWA");
+            global::BaseInteropObject.HeaderBlock.headerSlot03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "LLSNJfiEOAfHJKaNSEmuHNnlJmVYA");
+            global::BaseInteropObject.HeaderBlock.headerSlot04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "raPQCfufgNNdmEdlNfmTritkICXb");
+            global::BaseInteropObject.HeaderBlock.headerSlot05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "UEQgevQWIRrKdudiemORTplkmwaD");
+            global::BaseInteropObject.HeaderBlock.headerSlot06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "BCuqIZrUrvovhOAJJCrfcBaNUbNP");
             // The handle is stored under the name headerSlot07, and OffsetY reads and writes
             // through it.
             global::BaseInteropObject.HeaderBlock.headerSlot07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "IjCjwfTUWehefCsKwFKFFrjJeZsaA");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_JnJcGEJZoqcRsxWnFWGhSCFAPiSyA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "JnJcGEJZoqcRsxWnFWGhSCFAPiSyA");
+            global::BaseInteropObject.HeaderBlock.headerSlot08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "JnJcGEJZoqcRsxWnFWGhSCFAPiSyA");
             // The handle is stored under the name headerSlot09, and IsLocked reads and writes
             // through it.
             global::BaseInteropObject.HeaderBlock.headerSlot09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "HKgjNygMnebdlUVTXrPXjJwUMiIJ");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ELOtRjaqKrfSmEOrVprjgyxhKsgCc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ELOtRjaqKrfSmEOrVprjgyxhKsgCc");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZiywyJGHQnGwaUKVOGFSEcJBFmrf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ZiywyJGHQnGwaUKVOGFSEcJBFmrf");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_fXkSeUDjoxqDdJgEPnVZKylLjoXo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "fXkSeUDjoxqDdJgEPnVZKylLjoXo");
-            global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_oYVswflXWKIfwYRqjSNeeublOaeL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "oYVswflXWKIfwYRqjSNeeublOaeL");
+            global::BaseInteropObject.HeaderBlock.headerSlot10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ELOtRjaqKrfSmEOrVprjgyxhKsgCc");
+            global::BaseInteropObject.HeaderBlock.headerSlot11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "ZiywyJGHQnGwaUKVOGFSEcJBFmrf");
+            global::BaseInteropObject.HeaderBlock.headerSlot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "fXkSeUDjoxqDdJgEPnVZKylLjoXo");
+            global::BaseInteropObject.HeaderBlock.headerSlot13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseInteropObject.HeaderBlock>.NativeClassPtr, "oYVswflXWKIfwYRqjSNeeublOaeL");
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
                 // The offset is counted from the start of the native object, header included, so
                 // it is added straight to the object pointer. For example, with an offset of 18,
                 // the value is the two bytes at pointer + 18.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_GWOAerJuzTLpxmCOJIzqMfaTFZvM));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot01));
                 // A raw 2-byte read. There is no range check or conversion, so any value from 0 to
                 // 65535 can come back.
                 return *(ushort*)num;
@@ -76,7 +76,7 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             // changed.
             set
             {
-                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_GWOAerJuzTLpxmCOJIzqMfaTFZvM)) = value;
+                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot01)) = value;
             }
         }
 
@@ -85,12 +85,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             get
             {
                 // A single byte is read, so Kind ranges from 0 to 255.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZJWCAyqFrPevrCeJThOFzTRSFIGWA));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot02));
                 return *(byte*)num;
             }
             set
             {
-                ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZJWCAyqFrPevrCeJThOFzTRSFIGWA)] = value;
+                ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot02)] = value;
             }
         }
 
@@ -100,12 +100,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             {
                 // A bool occupies one byte in the native layout, so the read and write below touch
                 // exactly one byte at this offset.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_LLSNJfiEOAfHJKaNSEmuHNnlJmVYA));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot03));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_LLSNJfiEOAfHJKaNSEmuHNnlJmVYA)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot03)) = value;
             }
         }
 
@@ -115,12 +115,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             {
                 // Width, Height, OffsetX and OffsetY each read their own ushort field. Nothing
                 // here ties them to each other or checks one against another.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_raPQCfufgNNdmEdlNfmTritkICXb));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot04));
                 return *(ushort*)num;
             }
             set
             {
-                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_raPQCfufgNNdmEdlNfmTritkICXb)) = value;
+                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot04)) = value;
             }
         }
 
@@ -128,12 +128,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
         {
             get
             {
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_UEQgevQWIRrKdudiemORTplkmwaD));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot05));
                 return *(ushort*)num;
             }
             set
             {
-                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_UEQgevQWIRrKdudiemORTplkmwaD)) = value;
+                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot05)) = value;
             }
         }
 
@@ -143,12 +143,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             {
                 // The field is unsigned, so an offset can never be negative. Writing a C# value
                 // outside 0 to 65535 needs an explicit cast, which wraps the value.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_BCuqIZrUrvovhOAJJCrfcBaNUbNP));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot06));
                 return *(ushort*)num;
             }
             set
             {
-                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_BCuqIZrUrvovhOAJJCrfcBaNUbNP)) = value;
+                *(ushort*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot06)) = value;
             }
         }
 
@@ -173,12 +173,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             {
                 // Like every other flag here, IsVisible is a separate byte. Setting it does not
                 // change IsEnabled, IsActive, IsLocked or IsDirty.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_JnJcGEJZoqcRsxWnFWGhSCFAPiSyA));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot08));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_JnJcGEJZoqcRsxWnFWGhSCFAPiSyA)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot08)) = value;
             }
         }
 
@@ -200,12 +200,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
         {
             get
             {
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ELOtRjaqKrfSmEOrVprjgyxhKsgCc));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot10));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ELOtRjaqKrfSmEOrVprjgyxhKsgCc)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot10)) = value;
             }
         }
 
@@ -215,12 +215,12 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
             {
                 // IsDirty is a plain stored byte. Nothing in these accessors sets or clears it
                 // when the other fields change.
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZiywyJGHQnGwaUKVOGFSEcJBFmrf));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot11));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_ZiywyJGHQnGwaUKVOGFSEcJBFmrf)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot11)) = value;
             }
         }
 
@@ -232,7 +232,7 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
         {
             get
             {
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_fXkSeUDjoxqDdJgEPnVZKylLjoXo));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot12));
                 // Reads the stored native pointer. A zero pointer means the field holds no array.
                 var num2 = *(nint*)num;
                 if (num2 == 0)
@@ -252,7 +252,7 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
                 // The write barrier tells the game's garbage collector that a reference was stored
                 // inside a native object, so the array is not freed while it is still referenced.
                 // A null value stores a zero pointer, and the getter then returns null.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_fXkSeUDjoxqDdJgEPnVZKylLjoXo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot12)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -264,7 +264,7 @@ public abstract partial class BaseInteropObject : Il2CppSystem.Object
         {
             get
             {
-                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.NativeFieldInfoPtr_oYVswflXWKIfwYRqjSNeeublOaeL));
+                var num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BaseInteropObject.HeaderBlock.headerSlot13));
                 // Boxes the bytes found at the field's address into a new native object of the
                 // ShortBuffer class. The result is a boxed copy, so setting Values on it changes
                 // the copy, not the record.

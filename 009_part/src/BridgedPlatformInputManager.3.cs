@@ -22,6 +22,19 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         public partial class JoystickRecord : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_BnkyUIWVDlhHjhQGmuAQGRDLELTo;
+            private static readonly IntPtr NativeFieldInfoPtr_HFTRRaKPhpwJfCfGkcyBhJHEzWny;
+            private static readonly IntPtr NativeFieldInfoPtr_dKFoUuqovuSRRvdrWeHXfzUMGHeBA;
+            private static readonly IntPtr NativeFieldInfoPtr_KuFEEofnVaOkuESeEhHBmhtIUyzjb;
+            private static readonly IntPtr NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP;
+            private static readonly IntPtr NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA;
+            private static readonly IntPtr NativeMethodInfoPtr_nUFmksNCjPlAPFdVrLoKgHfJnERm_Public_Virtual_String_0;
+            private static readonly IntPtr nativeEntryFieldPtr3;
+            private static readonly IntPtr nativeEntryFieldPtr8;
+            private static readonly IntPtr nativeEntryFieldPtr9;
+            private static readonly IntPtr nativeEntryFieldPtr10;
+            private static readonly IntPtr nativeIsCompatibleWithPtr;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Runs once, before the type is first used. The class pointer must be stored before
             /// any field or method lookup, because each lookup takes it as the owner. It is found

@@ -27,6 +27,21 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
     {
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+            private static readonly IntPtr lastRecordFieldPtr;
+            private static readonly IntPtr parentConfigFieldPtr;
+            private static readonly IntPtr primaryMappingFieldPtr;
+            private static readonly IntPtr secondaryMappingFieldPtr;
+            private static readonly IntPtr timeoutFieldPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr recordCountFieldPtr;
+            private static readonly IntPtr fallbackModeFieldPtr;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
             /// <summary>
             /// Looks up the nested class through the parent's stored class pointer, so
             /// JoystickRecords' own class pointer must already be set. The runtime class init call

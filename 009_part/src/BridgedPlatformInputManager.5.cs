@@ -27,6 +27,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 		{
+		    private static IntPtr NativeFieldInfoPtr_kEsCRTxrCszaBxjnGiYJDxtPuNim => fallbackModeFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_JQIwuNhEQFGvIengtXzlDeyxZklFA => timeoutFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_oiFmDuzCrjBoGvhWimeWBOKBukUh => parentConfigFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_CTxIPzWRbqnRhMHytIBRckWGopDy => primaryMappingFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_cnsvGouExZJQkTOkpttFjVjwgtBD => secondaryMappingFieldPtr;
 			public unsafe int Priority
 			{
 				get

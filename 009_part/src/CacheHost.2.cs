@@ -17,6 +17,11 @@ public partial class CacheHost : Il2CppSystem.Object
 {
 	public sealed partial class FilterSet : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ATjfFBWzrkgOlCgKSDchDdNgkNVMA;
+		private static readonly IntPtr NativeFieldInfoPtr_esoDaDgHATtVAFLPWaGubkrOecHR;
+		private static readonly IntPtr NativeFieldInfoPtr_UplIAfXkdRXbRnekAhuIPxGjccnQ;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NDbhUOAmYhZrccTEkegLgUJhNplec_Internal_Boolean_String_0;
 		/// <summary>
 		/// Runs once, before any member of `FilterSet` is used. The order matters: the nested-type
 		/// lookup needs `CacheHost`'s class pointer, and the field and method lookups need the

@@ -20,6 +20,7 @@ public partial class CacheHost : Il2CppSystem.Object
 {
 	public sealed partial class JoystickNode : Il2CppSystem.Object
 	{
+	    private static IntPtr NativeFieldInfoPtr_gSRgbtfKyojAIagpbGKYpufEjPdKe => holderFieldPtr;
 		// Properties
 		public unsafe CacheHost Holder
 		{

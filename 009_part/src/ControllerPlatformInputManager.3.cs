@@ -13,6 +13,13 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ControllerPlatformInputManager : Rewired.PlatformInputManager
 {
+    private static IntPtr NativeFieldInfoPtr_UtZaaQiWztKbIOoSaDmNeTijdXEmA => configFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_LfAyEzmgbLcKFfrYoMnTJbiFfWdOA => controllerDataUpdatedFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_tJzGRdBEdbuKwNjorYHksuIIqseCA => platformManagerFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_BmQdPXVOuCzbaCIDGiCFXiFstwFq => hardwareMapFactoryFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_mMRsNjaHJdzNivnYUaxGHUZlfcbGA => idProviderFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_sXvYxOlYOZUGWEzqaGQXoyUSiopJ => deviceFilterFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_uDKjuVPKduUzEsLjxSlPakSflMqV => controllerRecordsFieldPtr;
         /// <summary>
         /// List of bridge records held by the native object, or null when the native field holds no
         /// list. The getter wraps the native list's pointer, so changes made through the returned

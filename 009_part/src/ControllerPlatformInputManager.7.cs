@@ -22,6 +22,14 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
     {
         public sealed partial class NativeFieldAccess : Il2CppSystem.Object
         {
+            private static IntPtr NativeFieldInfoPtr_pwvKXvITbefTPZaHfAboXovrggqaA => NativeFieldInfoPtr_ParentNode;
+            private static IntPtr NativeFieldInfoPtr_jbcCCuWcMUZIfPnstupbvCTYGSzBA => NativeFieldInfoPtr_HeadSlot;
+            private static IntPtr NativeFieldInfoPtr_IzSQwuxfpoDDbZKhiZoKbUpOYwHH => NativeFieldInfoPtr_SecondarySource;
+            private static IntPtr NativeFieldInfoPtr_SSLDyxStdZBVpGTVWtHCpIXwNNzV => NativeFieldInfoPtr_Mode;
+            private static IntPtr NativeFieldInfoPtr_xjEdtuOcPBeYCCeCHaatlmXKNxYv => NativeFieldInfoPtr_FallbackMode;
+            private static IntPtr NativeFieldInfoPtr_bLgKGTrSigCDhuMCWOvZddPCUpuM => NativeFieldInfoPtr_ButtonCount;
+            private static IntPtr NativeFieldInfoPtr_HCEENYcakCvHviqfEGDnehhcUYsnc => NativeFieldInfoPtr_CurrentRecord;
+            private static IntPtr NativeFieldInfoPtr_AbbItcHPlXUCSUuabWOIxmUcfcuab => NativeFieldInfoPtr_Index;
             /// <summary>
             /// Reads and writes the object reference stored in the native field tied to
             /// NativeFieldInfoPtr_HCEENYcakCvHviqfEGDnehhcUYsnc. The other reference-typed

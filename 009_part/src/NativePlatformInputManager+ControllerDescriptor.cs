@@ -5,6 +5,41 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
     {
         public partial class EffectParameters : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeVoid_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_AcceptChild_Public_Void_EffectParameters_0;
+            private static readonly IntPtr FieldInfoPtr1;
+            private static readonly IntPtr FieldInfoPtr2;
+            private static readonly IntPtr FieldInfoPtr3;
+            private static readonly IntPtr FieldInfoPtr4;
+            private static readonly IntPtr FieldInfoPtr5;
+            private static readonly IntPtr FieldInfoPtr6;
+            private static readonly IntPtr FieldInfoPtr7;
+            private static readonly IntPtr FieldInfoPtr8;
+            private static readonly IntPtr FieldInfoPtr9;
+            private static readonly IntPtr FieldInfoPtr10;
+            private static readonly IntPtr FieldInfoPtr11;
+            private static readonly IntPtr FieldInfoPtr12;
+            private static readonly IntPtr FieldInfoPtr13;
+            private static readonly IntPtr FieldInfoPtr14;
+            private static readonly IntPtr FieldInfoPtr15;
+            private static readonly IntPtr FieldInfoPtr16;
+            private static readonly IntPtr FieldInfoPtr17;
+            private static readonly IntPtr FieldInfoPtr18;
+            private static readonly IntPtr FieldInfoPtr19;
+            private static readonly IntPtr FieldInfoPtr20;
+            private static readonly IntPtr FieldInfoPtr21;
+            private static readonly IntPtr FieldInfoPtr22;
+            private static readonly IntPtr FieldInfoPtr23;
+            private static readonly IntPtr FieldInfoPtr24;
+            private static readonly IntPtr FieldInfoPtr25;
+            private static readonly IntPtr FieldInfoPtr26;
+            private static readonly IntPtr FieldInfoPtr27;
+            private static readonly IntPtr FieldInfoPtr28;
+            private static readonly IntPtr FieldInfoPtr29;
+            private static readonly IntPtr FieldInfoPtr30;
+            private static readonly IntPtr NativeMethodInfoPtr_ProcessInputEvent_Public_Void_byref_LowLevelInputEvent_0;
+            private static readonly IntPtr NativeMethodInfoPtr_WriteInputEvent_Public_Static_Void_BufferHandle_Double_LowLevelInputEvent_0;
             /// <summary>
             /// Runs once, before the type is first used, so every pointer below is resolved before
             /// any constructor or method here calls into the runtime. The order matters: the class

@@ -19,6 +19,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 	{
 		public partial class EffectParameters : Il2CppSystem.Object
 		{
+		    private static IntPtr NativeFieldInfoPtr_bSLAnReblVFbFNUoWcVbNjmODsFT => FieldInfoPtr23;
+		    private static IntPtr NativeFieldInfoPtr_vECNnGSKAHaUzTVIHdEXhgkqAoMIA => FieldInfoPtr24;
+		    private static IntPtr NativeFieldInfoPtr_UlDFHnXDBxaQBETAawCAIffDMjCu => FieldInfoPtr26;
+		    private static IntPtr NativeFieldInfoPtr_GghpcuUbLlYycQNfGyTgGECdJvMr => FieldInfoPtr29;
+		    private static IntPtr NativeFieldInfoPtr_XGgGAZfXScTdXttciBqistygdFhl => FieldInfoPtr30;
 			/// <summary>
 			/// Reads and writes in place in the native object, so a set is seen at once by native
 			/// code reading the same field; nothing is cached on the managed side.

@@ -18,6 +18,24 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 	{
 		public partial class EffectParameters : Il2CppSystem.Object
 		{
+		    private static IntPtr NativeFieldInfoPtr_zuQtVqBImuPSVGGmKGomathZitrJ => FieldInfoPtr7;
+		    private static IntPtr NativeFieldInfoPtr_idJdbVGwyzvheplqsVSgULIJSMFHA => FieldInfoPtr8;
+		    private static IntPtr NativeFieldInfoPtr_QXvEhzIeFDPLSSuwuoZWEtoAqifTb => FieldInfoPtr9;
+		    private static IntPtr NativeFieldInfoPtr_tcrkijfItOlFqDMJQOEcmVndJaxt => FieldInfoPtr10;
+		    private static IntPtr NativeFieldInfoPtr_IgNcDqBoIcfaQBDPvodaeppQuRVtA => FieldInfoPtr11;
+		    private static IntPtr NativeFieldInfoPtr_UaDDerAEFKhrmDHbzFoCfgBBVsMrb => FieldInfoPtr12;
+		    private static IntPtr NativeFieldInfoPtr_gDgSSFPqqPJVbUAmIzAACeSBFQlz => FieldInfoPtr13;
+		    private static IntPtr NativeFieldInfoPtr_IhmuEvMIkePzkzUrPwYQWmzXpvMn => FieldInfoPtr14;
+		    private static IntPtr NativeFieldInfoPtr_holsvoqGVigUCHszGmGxQqrMlJDy => FieldInfoPtr15;
+		    private static IntPtr NativeFieldInfoPtr_cTTRLRyfatffqjzjJLnFebrwqdedA => FieldInfoPtr16;
+		    private static IntPtr NativeFieldInfoPtr_TtFEQTklrsFlDBrJXpIfKIQIIECeA => FieldInfoPtr17;
+		    private static IntPtr NativeFieldInfoPtr_sAjEbUcZkrljjjPCOXcYJpTyanAP => FieldInfoPtr19;
+		    private static IntPtr NativeFieldInfoPtr_GdLDodAwqJfctiGlKCUMdpBEsmFs => FieldInfoPtr1;
+		    private static IntPtr NativeFieldInfoPtr_zNQXPBsMoDJOGhqwPFXzhpoKekE => FieldInfoPtr2;
+		    private static IntPtr NativeFieldInfoPtr_iCYsgtraoqfFFhgdyHTCqAywoBKk => FieldInfoPtr3;
+		    private static IntPtr NativeFieldInfoPtr_AgJwWpyrguHIoUjYNDqLcwpHodgV => FieldInfoPtr4;
+		    private static IntPtr NativeFieldInfoPtr_lUOrbBkFnffvQwuqcghYboKogzigb => FieldInfoPtr5;
+		    private static IntPtr NativeFieldInfoPtr_KyZkWSxabsGszXxBybUZaFwqjZmiA => FieldInfoPtr6;
 			public unsafe float Opacity
 			{
 				get

@@ -22,6 +22,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
 	public partial class ActionState : Il2CppSystem.Object
 	{
+	    private static IntPtr NativeFieldInfoPtr_qFPrzGulRrabusoHNfqkICbohkrE => NativeFieldInfoPtr_Index;
+	    private static IntPtr NativeFieldInfoPtr_fjSkHhmpkHzfIRDOCKYUdCQVuker => NativeFieldInfoPtr_Count;
+	    private static IntPtr NativeFieldInfoPtr_DytEFljVfaENnnwYpbWorOwThrEvA => NativeFieldInfoPtr_Duration;
+	    private static IntPtr NativeFieldInfoPtr_lGkuHywmOBfvfBELRGVSPdYGROhE => NativeFieldInfoPtr_Source;
+	    private static IntPtr NativeFieldInfoPtr_nsAIpCaHhDaXnaWDHvBEruFSCcyh => NativeFieldInfoPtr_Peer;
 		/// <summary>
 		/// The getter reads the native object pointer stored in the field, and the setter stores a
 		/// new one; both work in place on the native instance rather than on a managed copy.

@@ -19,6 +19,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
 {
 	public partial class ActionTarget : Il2CppSystem.Object
 	{
+	    private static IntPtr NativeFieldInfoPtr_VjDaFUIxHcMmkPFMWheEZbobkjJeA => NativeFieldInfoPtr_IsEnabled;
+	    private static IntPtr NativeFieldInfoPtr_XPKevfjaAphCMYsTunLTlPbrArZP => NativeFieldInfoPtr_Threshold;
+	    private static IntPtr NativeFieldInfoPtr_zNNuNtqBzPTMmfCOLrWsrGncgIID => NativeFieldInfoPtr_ScaleFactor;
+	    private static IntPtr NativeFieldInfoPtr_xCDSpMsPjvrNGLfxZtMDHocghvRC => NativeFieldInfoPtr_PrimaryTarget;
+	    private static IntPtr NativeFieldInfoPtr_sgwBfufAYQEoIPpsQPyQZIqMwNiD => NativeFieldInfoPtr_Destination;
+	    private static IntPtr NativeFieldInfoPtr_AMLUzJctoHjfaYsUQCrCKqJWLNDY => NativeFieldInfoPtr_FallbackTarget;
 		/// <summary>
 		/// Reads and writes the raw 8-byte double at the field's offset with no conversion, so a
 		/// stored value reads back bit for bit. The offset is looked up again on every access.

@@ -19,6 +19,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class JoystickRecordSet : Il2CppSystem.Object
     {
+        private static IntPtr NativeFieldInfoPtr_olVWzxGtawIXCGxaDlvejhjnGpVP => NativeFieldInfoPtr_Records;
         public unsafe List<JoystickRecord> Records
         {
             get

@@ -16,6 +16,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 {
+    private static IntPtr NativeFieldInfoPtr_vEIwJUJiXsrOYbAmsRFqehQkvUsp => FieldInfoPtr01;
     /// <summary>
     /// Returns the manager the native side reports as primary, which may be another object or this
     /// one. The result is wrapped from whatever pointer comes back.

@@ -18,6 +18,18 @@ using UnityEngine;
 
 public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 {
+    private static IntPtr NativeFieldInfoPtr_SIWNpGQFEplwPOWSOjpqZbxKMHKy => FieldInfoPtr07;
+    private static IntPtr NativeFieldInfoPtr_eUwfhIfbAqsxLParDLQpvIHyEfvIb => FieldInfoPtr08;
+    private static IntPtr NativeFieldInfoPtr_dmfzHdrSuNdXgGAvMOlfYIsLQRkZ => FieldInfoPtr09;
+    private static IntPtr NativeFieldInfoPtr_SadTTmYlRmbPhhuqGeNEypCeHcAlA => FieldInfoPtr10;
+    private static IntPtr NativeFieldInfoPtr_qFZWbNBrQWlyDiGLxetPzslvikRG => FieldInfoPtr11;
+    private static IntPtr NativeFieldInfoPtr_dTPiWoRrCBZGCSipMYoUomOPzNBm => FieldInfoPtr12;
+    private static IntPtr NativeFieldInfoPtr_YddWjEvdMspshIoxJQAFCbnUgpmB => FieldInfoPtr16;
+    private static IntPtr NativeFieldInfoPtr_smzLuJytmocWFLwNvAqYZNzHIEIM => FieldInfoPtr02;
+    private static IntPtr NativeFieldInfoPtr_NaMRNggqjoEYsDYVtgLYrhMihOKB => FieldInfoPtr18;
+    private static IntPtr NativeFieldInfoPtr_JCIhdcCKxHrjoonEikTLgNCfpCFDB => FieldInfoPtr19;
+    private static IntPtr NativeFieldInfoPtr_GKjmkBolIilbturrBmQNReQpwGMi => FieldInfoPtr20;
+    private static IntPtr NativeFieldInfoPtr_kLsuZhvpZmHEBxxbzMofegtOxcLb => FieldInfoPtr04;
     /// <summary>
     /// Flag stored as a one-byte bool in the object; the getter and setter use the same field
     /// handle, so both touch the same byte.

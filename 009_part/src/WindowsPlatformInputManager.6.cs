@@ -17,6 +17,11 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         public partial class DeviceEntry : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_moAvOZnlPsJmNOooxFXNdmbSqlpfA;
+            private static readonly IntPtr NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA;
+            private static readonly IntPtr NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK;
+            private static readonly IntPtr NativeMethodInfoPtr_hGxhbeeeoRjtqzfvdEIMPrBgmGWy_Public_Void_OaJsZnjraUCumAdijDhlcsUkRksfA_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
             /// <summary>
             /// Runs once, before the type is first used, so the handles below exist before any
             /// property accessor or constructor needs them.

@@ -101,6 +101,49 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_CurrentProfile;
+        private static readonly IntPtr NativeFieldInfoPtr_ActiveExtension;
+        private static readonly IntPtr NativeFieldInfoPtr_PrimaryRange;
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+        private static readonly IntPtr NativeFieldInfoPtr_ButtonLoops;
+        private static readonly IntPtr NativeFieldInfoPtr_SecondaryRange;
+        private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+        private static readonly IntPtr NativeFieldInfoPtr_InputEventQueue;
+        private static readonly IntPtr NativeFieldInfoPtr_Target;
+        private static readonly IntPtr NativeFieldInfoPtr_Buffer;
+        private static readonly IntPtr NativeFieldInfoPtr_History;
+        private static readonly IntPtr NativeFieldInfoPtr_Parent;
+        private static readonly IntPtr NativeFieldInfoPtr_Context;
+        private static readonly IntPtr NativeFieldInfoPtr_Sample;
+        private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+        private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BooleanArray_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method04_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method05_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method06_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method07_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method08_Public_Boolean_ExecutionMode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method09_Public_Void_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method10_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method11_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method12_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method13_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method14_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method15_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method16_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method17_Private_Static_Void_RingBuffer_1_InputSample_ControllerProfile_byref_Double_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method18_Private_Static_Void_ControllerProfile_InputSample_byref_Double_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method19_Private_Void_byref_InputRange_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method20_Private_Void_byref_InputRange_Double_LowLevelInputEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method21_Private_Void_byref_InputRange_byref_LowLevelInputEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method22_Private_Static_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method23_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method25_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method26_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method27_Public_Static_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method28_Public_Static_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method29_Private_Static_Boolean_InputRange_InputRange_0;
         /// <summary>
         /// All handles used by the class come from this constructor. Any access to a static handle
         /// field or to an instance makes it run first, so the getters always find their method
