@@ -22,6 +22,27 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static IntPtr PriorityFieldPtr;
+                    internal static IntPtr ConflictInfoFieldPtr;
+                    internal static IntPtr ActionIdFieldPtr;
+                    internal static IntPtr MapListFieldPtr;
+                    internal static IntPtr MapCacheFieldPtr;
+                    internal static IntPtr ElementMapFieldPtr;
+                    internal static IntPtr SourceElementMapFieldPtr;
+                    internal static IntPtr MapFieldPtr;
+                    internal static IntPtr TargetMapFieldPtr;
+                    internal static IntPtr IsConflictingFieldPtr;
+                    internal static IntPtr AllowReplaceFieldPtr;
+                    internal static IntPtr IsNewFieldPtr;
+                    internal static IntPtr IsCancelledFieldPtr;
+                    internal static IntPtr HelperFieldPtr;
+                    internal static IntPtr ControllerKindFieldPtr;
+                    internal static IntPtr TargetControllerKindFieldPtr;
+                    internal static IntPtr ElementIndexFieldPtr;
+                    internal static IntPtr ExtraFieldPtr;
+                    internal static IntPtr CategoryFieldPtr;
+                    internal static IntPtr OrderFieldPtr;
+                    internal static IntPtr ConflictEnumeratorFieldPtr;
                 }
             }
         }

@@ -30,6 +30,22 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static IntPtr nativeFieldInfoPtrIsCancelled;
+                    internal static IntPtr nativeFieldInfoPtrConflictCount;
+                    internal static IntPtr nativeFieldInfoPtrElementIndex;
+                    internal static IntPtr nativeFieldInfoPtrActionIndex;
+                    internal static IntPtr nativeFieldInfoPtrTargetElementMap;
+                    internal static IntPtr nativeFieldInfoPtrElementIndex2;
+                    internal static IntPtr nativeFieldInfoPtrConflictInfo;
+                    internal static IntPtr nativeFieldInfoPtrConflictCount2;
+                    internal static IntPtr nativeFieldInfoPtrSourceElementMap;
+                    internal static IntPtr nativeFieldInfoPtrOwnerHelper;
+                    internal static IntPtr nativeFieldInfoPtrSourceControllerMap;
+                    internal static IntPtr nativeFieldInfoPtrTargetControllerMap;
+                    internal static IntPtr nativeFieldInfoPtrIsConflictFound;
+                    internal static IntPtr nativeFieldInfoPtrIsAssigned;
+                    internal static IntPtr nativeFieldInfoPtrIsReplaced;
+                    internal static IntPtr nativeFieldInfoPtrPendingConflicts;
                 }
             }
         }

@@ -39,6 +39,8 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static IntPtr nativeFieldInfoPtrHelper;
+                    internal static IntPtr nativeFieldInfoPtrSlot13;
                 }
             }
         }

@@ -127,7 +127,7 @@ namespace Rewired
                 internal static IntPtr NativeMethodInfoPtr_tSqdKfLKqgEMByULJoaOvsARNJuV_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_JXfmwiBdreTpaOqXNtMEJcOCaZSP___0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "tSqdKfLKqgEMByULJoaOvsARNJuV", "");
                 internal static IntPtr NativeMethodInfoPtr_yPHbsWdMNegyAelNKdHhyecMMPrcB_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_JXfmwiBdreTpaOqXNtMEJcOCaZSP___0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "yPHbsWdMNegyAelNKdHhyecMMPrcB", "");
                 // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-                public ConflictCheckingHelper(IntPtr pointer) : base(pointer) { }
+                internal static IntPtr ConflictMapFieldPtr;
             }
         }
     }

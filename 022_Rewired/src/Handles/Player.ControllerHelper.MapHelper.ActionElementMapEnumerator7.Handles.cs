@@ -21,6 +21,19 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_jUcbobiPbeJSdGSHbwCNGnupGvyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "jUcbobiPbeJSdGSHbwCNGnupGvyy");
                     internal static IntPtr NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "mnaJSFrpkieQGDaIMqZjbpAcJLhIB");
                     internal static IntPtr NativeFieldInfoPtr_vgOgGbELfKJxalsihezSgxfgMXyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "vgOgGbELfKJxalsihezSgxfgMXyy");
+                    internal static IntPtr NativeMethodInfoPtr_InvokeNativeVoid_Private_Void_0;
+                    internal static IntPtr NativeFieldInfoPtr_CurrentIndex;
+                    internal static IntPtr NativeFieldInfoPtr_CurrentElement;
+                    internal static IntPtr NativeFieldInfoPtr_StartIndex;
+                    internal static IntPtr NativeFieldInfoPtr_ItemCount;
+                    internal static IntPtr NativeFieldInfoPtr_ParentHelper;
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind;
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled;
+                    internal static IntPtr NativeFieldInfoPtr_IsDefault;
+                    internal static IntPtr NativeFieldInfoPtr_ActionMaps;
+                    internal static IntPtr NativeFieldInfoPtr_Capacity;
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    internal static IntPtr NativeFieldInfoPtr_Version;
                 }
             }
         }

@@ -28,6 +28,13 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static IntPtr NativeOffsetFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Field7;
+                    internal static IntPtr NativeFieldInfoPtr_Field8;
+                    internal static IntPtr NativeFieldInfoPtr_Field9;
+                    internal static IntPtr NativeLimitFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Field11;
+                    internal static IntPtr NativeFieldInfoPtr_Field12;
                 }
             }
         }

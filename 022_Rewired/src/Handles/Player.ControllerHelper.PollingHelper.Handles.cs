@@ -105,7 +105,7 @@ namespace Rewired
                 internal static IntPtr NativeMethodInfoPtr_twlkFDQqehthpevClZThKzhObYxD_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "twlkFDQqehthpevClZThKzhObYxD", "");
                 internal static IntPtr NativeMethodInfoPtr_yQtDsCFBizEmBJfFeZaXeGikdYXdA_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yQtDsCFBizEmBJfFeZaXeGikdYXdA", "");
                 // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-                public PollingHelper(IntPtr pointer) : base(pointer) { }
+                internal static IntPtr FieldInfoPointerThree;
             }
         }
     }

@@ -20,9 +20,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_gIRgGIipkPYvHjWnZIpnEByTLLgzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "gIRgGIipkPYvHjWnZIpnEByTLLgzA");
                     internal static IntPtr NativeFieldInfoPtr_oydDiDcgABJooQDuQGSoGQSinFAQB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "oydDiDcgABJooQDuQGSoGQSinFAQB");
                     internal static IntPtr NativeFieldInfoPtr_wWNtTeOvKBGSZJiCQvXGiOiMCaCr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "wWNtTeOvKBGSZJiCQvXGiOiMCaCr");
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                 }
             }
         }

@@ -13,21 +13,6 @@ namespace Rewired
             {
                 partial class PollingInfoEnumerator
                 {
-                    internal static IntPtr NativeFieldInfoPtr_KSQGPhWpXKBqHAalOXNFrvQYjdXjA;
-                    internal static IntPtr NativeFieldInfoPtr_PJCUQeZgnxrckmcrclApNTCOEVPw;
-                    internal static IntPtr NativeFieldInfoPtr_RgcdvHUmqcNPYbAKNfgiibtVALEpA;
-                    internal static IntPtr NativeFieldInfoPtr_YrDkaBhzdrNKEXauIeCUkuLJxQuTA;
-                    internal static IntPtr NativeFieldInfoPtr_aaXlLxBSfdMgIYRcbsMPbUhhwMsq;
-                    internal static IntPtr NativeFieldInfoPtr_cydXXnyoeMtZiLDWRUOaeSktSIwg;
-                    internal static IntPtr NativeFieldInfoPtr_pAUKmnwgbgyqEsMuNHhqJPlrJQGd;
-                    internal static IntPtr NativeFieldInfoPtr_zWXOWWLeYmAgBZXoPcdyxAnbiCMhA;
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    internal static IntPtr NativeMethodInfoPtr_VUjEkWBImNMWTeJXbHWMGtEZTzpvB_Private_Void_0;
                 }
             }
         }

@@ -28,6 +28,7 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_XoxQTlhFQrJzmXBzFVSBdtEeHnNX_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static IntPtr nativePollingInfoFieldPtr;
                 }
             }
         }
