@@ -1,4 +1,4 @@
-// Tests of part 020's folders outside src/TLD and the top level (Atlas, Il2CppInterop, Rendering, ...):
+// Tests of part 020's folders outside src/TLD and the top level (Atlas, Il2CppInterop, Rendering, Alrolio_Mod, ...):
 // one proxy class a folder through the runtime stand-in.
 using System;
 using Il2CppInterop.Runtime;
@@ -63,5 +63,22 @@ public unsafe class Part020FoldersTests
         NativeRuntime.RegisterBody("AnimationTriggeredFootsteps", 100670272, (o, a) => { heard = NativeRuntime.ReadString((IntPtr)a[0]); return IntPtr.Zero; });
         f.OnFootStepFrontLeft("Play_FootstepWolf");
         Assert.Equal("Play_FootstepWolf", heard);
+    }
+
+    [Fact]
+    public void AlrolioMod_ToolsList_KeepsNameAndLabel_RefreshToolsPassesGear()
+    {
+        var t = new Alrolio_Mod.ToolsList { m_NoToolSpriteName = "ico_NoTool" };
+        var label = new UnityEngine.GameObject("ToolName").AddComponent<UILabel>();
+        t.m_SelectedToolName_Label = label;
+        Assert.Equal("ico_NoTool", t.m_NoToolSpriteName);
+        Assert.Equal(label.Pointer, t.m_SelectedToolName_Label.Pointer);
+        var gear = new GearItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GearItem>.NativeClassPtr));
+        IntPtr seen = IntPtr.Zero;
+        NativeRuntime.RegisterBody("ToolsList", 100668974, (o, a) => { seen = (IntPtr)a[1]; return IntPtr.Zero; });
+        NativeRuntime.RegisterBody("ToolsList", 100668978, (o, a) => NativeRuntime.Box(3));
+        t.RefreshTools(null, gear);
+        Assert.Equal(gear.Pointer, seen);
+        Assert.Equal(3, t.GetToolsCount());
     }
 }
