@@ -1,6 +1,6 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, AOT): each needs one type to exist.
+// UnityEngine.Assertions, UnityEngine.Serialization, AOT): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -19,6 +19,11 @@ namespace UnityEngine.SceneManagement
 namespace UnityEngine.Assertions
 {
     internal static class AssertionsNamespace { }
+}
+
+namespace UnityEngine.Serialization
+{
+    internal static class SerializationNamespace { }
 }
 
 namespace AOT
