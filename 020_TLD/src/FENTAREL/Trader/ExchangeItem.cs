@@ -10,8 +10,17 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 namespace TLD.Trader;
 
 [Serializable]
-public class ExchangeItem
+public class ExchangeItem : Il2CppSystem.Object
 {
+    public ExchangeItem()
+    {
+    }
+
+    public ExchangeItem(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     public ExchangeItemType m_ExchangeItemType;
 
     public AssetReferenceGearItemData m_GearItemData;
