@@ -25,4 +25,14 @@ public class ActionTask : Task
     public virtual void OnUpdate()
     {
     }
+
+    /// <summary>Runs when the graph pauses the action; the base does nothing.</summary>
+    public virtual void OnPause()
+    {
+    }
+
+    /// <summary>Runs when the action stops; the base does nothing.</summary>
+    public virtual void OnStop()
+    {
+    }
 }

@@ -18,4 +18,9 @@ public class Task : Il2CppSystem.Object
 
     /// <summary>The text a graph shows for the task; by default the task's name.</summary>
     public virtual string info => GetType().Name;
+
+    /// <summary>Draws the task's gizmos in the editor; the base draws none.</summary>
+    public virtual void OnDrawGizmos()
+    {
+    }
 }
