@@ -1,7 +1,7 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
 // UnityEngine.Assertions, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
-// TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
+// TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -55,4 +55,9 @@ namespace TLD.Serialization
 namespace TLD.Weather
 {
     internal static class WeatherNamespace { }
+}
+
+namespace TLD.Localization
+{
+    internal static class LocalizationNamespace { }
 }

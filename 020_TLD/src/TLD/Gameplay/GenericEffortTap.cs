@@ -18,7 +18,7 @@ using UnityEngine;
 
 namespace TLD.Gameplay;
 
-public class GenericEffortTap : MonoBehaviour
+public partial class GenericEffortTap : MonoBehaviour
 {
 	/// <summary>
 	/// Handles for native fields, looked up by name in the static constructor; the instance

@@ -14,4 +14,11 @@ public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
     public AsyncOperationHandle(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>Runs when the operation completes; the stand-in's operations complete when they start, so a callback added runs at once.</summary>
+    public event Action<AsyncOperationHandle<TObject>> Completed
+    {
+        add => value(this);
+        remove { }
+    }
 }

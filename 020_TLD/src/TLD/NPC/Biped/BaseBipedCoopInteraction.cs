@@ -22,7 +22,7 @@ namespace TLD.NPC.Biped;
 /// Each instance wraps one native object whose pointer is held by the base wrapper, and every
 /// member works on that pointer rather than on managed state.
 /// </summary>
-public class BaseBipedCoopInteraction : TLD.Interactions.BaseInteraction
+public partial class BaseBipedCoopInteraction : TLD.Interactions.BaseInteraction
 {
 	/// <summary>
 	/// Native field handles stay zero until the static constructor fills them, and property
