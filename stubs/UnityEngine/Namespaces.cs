@@ -1,7 +1,8 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
 // UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, AOT,
-// the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
+// the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs
+// one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -65,4 +66,9 @@ namespace TLD.Serialization
 namespace TLD.Weather
 {
     internal static class WeatherNamespace { }
+}
+
+namespace TLD.Localization
+{
+    internal static class LocalizationNamespace { }
 }
