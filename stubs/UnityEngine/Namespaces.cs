@@ -1,6 +1,6 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
+// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
 // TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
@@ -30,6 +30,11 @@ namespace UnityEngine.EventSystems
 namespace AOT
 {
     internal static class AOTNamespace { }
+}
+
+namespace UnityEngine.UIElements
+{
+    internal static class UIElementsNamespace { }
 }
 
 namespace TLD.Addressables
