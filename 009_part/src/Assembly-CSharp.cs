@@ -12,6 +12,13 @@ using Rewired.Utils.Classes.Data;
 
 public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
+    public NativePlatformInputManager(IntPtr pointer) : base(pointer) { }
+    private static System.IntPtr NativeFieldInfoPtr_SWQmXYSsAyfZheXpHBYZeFTdlYRG => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "SWQmXYSsAyfZheXpHBYZeFTdlYRG");
+    private static System.IntPtr NativeFieldInfoPtr_enLJuAssMDXfGkofUdLfHlJnbRdGb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "enLJuAssMDXfGkofUdLfHlJnbRdGb");
+    private static System.IntPtr NativeFieldInfoPtr_ByswoqywIaEzVUcEHPRxQAzWHukl => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ByswoqywIaEzVUcEHPRxQAzWHukl");
+    private static System.IntPtr NativeFieldInfoPtr_VXWzfoVpMrJIhclKMiXWQdUoNmAR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VXWzfoVpMrJIhclKMiXWQdUoNmAR");
+    private static System.IntPtr NativeFieldInfoPtr_jlhOiQLjNtOoJiouKhjsxUPPxiM => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "jlhOiQLjNtOoJiouKhjsxUPPxiM");
+    private static System.IntPtr NativeFieldInfoPtr_outyTplJGZxsIkLeZSZlzTAcPdhp => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "outyTplJGZxsIkLeZSZlzTAcPdhp");
 	public partial class ControllerHandle : Il2CppSystem.Object
 	{
 		public unsafe NativeInputDevice.DeviceState Source
@@ -94,8 +101,6 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		private static readonly IntPtr NativeMethodInfoPtr_byyLYVluTuvqvnFChvrdZdZTBnOj_Public_Void_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_QUXEpiQVqgkuIqmCQNvdkSkkHwcW_Private_Int32_0;
 		private static readonly IntPtr NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG;
-		private static readonly IntPtr nativeBufferFieldPtr;
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static ControllerHandle()
 		{
 			// Finds the nested native type by name inside the outer class. The class pointer must

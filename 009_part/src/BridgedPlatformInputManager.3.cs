@@ -29,11 +29,6 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             private static readonly IntPtr NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP;
             private static readonly IntPtr NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA;
             private static readonly IntPtr NativeMethodInfoPtr_nUFmksNCjPlAPFdVrLoKgHfJnERm_Public_Virtual_String_0;
-            private static readonly IntPtr nativeEntryFieldPtr3;
-            private static readonly IntPtr nativeEntryFieldPtr8;
-            private static readonly IntPtr nativeEntryFieldPtr9;
-            private static readonly IntPtr nativeEntryFieldPtr10;
-            private static readonly IntPtr nativeIsCompatibleWithPtr;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Runs once, before the type is first used. The class pointer must be stored before

@@ -108,7 +108,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
                 // Unboxing yields a pointer to the value inside the box, which is read as a bool.
                 // A native exception has already been thrown on the previous line, so this point
                 // is reached only after the call succeeded.
-                void * voidPtrBoolean = IL2CPP.il2cpp_object_unbox(ptr);
+                void * voidPtrBoolean = (void*)IL2CPP.il2cpp_object_unbox(ptr);
                 return *(bool*) voidPtrBoolean;
             }
 

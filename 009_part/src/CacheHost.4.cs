@@ -304,6 +304,7 @@ public partial class CacheHost : Il2CppSystem.Object
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>
 	{
+	    private static System.IntPtr NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, false, "GetJoysticks", "");
 		/// <summary>
 		/// Goes from the generic method handle to a reflection MethodInfo, closes it over T's
 		/// native type with MakeGenericMethod, then converts the result back into a native method

@@ -17,6 +17,14 @@ using Il2CppObjectPool = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool;
 
 #nullable enable
 public partial class ControllerPlatformInputManager : PlatformInputManager {
+    private static System.IntPtr NativeMethodInfoPtr_yIsHoRNIgKxGhPfFSkbSVhUHaVLT_Protected_get_mZoUefHoHQZMVPydZmJcbUbNJKUP_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "yIsHoRNIgKxGhPfFSkbSVhUHaVLT", "");
+    private static System.IntPtr NativeMethodInfoPtr_kGiBHjrSVefoSzXfOGIjIAEodKlW_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kGiBHjrSVefoSzXfOGIjIAEodKlW", "");
+    private static System.IntPtr NativeMethodInfoPtr_cdYLAQmIcueKfOlttHFlAzmuJvGy_Private_Void_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "cdYLAQmIcueKfOlttHFlAzmuJvGy", "");
+    private static System.IntPtr NativeMethodInfoPtr_kJYeXqPxFFfgJgcMuUJAuFCJwzLE_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kJYeXqPxFFfgJgcMuUJAuFCJwzLE", "");
+    private static System.IntPtr NativeMethodInfoPtr_enaznzKSUEkienWVhmPrkSsYcYrn_Private_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "enaznzKSUEkienWVhmPrkSsYcYrn", "");
+    private static System.IntPtr NativeMethodInfoPtr_uVcMAFzSnjLabKMHpiWrExtSHyiEA_Private_Int32_List_1_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "uVcMAFzSnjLabKMHpiWrExtSHyiEA", "");
+    private static System.IntPtr NativeMethodInfoPtr_dkvCSIhNufBwxMDamcskrnIPcxQIA_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "dkvCSIhNufBwxMDamcskrnIPcxQIA", "");
+    private static System.IntPtr NativeMethodInfoPtr_zaUxbGGOKkizHdgobratBPzxTFuW_Private_Boolean_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "zaUxbGGOKkizHdgobratBPzxTFuW", "");
     /// <summary>
     /// Count of devices, read by calling the native getter through a virtual lookup so that a
     /// native subclass override is the one that runs.

@@ -32,7 +32,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			void** ___args = stackalloc void*[1];
 			// A null delegate is converted to a zero pointer instead of throwing, so the native
 			// constructor receives null.
-			___args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(am);
+			___args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(am);
 			// The chained this(...) call has already allocated the native object, so this step
 			// runs only the native constructor body on this.Pointer; without it the object would
 			// keep its zeroed default fields.
@@ -199,7 +199,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 				void** ___args = stackalloc void*[1];
 				// A null value is passed on as a zero pointer, so assigning null reaches the
 				// native setter instead of throwing here.
-				___args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+				___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, this.Pointer, (void**)___args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
@@ -244,7 +244,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			nint exception = default;
 			void** ___args = stackalloc void*[1];
 			// A null am is passed as a zero pointer, so any null check is left to the native side.
-			___args[0] = IL2CPP.Il2CppObjectBaseToPtr(am);
+			___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(am);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rftNTEiaqRcMovSDtsigYYVOwfqj_Public_Void_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -273,7 +273,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			nint exception = default;
 			void** ___args = stackalloc void*[1];
 			// A null dataUpdater becomes a zero pointer rather than a managed exception.
-			___args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
+			___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, this.Pointer, (void**)___args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -288,7 +288,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** ___args = stackalloc void*[1];
-			___args[0] = IL2CPP.Il2CppObjectBaseToPtr(am);
+			___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(am);
 			var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jEWApEeFNXdKSxTjCmxQdtzBvatNA_Public_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int result is unboxed the same way as the id getters, so a boxed -1, for

@@ -107,7 +107,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LGYOCvtIlreYITJNoUEcEWhVeuws));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerPlatformInputManager.DeviceHandle>(intPtr2) : null;
+				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<DeviceHandle>(intPtr2) : null;
             }
             set
             {

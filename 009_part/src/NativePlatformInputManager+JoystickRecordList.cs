@@ -30,9 +30,6 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             private static readonly IntPtr NativeFieldInfoPtr_avmexpcDFqLjzIspeZwvklpvacWVA;
             private static readonly IntPtr NativeMethodInfoPtr_dOFCuCSSRZTtmMKCtdNzFnAYGCuIA_Public_Boolean_eySnxgpDnPUzyhkGpTWqagWLjids_aYHwOJJWObHJKEFfuAcKIpVJRLspA_0;
             private static readonly IntPtr NativeMethodInfoPtr_gaBGhrjuOjbIzMWCUrvoBunwGPfTA_Public_Virtual_String_0;
-            private static readonly IntPtr instanceGuidFieldPtr;
-            private static readonly IntPtr axisCountFieldPtr;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// The class handle is set first because every lookup below takes it. Class init then
             /// readies the native type before any field or method handle is used. Fields are found

@@ -15,6 +15,18 @@ using Rewired.Interfaces;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
+    private static System.IntPtr NativeMethodInfoPtr_ResetInternalState_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ResetInternalState", "");
+    private static System.IntPtr NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_WindowsRawInputSource_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ApplyMappings", "");
+    private static System.IntPtr NativeMethodInfoPtr_ReleaseBuffers_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ReleaseBuffers", "");
+    private static System.IntPtr NativeMethodInfoPtr_GetMappings_Private_IList_1_WindowsRawInputSource_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "GetMappings", "");
+    private static System.IntPtr NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerProxy_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "CountEntries", "");
+    private static System.IntPtr NativeMethodInfoPtr_FlushPending_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "FlushPending", "");
+    private static System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "Cleanup", "");
+    private static System.IntPtr NativeFieldInfoPtr_ActiveInputSource => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ActiveInputSource");
+    private static System.IntPtr NativeFieldInfoPtr_ControllerCount => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ControllerCount");
+    private static System.IntPtr NativeFieldInfoPtr_ConfigVars => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ConfigVars");
+    private static System.IntPtr NativeFieldInfoPtr_IsDataUpdateEnabled => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "IsDataUpdateEnabled");
+    private static System.IntPtr NativeFieldInfoPtr_DataUpdateCallback => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "DataUpdateCallback");
     /// <summary>
     /// Read-only from managed code: only a getter exists, so the source kind is whatever the native
     /// implementation reports and cannot be assigned here.

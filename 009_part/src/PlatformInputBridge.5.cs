@@ -263,6 +263,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
         {
+            private static System.IntPtr NativeFieldInfoPtr_qlXthovEGcfSTRAHRbNtApXGGgQm => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "qlXthovEGcfSTRAHRbNtApXGGgQm");
+            private static System.IntPtr NativeFieldInfoPtr_tGMxIngIyADhRXHNZAMNCiAugLwEb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "tGMxIngIyADhRXHNZAMNCiAugLwEb");
+            private static System.IntPtr NativeFieldInfoPtr_GoUBnMXKTTZPhvuPTRYBTgHWlXHr => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "GoUBnMXKTTZPhvuPTRYBTgHWlXHr");
+            private static System.IntPtr NativeFieldInfoPtr_hkNyYMtNsaghROUnIPzglCUOilR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "hkNyYMtNsaghROUnIPzglCUOilR");
+            private static System.IntPtr NativeFieldInfoPtr_tzhdJdhmsZnIosdwDeTfZjdCfLmcb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "tzhdJdhmsZnIosdwDeTfZjdCfLmcb");
+            private static System.IntPtr NativeFieldInfoPtr_ixPzJKAfzAndguwzXOHGApoygqIFA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "ixPzJKAfzAndguwzXOHGApoygqIFA");
             /// <summary>
             /// Handles for the enumerator's native fields. Being static readonly, they can be
             /// assigned only during type initialisation.

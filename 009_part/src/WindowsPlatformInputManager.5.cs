@@ -45,7 +45,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
         // Storing through il2cpp_gc_wbarrier_set_field lets the native garbage collector record
         // the new reference; a raw pointer write could leave the array looking unreferenced to the
         // collector.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_GIitSxYmCskMdUpsNwsTEtRUNqQH)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_GIitSxYmCskMdUpsNwsTEtRUNqQH)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -64,7 +64,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_CNItCCiCwdAxpfiThmcsvsAxQDUd)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_CNItCCiCwdAxpfiThmcsvsAxQDUd)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 

@@ -21,7 +21,6 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             private static readonly IntPtr NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA;
             private static readonly IntPtr NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK;
             private static readonly IntPtr NativeMethodInfoPtr_hGxhbeeeoRjtqzfvdEIMPrBgmGWy_Public_Void_OaJsZnjraUCumAdijDhlcsUkRksfA_Boolean_0;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
             /// <summary>
             /// Runs once, before the type is first used, so the handles below exist before any
             /// property accessor or constructor needs them.
@@ -236,6 +235,19 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 
     public partial class HardwareMapping : Il2CppSystem.Object
     {
+        private static System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Reset", "");
+        private static System.IntPtr NativeMethodInfoPtr_Rewind_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Rewind", "");
+        private static System.IntPtr NativeMethodInfoPtr_Flush_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Flush", "");
+        private static System.IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Refresh", "");
+        private static System.IntPtr NativeMethodInfoPtr_Rebuild_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Rebuild", "");
+        private static System.IntPtr NativeMethodInfoPtr_Sync_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Sync", "");
+        private static System.IntPtr NativeMethodInfoPtr_Poll_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Poll", "");
+        private static System.IntPtr NativeMethodInfoPtr_Commit_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Commit", "");
+        private static System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Release", "");
+        private static System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Cleanup", "");
+        private static System.IntPtr NativeMethodInfoPtr_ProcessEvents_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "ProcessEvents", "");
+        private static System.IntPtr NativeMethodInfoPtr_DispatchEvents_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "DispatchEvents", "");
+        private static System.IntPtr NativeMethodInfoPtr_Initialize3_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, false, "Initialize3", "");
         /// <summary>
         /// Static readonly handles for native fields of this class. Being readonly, they can be
         /// assigned only in a static constructor or initializer of HardwareMapping.
