@@ -31,19 +31,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_rZzLFerIVLXoTLUlpwnEoBGlUesu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "rZzLFerIVLXoTLUlpwnEoBGlUesu");
                     internal static IntPtr NativeFieldInfoPtr_ruhNVYfTrHCexEAcXinJQZQWdnPv => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ruhNVYfTrHCexEAcXinJQZQWdnPv");
                     internal static IntPtr NativeMethodInfoPtr_AdvanceState_Private_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr NativeFieldInfoPtr_Field04;
-                    internal static IntPtr NativeFieldInfoPtr_Field06;
-                    internal static IntPtr NativeFieldInfoPtr_Field07;
-                    internal static IntPtr NativeFieldInfoPtr_Field09;
-                    internal static IntPtr LimitFieldInfoPtr;
-                    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                 }
             }
         }

@@ -27,16 +27,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_Version;
                     internal static IntPtr NativeFieldInfoPtr_Version2;
                     internal static IntPtr NativeMethodInfoPtr_ReleaseState_Private_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr enumeratorField6Ptr;
-                    internal static IntPtr enumeratorField13Ptr;
-                    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
                 }
             }
         }

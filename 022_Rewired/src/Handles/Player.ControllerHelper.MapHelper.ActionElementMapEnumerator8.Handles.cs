@@ -32,19 +32,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_rUfGFHdMctuzDcdxqwPykSxiAowDA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "rUfGFHdMctuzDcdxqwPykSxiAowDA");
                     internal static IntPtr NativeFieldInfoPtr_wjiHvEmbbLYMeoaHNcyDuQpIYbhG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "wjiHvEmbbLYMeoaHNcyDuQpIYbhG");
                     internal static IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
-                    internal static IntPtr nativeFieldInfoPtrIsDisposed;
-                    internal static IntPtr nativeFieldInfoPtrIteratorList;
-                    internal static IntPtr capacityFieldInfoPtr;
-                    internal static IntPtr nativeFieldInfoPtrCurrentElement;
-                    internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr nativeFieldInfoPtrStateCode;
-                    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 }
             }
         }

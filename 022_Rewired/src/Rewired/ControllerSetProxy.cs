@@ -34,7 +34,7 @@ namespace Rewired
 	{
 		public sealed partial class ControllerHelper : Il2CppSystem.Object
 		{
-			public sealed partial class ControllerSetProxy<@_, T1> : Il2CppSystem.Object where @_ : Controller where T1 : ControllerMap
+			public sealed partial class ControllerSetProxy<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
 			{
 				// Field/property access methods
 

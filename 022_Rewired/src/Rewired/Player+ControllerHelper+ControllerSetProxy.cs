@@ -19,7 +19,7 @@ public sealed partial class Player : Il2CppSystem.Object
 {
     public sealed partial class ControllerHelper : Il2CppSystem.Object
     {
-        public sealed partial class ControllerSetProxy<_, T1> : Il2CppSystem.Object where _ : Controller where T1 : ControllerMap
+        public sealed partial class ControllerSetProxy<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
         {
             /// <summary>
             /// Looks up the entry that holds the given controller by calling the native method; a
@@ -164,10 +164,10 @@ public sealed partial class Player : Il2CppSystem.Object
 
             /// <summary>
             /// List of entries stored in a native field. Its element type is the nested
-            /// ControllerEntry closed over the same _ and T1, so the wrapper type must match that
+            /// ControllerEntry closed over the same TController and TMap, so the wrapper type must match that
             /// closed generic.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerSetProxy<_, T1>.ControllerEntry> Entries
+            public unsafe Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerSetProxy<TController, TMap>.ControllerEntry> Entries
             {
                 get
                 {
@@ -182,7 +182,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerSetProxy<_, T1>.ControllerEntry>>(fieldValue);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerSetProxy<TController, TMap>.ControllerEntry>>(fieldValue);
                 }
                 set
                 {
@@ -195,9 +195,9 @@ public sealed partial class Player : Il2CppSystem.Object
             }
 
             /// <summary>
-            /// Native list of controllers typed by _, read and written in the same way as Entries.
+            /// Native list of controllers typed by TController, read and written in the same way as Entries.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.List<_> Controllers8
+            public unsafe Il2CppSystem.Collections.Generic.List<TController> Controllers8
             {
                 get
                 {
@@ -207,7 +207,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<_>>(fieldValue);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TController>>(fieldValue);
                 }
                 set
                 {
@@ -217,10 +217,10 @@ public sealed partial class Player : Il2CppSystem.Object
             }
 
             /// <summary>
-            /// Read-only view over controllers of type _, stored in its own native field and
+            /// Read-only view over controllers of type TController, stored in its own native field and
             /// handled like the lists above.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<_> ReadOnlyControllers
+            public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController> ReadOnlyControllers
             {
                 get
                 {
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<_>>(fieldValue);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController>>(fieldValue);
                 }
                 set
                 {
@@ -280,7 +280,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
                 /// <summary>
-                /// The native class for this nested generic type depends on _ and T1, so it is
+                /// The native class for this nested generic type depends on TController and TMap, so it is
                 /// found at run time. The steps are ordered: resolve the class, initialise it, then
                 /// look up fields and methods on it.
                 /// </summary>
@@ -288,15 +288,15 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // Finds the open nested type by name inside the native class of the enclosing
                     // proxy.
-                    IntPtr nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerSetProxy<_, T1>>.NativeClassPtr, "afpFMKpOFhEzEBdDrNcunaaeluicA");
+                    IntPtr nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerSetProxy<TController, TMap>>.NativeClassPtr, "afpFMKpOFhEzEBdDrNcunaaeluicA");
                     // Native type objects for the two generic arguments, in the same order as the
                     // proxy's parameters.
                     Il2CppSystem.Type[] typeArguments = new Il2CppSystem.Type[]
                     {
-                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_>.NativeClassPtr)),
-                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr))
+                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TController>.NativeClassPtr)),
+                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMap>.NativeClassPtr))
                     };
-                    // Closes the open nested type over _ and T1, giving the concrete type whose
+                    // Closes the open nested type over TController and TMap, giving the concrete type whose
                     // class pointer this wrapper stands for.
                     Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedType)).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments));
                     // Stored before any lookups so that wrapping pointers as ControllerEntry uses
