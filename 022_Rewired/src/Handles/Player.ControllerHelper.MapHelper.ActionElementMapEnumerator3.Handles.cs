@@ -17,14 +17,11 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_ColumnCount;
                     internal static IntPtr NativeFieldInfoPtr_ControllerMaps;
                     internal static IntPtr NativeFieldInfoPtr_ElementIndex;
-                    internal static IntPtr NativeFieldInfoPtr_ElementMapEnumerator;
                     internal static IntPtr NativeFieldInfoPtr_ElementMapList;
-                    internal static IntPtr NativeFieldInfoPtr_IsActive;
                     internal static IntPtr NativeFieldInfoPtr_IsEnabled;
                     internal static IntPtr NativeFieldInfoPtr_IsLocked;
                     internal static IntPtr NativeFieldInfoPtr_IsVisible;
                     internal static IntPtr NativeFieldInfoPtr_ItemStore;
-                    internal static IntPtr NativeFieldInfoPtr_MaxCount;
                     internal static IntPtr NativeFieldInfoPtr_NestedHelper;
                     internal static IntPtr NativeFieldInfoPtr_Position;
                     internal static IntPtr NativeFieldInfoPtr_PrimaryElementMap;
@@ -33,16 +30,8 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_SecondaryTarget;
                     internal static IntPtr NativeFieldInfoPtr_State;
                     internal static IntPtr NativeFieldInfoPtr_Version;
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     internal static IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_ResetCache_Private_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 }
             }
         }

@@ -24,7 +24,7 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
 		{
-			public sealed partial class ControllerMapEnumerator<@_> : Il2CppSystem.Object where @_ : ControllerMap
+			public sealed partial class ControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
 			{
 				/// <summary>
 				/// Nothing is cached: each get or set recomputes the address as base pointer plus
@@ -49,11 +49,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// field slot itself, so it loads the reference stored there before wrapping it as
 				/// the generic type.
 				/// </summary>
-				public unsafe @_ CurrentMap
+				public unsafe T CurrentMap
 				{
 					get
 					{
-						return IL2CPP.PointerToValueGeneric<@_>((IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrItem)), isFieldPointer: true, valueTypeWrapped: false);
+						return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrItem)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
@@ -200,7 +200,7 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 539569, XrefRangeEnd = 539570, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<@_> System_Collections_Generic_IEnumerable_T__GetEnumerator()
+				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
 				{
 					// This call acts only as the null check. Its result is discarded, and the
 					// pointer is fetched again for the invoke.
@@ -214,7 +214,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// A zero return maps to null. Otherwise the pointer is wrapped by the object
 					// pool as the generic enumerator interface.
-					Il2CppSystem.Collections.Generic.IEnumerator<@_> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<@_>>(intPtr) : null);
+					Il2CppSystem.Collections.Generic.IEnumerator<T> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr) : null);
 					return result;
 				}
 

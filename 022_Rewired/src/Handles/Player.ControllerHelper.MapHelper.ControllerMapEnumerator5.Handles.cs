@@ -1,0 +1,24 @@
+// Handles that the pieces of Player.ControllerHelper.MapHelper.ControllerMapEnumerator5 call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class MapHelper
+            {
+                partial class ControllerMapEnumerator5
+                {
+                    internal static IntPtr NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "XMyqgMYuCzKAAVFXjuDFtLvkHhoV");
+                    internal static IntPtr NativeFieldInfoPtr_NlVgDleuOXcvwFBZcoCXSwGHSitJ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "NlVgDleuOXcvwFBZcoCXSwGHSitJ");
+                    internal static IntPtr NativeFieldInfoPtr_pPwDaCPxDeRQmfYNuUIIIZQdiCXe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "pPwDaCPxDeRQmfYNuUIIIZQdiCXe");
+                    internal static IntPtr NativeFieldInfoPtr_cEDyxaeXIAedVdgpYLxBIqRrsPYX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "cEDyxaeXIAedVdgpYLxBIqRrsPYX");
+                }
+            }
+        }
+    }
+}

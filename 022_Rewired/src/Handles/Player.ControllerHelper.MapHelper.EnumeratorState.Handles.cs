@@ -1,0 +1,20 @@
+// Stand-in for Player.ControllerHelper.MapHelper.EnumeratorState, the native object the map enumerators hold a reference
+// to; no piece of the part declares the class, so only its pointer constructor is here.
+using System;
+
+namespace Rewired
+{
+    partial class Player
+    {
+        partial class ControllerHelper
+        {
+            partial class MapHelper
+            {
+                public sealed partial class EnumeratorState : Il2CppSystem.Object
+                {
+                    public EnumeratorState(IntPtr pointer) : base(pointer) { }
+                }
+            }
+        }
+    }
+}
