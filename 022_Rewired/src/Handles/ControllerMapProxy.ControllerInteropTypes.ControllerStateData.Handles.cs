@@ -1,5 +1,6 @@
 // Handles that the pieces of ControllerMapProxy.ControllerInteropTypes.ControllerStateData call and no piece declares: each is looked up, on first use,
-// by the native name its own call sites carry (a field by name, a method by name).
+// by the native name its own call sites carry (a field by name, a method by name); a handle under a friendly name
+// looks up the native member that the property or method calling it is named after.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -29,6 +30,7 @@ partial class ControllerMapProxy
             internal static IntPtr NativeMethodInfoPtr_vJpevjsXqddaBjMsYLJPdwwaoOEvb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "vJpevjsXqddaBjMsYLJPdwwaoOEvb", "");
             internal static IntPtr NativeMethodInfoPtr_wygPflQabzIhaQGNlysomWuITpQB_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "wygPflQabzIhaQGNlysomWuITpQB", "");
             internal static IntPtr NativeMethodInfoPtr_xfimtCQSrQRHAfQiyCHkyhEUQDJn_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "xfimtCQSrQRHAfQiyCHkyhEUQDJn", "");
+            internal static IntPtr FieldHandle01 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "CurrentScale");
         }
     }
 }

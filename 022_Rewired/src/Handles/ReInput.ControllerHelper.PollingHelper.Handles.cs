@@ -47,8 +47,6 @@ namespace Rewired
                 internal static IntPtr NativeMethodInfoPtr_yTKJQBtAixJtgNFYUfVBPHMySvkU_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yTKJQBtAixJtgNFYUfVBPHMySvkU", "");
                 internal static IntPtr NativeMethodInfoPtr_zQIqJPaFGQpllVnHkCSzbRrAsKWUA_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "zQIqJPaFGQpllVnHkCSzbRrAsKWUA", "");
                 internal static IntPtr NativeMethodInfoPtr_zZcAYpHVgocfijRBfBEsPwIILKRuB_Internal_Static_get_PollingHelper_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "zZcAYpHVgocfijRBfBEsPwIILKRuB", "");
-                // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-                public PollingHelper(IntPtr pointer) : base(pointer) { }
             }
         }
     }

@@ -1,5 +1,6 @@
 // Handles that the pieces of ReInput.ControllerHelper.PollingHelper.PollingEnumerator call and no piece declares: each is looked up, on first use,
-// by the native name its own call sites carry (a field by name, a method by name).
+// by the native name its own call sites carry (a field by name, a method by name); a handle under a friendly name
+// looks up the native member that the property or method calling it is named after.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -16,6 +17,7 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "AWsLPNldGaUIvWxmPhmwMpkrPhJG");
                     internal static IntPtr NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TbTteWDoQbYlzcqRZJfCDEDHtteg");
                     internal static IntPtr NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XhToCKsASvnuacHNNlBZcaFtsYTP");
+                    internal static IntPtr NativeControllerListFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "ControllerList");
                 }
             }
         }

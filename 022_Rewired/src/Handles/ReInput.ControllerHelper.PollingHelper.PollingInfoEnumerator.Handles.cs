@@ -1,5 +1,6 @@
 // Handles that the pieces of ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerator call and no piece declares: each is looked up, on first use,
-// by the native name its own call sites carry (a field by name, a method by name).
+// by the native name its own call sites carry (a field by name, a method by name); a handle under a friendly name
+// looks up the native member that the property or method calling it is named after.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -17,6 +18,8 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_IZUifPAnkQWTYCQkGLAjKJekKqWw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "IZUifPAnkQWTYCQkGLAjKJekKqWw");
                     internal static IntPtr NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "eXpsghskTPajGaITTkoXDwfEtwkL");
                     internal static IntPtr NativeFieldInfoPtr_wjpUEpBViqpiftbsMFIHczdVozOM => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "wjpUEpBViqpiftbsMFIHczdVozOM");
+                    internal static IntPtr flagsFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "Flags");
+                    internal static IntPtr nativeFieldPtrPollings => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "Pollings");
                 }
             }
         }
