@@ -9,16 +9,7 @@ namespace Rewired
     {
         partial class ControllerHelper
         {
-            internal static IntPtr NativeMethodInfoPtr_AddController_Public_Void_Int32_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "AddController", "");
             internal static IntPtr NativeMethodInfoPtr_BCEFHtSqMrERYkpkHvXBOhWPmrag_Private_Boolean_HatButtons_Int32_JXfmwiBdreTpaOqXNtMEJcOCaZSP___0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "BCEFHtSqMrERYkpkHvXBOhWPmrag", "");
-            internal static IntPtr NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "ClearControllersOfType", "");
-            internal static IntPtr NativeMethodInfoPtr_ContainsController_Public_Boolean_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "ContainsController", "");
-            internal static IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
-            internal static IntPtr NativeMethodInfoPtr_GetControllerWithTag_Public_T_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "GetControllerWithTag", "");
-            internal static IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
-            internal static IntPtr NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "GetFirstControllerWithTemplate", "");
-            internal static IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
-            internal static IntPtr NativeMethodInfoPtr_RemoveController_Public_Void_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "RemoveController", "");
             internal static IntPtr NativeMethodInfoPtr_TTRayEdrzseBNtFdqTzXmIbUSDBy_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "TTRayEdrzseBNtFdqTzXmIbUSDBy", "");
             internal static IntPtr NativeMethodInfoPtr_bVtnWlCxnIUiDWxgLwUREKyLaMmf_Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_JXfmwiBdreTpaOqXNtMEJcOCaZSP___Int32_byref_Single_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "bVtnWlCxnIUiDWxgLwUREKyLaMmf", "");
             internal static IntPtr NativeMethodInfoPtr_dLPwCAJBpytSahizBJTdpAjUOFBl_Private_Boolean_HatButtons_Int32_JXfmwiBdreTpaOqXNtMEJcOCaZSP___0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "dLPwCAJBpytSahizBJTdpAjUOFBl", "");

@@ -30,6 +30,7 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_qKrcnXhdPqNHVYWDiTCbFAFIenfZA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "qKrcnXhdPqNHVYWDiTCbFAFIenfZA");
                     internal static IntPtr NativeFieldInfoPtr_yGMRSajhlpMNRshoNlYtxjEkGpUR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "yGMRSajhlpMNRshoNlYtxjEkGpUR");
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static IntPtr nativeFieldLastElement => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "FirstElementMap");
                 }
             }
         }

@@ -26,6 +26,8 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_UlLQpnApjsezOGGBJgyWAjjCgxpsB_Private_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "UlLQpnApjsezOGGBJgyWAjjCgxpsB", "");
+                    internal static IntPtr currentFieldInfo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Current");
+                    internal static IntPtr controllersFieldInfo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Controllers5");
                 }
             }
         }

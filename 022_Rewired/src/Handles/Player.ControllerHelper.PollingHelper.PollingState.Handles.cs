@@ -18,6 +18,8 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_XvWesIoqFSbIikiYOImWKlsUPuhfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "XvWesIoqFSbIikiYOImWKlsUPuhfA");
                     internal static IntPtr NativeFieldInfoPtr_rrEiFKftpjeHUbWvQVzBkORAwnFH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "rrEiFKftpjeHUbWvQVzBkORAwnFH");
                     internal static IntPtr NativeFieldInfoPtr_sRbAqOpLplNGUoaySrllXPBopgFt => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "sRbAqOpLplNGUoaySrllXPBopgFt");
+                    internal static IntPtr nativeOwnerField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "Owner");
+                    internal static IntPtr nativeSnapshotField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "Snapshot");
                 }
             }
         }

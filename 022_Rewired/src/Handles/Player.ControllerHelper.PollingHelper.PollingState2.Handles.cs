@@ -16,6 +16,7 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_CXhMEbBkQZxQIxOIfucyCeLnjJVAA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "CXhMEbBkQZxQIxOIfucyCeLnjJVAA");
                     internal static IntPtr NativeFieldInfoPtr_IgawUzdnyCDUFEODdlmOniZVAJhT => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "IgawUzdnyCDUFEODdlmOniZVAJhT");
                     internal static IntPtr NativeFieldInfoPtr_qImIjlJlBPFaUZtXsdateSKqUidX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "qImIjlJlBPFaUZtXsdateSKqUidX");
+                    internal static IntPtr pollsFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "Polls");
                 }
             }
         }

@@ -81,5 +81,6 @@ namespace Rewired
         internal static IntPtr NativeMethodInfoPtr_kJMNTlSKSAfOyDTaIzXHHAzFrNpJ_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "kJMNTlSKSAfOyDTaIzXHHAzFrNpJ", "");
         internal static IntPtr NativeMethodInfoPtr_pjQWVGbfThvcFatJafKVHAJbPxjE_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "pjQWVGbfThvcFatJafKVHAJbPxjE", "");
         internal static IntPtr NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "set_nonLocalizedDescriptiveName", "");
+        internal static IntPtr FieldPointerTenth => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "PlayerState");
     }
 }
