@@ -31,6 +31,26 @@ partial class ControllerMapProxy
             internal static IntPtr NativeMethodInfoPtr_wygPflQabzIhaQGNlysomWuITpQB_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "wygPflQabzIhaQGNlysomWuITpQB", "");
             internal static IntPtr NativeMethodInfoPtr_xfimtCQSrQRHAfQiyCHkyhEUQDJn_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "xfimtCQSrQRHAfQiyCHkyhEUQDJn", "");
             internal static IntPtr FieldHandle01 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "CurrentScale");
+            internal static IntPtr NativeFieldInfoPtr_YJXXImWeHFBtOcmbrsLoiusedQhf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "YJXXImWeHFBtOcmbrsLoiusedQhf");
+            internal static IntPtr FieldHandle09 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "PressedButtonState");
+            internal static IntPtr NativeFieldInfoPtr_wTcSdzHELiPgGSihiDaUaolHvyOe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "wTcSdzHELiPgGSihiDaUaolHvyOe");
+            internal static IntPtr FieldHandle11 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "DeadZone");
+            internal static IntPtr NativeFieldInfoPtr_uedoDanIXbaGmkfSxGvHAbucKebac => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "uedoDanIXbaGmkfSxGvHAbucKebac");
+            internal static IntPtr FieldHandle13 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "MaxThreshold");
+            internal static IntPtr NativeFieldInfoPtr_fYZENqpWITuNZhDqRAubjdXluSLV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "fYZENqpWITuNZhDqRAubjdXluSLV");
+            internal static IntPtr NativeFieldInfoPtr_fMsexXjKnLByosTLgZKCjdKnZXsm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "fMsexXjKnLByosTLgZKCjdKnZXsm");
+            internal static IntPtr NativeFieldInfoPtr_khzGriFtwUHpfKmiZeQPjcbWngej => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "khzGriFtwUHpfKmiZeQPjcbWngej");
+            internal static IntPtr FieldHandle17 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "Duration");
+            internal static IntPtr FieldHandle03 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "Strength");
+            internal static IntPtr FieldHandle18 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "Interval");
+            internal static IntPtr FieldHandle19 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "Owner");
+            internal static IntPtr NativeFieldInfoPtr_KYKLtoGoBusSMfJrBZDoihysSSuX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "KYKLtoGoBusSMfJrBZDoihysSSuX");
+            internal static IntPtr NativeFieldInfoPtr_QADsSrCYsmIuxCuroODknlOfxIZi => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "QADsSrCYsmIuxCuroODknlOfxIZi");
+            internal static IntPtr NativeFieldInfoPtr_WYlfaSigqTfpTQDxlUqqDbSpRdNC => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "WYlfaSigqTfpTQDxlUqqDbSpRdNC");
+            internal static IntPtr NativeFieldInfoPtr_gyePYcXIPBdCGLJyNyGBHEfFsioj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "gyePYcXIPBdCGLJyNyGBHEfFsioj");
+            internal static IntPtr FieldHandle05 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "HorizontalAxisMode");
+            internal static IntPtr NativeFieldInfoPtr_RsftTiuORtnAPptcgWMbzsKaylJm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "RsftTiuORtnAPptcgWMbzsKaylJm");
+            internal static IntPtr FieldHandle07 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "CurrentButtonState");
         }
     }
 }

@@ -214,5 +214,22 @@ namespace Rewired
         internal static IntPtr NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
         internal static IntPtr NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
         internal static IntPtr NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0;
+        internal static IntPtr frameCounterSnapshot;
+        internal static IntPtr rumbleEffectTable;
+        internal static IntPtr keyboardLayoutCache;
+        internal static IntPtr joystickPollFlags;
+        internal static IntPtr screenSizeCache;
+        internal static IntPtr eventDispatchFlags;
+        internal static IntPtr vibrationStateTable;
+        internal static IntPtr hardwareMapHandle;
+        internal static IntPtr nativeFieldInfoPtrReinitialized;
+        internal static IntPtr hardwareJoystickCount;
+        internal static IntPtr keyBindingTable;
+        internal static IntPtr touchInputEnabled;
+        internal static IntPtr gamepadRegistry;
+        internal static IntPtr rewiredSettingsHandle;
+        internal static IntPtr glyphAtlasHandle;
+        internal static IntPtr NativeFieldInfoPtr_OjKFfdgrEOqUiTMwAwpqFvbEcakEb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "OjKFfdgrEOqUiTMwAwpqFvbEcakEb");
+        internal static IntPtr NativeFieldInfoPtr_vfwBoiEWnkPcDieMiMihGvIMYMghA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "vfwBoiEWnkPcDieMiMihGvIMYMghA");
     }
 }
