@@ -51,6 +51,11 @@ partial class ControllerMapProxy
             internal static IntPtr FieldHandle05 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "HorizontalAxisMode");
             internal static IntPtr NativeFieldInfoPtr_RsftTiuORtnAPptcgWMbzsKaylJm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "RsftTiuORtnAPptcgWMbzsKaylJm");
             internal static IntPtr FieldHandle07 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "CurrentButtonState");
+            internal static IntPtr NativeFieldInfoPtr_QWGhmSruPRIewlsWhFUdnSgYvFqj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "QWGhmSruPRIewlsWhFUdnSgYvFqj");
+            internal static IntPtr NativeFieldInfoPtr_xsszsRdSQitbUREkoWidyQDaVxkH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "xsszsRdSQitbUREkoWidyQDaVxkH");
+            internal static IntPtr FieldHandle24 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "NextNode");
+            internal static IntPtr NativeFieldInfoPtr_FTPuNgXELLHrnjARZFSLslJuwKSJA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "FTPuNgXELLHrnjARZFSLslJuwKSJA");
+            internal static IntPtr NativeFieldInfoPtr_AlJAtACYKxOdyuVngZkPgYImyyZC => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "AlJAtACYKxOdyuVngZkPgYImyyZC");
         }
     }
 }

@@ -14,7 +14,6 @@ partial class ControllerMapProxy
             internal static IntPtr NativeMethodInfoPtr_EmcXUbnBQvieHTJpSJOoYNouDYuN_Internal_Void_0;
             internal static IntPtr NativeMethodInfoPtr_NydtLCTdhSsFoZDPpclTfYhljXxuA_Internal_Void_0;
             internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-            internal static IntPtr positionFieldPtr;
         }
     }
 }
