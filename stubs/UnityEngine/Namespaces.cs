@@ -1,7 +1,7 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
-// TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
+// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, AOT,
+// the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -25,6 +25,11 @@ namespace UnityEngine.Assertions
 namespace UnityEngine.EventSystems
 {
     internal static class EventSystemsNamespace { }
+}
+
+namespace UnityEngine.Serialization
+{
+    internal static class SerializationNamespace { }
 }
 
 namespace AOT
