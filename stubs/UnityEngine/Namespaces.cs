@@ -1,6 +1,7 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, UnityEngine.Serialization, AOT): each needs one type to exist.
+// UnityEngine.Assertions, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
+// Unity.Jobs.LowLevel.Unsafe, AOT): each needs one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -24,6 +25,16 @@ namespace UnityEngine.Assertions
 namespace UnityEngine.Serialization
 {
     internal static class SerializationNamespace { }
+}
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    internal static class UnsafeCollectionsNamespace { }
+}
+
+namespace Unity.Jobs.LowLevel.Unsafe
+{
+    internal static class UnsafeJobsNamespace { }
 }
 
 namespace AOT
