@@ -646,7 +646,7 @@ public class PhotoManager : MonoBehaviour
 	/// Static accessor, so the call passes IntPtr.Zero as the target instance. Its result is
 	/// whatever list the native getter returns, wrapped, or null.
 	/// </summary>
-	public static Il2CppSystem.Collections.Generic.List<PhotoInfo> Photos
+	public static unsafe Il2CppSystem.Collections.Generic.List<PhotoInfo> Photos
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 329031L, RefRangeEnd = 329035L, XrefRangeStart = 329027L, XrefRangeEnd = 329031L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
