@@ -27,4 +27,8 @@ public class Panel_Base : UnityEngine.MonoBehaviour
     {
         return *(bool*)IL2CPP.il2cpp_object_unbox(Call("IsOverlayPanel", null));
     }
+
+    public virtual unsafe void Initialize() => Call("Initialize", null);
+
+    public virtual unsafe void CloseSelf() => Call("CloseSelf", null);
 }

@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime's version-specific namespaces (MethodInfo, Class, Type, FieldInfo,
-// PointerUtils, TypeDetails, TypeSignature) and the mscorlib namespaces Il2CppSystem.ComponentModel, .IO, .Runtime.InteropServices that parts 011 and 020's generated proxies import but call nothing from: each needs one type to exist.
+// PointerUtils, TypeDetails, TypeSignature), Il2CppInterop.Runtime.Startup and .XrefScans, and the mscorlib namespaces
+// Il2CppSystem.ComponentModel, .IO, .Runtime.InteropServices that parts 011 and 020's generated proxies import but call nothing from: each needs one type to exist.
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 {
     internal static class MethodInfoNamespace { }
@@ -48,4 +49,14 @@ namespace Il2CppSystem.IO
 namespace Il2CppSystem.Runtime.InteropServices
 {
     internal static class InteropServicesNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.Startup
+{
+    internal static class StartupNamespace { }
+}
+
+namespace Il2CppInterop.Runtime.XrefScans
+{
+    internal static class XrefScansNamespace { }
 }
