@@ -3,8 +3,59 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
     public partial class ControllerDescriptor : Il2CppSystem.Object
     {
+        private static System.IntPtr NativeMethodInfoPtr_kXdkYNPzlFCyyfREBygvqEXJpGJm_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "kXdkYNPzlFCyyfREBygvqEXJpGJm", "");
+        private static System.IntPtr NativeMethodInfoPtr_DpqqvxwLBJSFepcJZRDZirYMuHHR_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "DpqqvxwLBJSFepcJZRDZirYMuHHR", "");
+        private static System.IntPtr NativeMethodInfoPtr_wHhaaudzRJUvIGAaMmHLDOLFFiTAc_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "wHhaaudzRJUvIGAaMmHLDOLFFiTAc", "");
+        private static System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "Dispose", "");
+        private static System.IntPtr NativeMethodInfoPtr_kfnVcWeRYLSBFHAlNvDfHUlZCfqx_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "kfnVcWeRYLSBFHAlNvDfHUlZCfqx", "");
+        private static System.IntPtr NativeFieldInfoPtr_lnxvmJYGFowhBjEnAndQhObBWDkc => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "lnxvmJYGFowhBjEnAndQhObBWDkc");
+        private static System.IntPtr NativeFieldInfoPtr_jFXzBIPTasaRpvojGokTzjMbkGIp => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "jFXzBIPTasaRpvojGokTzjMbkGIp");
+        private static System.IntPtr NativeFieldInfoPtr_TatcBdJdSHZhGNTfvSATzpEDTEYGA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "TatcBdJdSHZhGNTfvSATzpEDTEYGA");
+        private static System.IntPtr NativeFieldInfoPtr_kVDCQvsobNiJyOFIgLinGXJqiLio => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "kVDCQvsobNiJyOFIgLinGXJqiLio");
+        private static System.IntPtr NativeFieldInfoPtr_emOPFsMqLWsyKdDbZJerxWqxCmuO => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "emOPFsMqLWsyKdDbZJerxWqxCmuO");
+        private static System.IntPtr NativeFieldInfoPtr_mBNCpNkMAbDKlnnmLbDDTOnprebgA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "mBNCpNkMAbDKlnnmLbDDTOnprebgA");
+        private static System.IntPtr NativeFieldInfoPtr_MiCQsbzmWgAzKjCyXVIRCyKguZKe => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, "MiCQsbzmWgAzKjCyXVIRCyKguZKe");
+        private static System.IntPtr NativeMethodInfoPtr_dKlTIDkVOArtGJIBgeJKspeILsEx_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "dKlTIDkVOArtGJIBgeJKspeILsEx", "");
+        private static System.IntPtr NativeMethodInfoPtr_cYCctDtCkrKlUSRcccFdNgORGRhjA_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "cYCctDtCkrKlUSRcccFdNgORGRhjA", "");
+        private static System.IntPtr NativeMethodInfoPtr_NOCpfTEtlATtnIPWxVaaMvfFsrRx_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "NOCpfTEtlATtnIPWxVaaMvfFsrRx", "");
+        private static System.IntPtr NativeMethodInfoPtr_wDYwVmcoElvdjsyRWuLigIoYRmAt_Public_Void_WtFyEJeQdSfjObjirEdLChzyqzFpA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.ControllerDescriptor>.NativeClassPtr, false, "wDYwVmcoElvdjsyRWuLigIoYRmAt", "");
         public partial class EffectParameters : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeVoid_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_AcceptChild_Public_Void_EffectParameters_0;
+            private static readonly IntPtr FieldInfoPtr1;
+            private static readonly IntPtr FieldInfoPtr2;
+            private static readonly IntPtr FieldInfoPtr3;
+            private static readonly IntPtr FieldInfoPtr4;
+            private static readonly IntPtr FieldInfoPtr5;
+            private static readonly IntPtr FieldInfoPtr6;
+            private static readonly IntPtr FieldInfoPtr7;
+            private static readonly IntPtr FieldInfoPtr8;
+            private static readonly IntPtr FieldInfoPtr9;
+            private static readonly IntPtr FieldInfoPtr10;
+            private static readonly IntPtr FieldInfoPtr11;
+            private static readonly IntPtr FieldInfoPtr12;
+            private static readonly IntPtr FieldInfoPtr13;
+            private static readonly IntPtr FieldInfoPtr14;
+            private static readonly IntPtr FieldInfoPtr15;
+            private static readonly IntPtr FieldInfoPtr16;
+            private static readonly IntPtr FieldInfoPtr17;
+            private static readonly IntPtr FieldInfoPtr18;
+            private static readonly IntPtr FieldInfoPtr19;
+            private static readonly IntPtr FieldInfoPtr20;
+            private static readonly IntPtr FieldInfoPtr21;
+            private static readonly IntPtr FieldInfoPtr22;
+            private static readonly IntPtr FieldInfoPtr23;
+            private static readonly IntPtr FieldInfoPtr24;
+            private static readonly IntPtr FieldInfoPtr25;
+            private static readonly IntPtr FieldInfoPtr26;
+            private static readonly IntPtr FieldInfoPtr27;
+            private static readonly IntPtr FieldInfoPtr28;
+            private static readonly IntPtr FieldInfoPtr29;
+            private static readonly IntPtr FieldInfoPtr30;
+            private static readonly IntPtr NativeMethodInfoPtr_ProcessInputEvent_Public_Void_byref_LowLevelInputEvent_0;
+            private static readonly IntPtr NativeMethodInfoPtr_WriteInputEvent_Public_Static_Void_BufferHandle_Double_LowLevelInputEvent_0;
             /// <summary>
             /// Runs once, before the type is first used, so every pointer below is resolved before
             /// any constructor or method here calls into the runtime. The order matters: the class

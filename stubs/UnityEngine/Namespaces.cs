@@ -1,7 +1,9 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
-// Unity.Jobs.LowLevel.Unsafe, AOT): each needs one type to exist.
+// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
+// Unity.Jobs.LowLevel.Unsafe, AOT,
+// the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs
+// one type to exist.
 namespace UnityEngine.Rendering
 {
     internal static class RenderingNamespace { }
@@ -22,6 +24,11 @@ namespace UnityEngine.Assertions
     internal static class AssertionsNamespace { }
 }
 
+namespace UnityEngine.EventSystems
+{
+    internal static class EventSystemsNamespace { }
+}
+
 namespace UnityEngine.Serialization
 {
     internal static class SerializationNamespace { }
@@ -40,4 +47,39 @@ namespace Unity.Jobs.LowLevel.Unsafe
 namespace AOT
 {
     internal static class AOTNamespace { }
+}
+
+namespace UnityEngine.UIElements
+{
+    internal static class UIElementsNamespace { }
+}
+
+namespace TLD.Addressables
+{
+    internal static class AddressablesNamespace { }
+}
+
+namespace TLD.Decals
+{
+    internal static class DecalsNamespace { }
+}
+
+namespace TLD.Effects
+{
+    internal static class EffectsNamespace { }
+}
+
+namespace TLD.Serialization
+{
+    internal static class SerializationNamespace { }
+}
+
+namespace TLD.Weather
+{
+    internal static class WeatherNamespace { }
+}
+
+namespace TLD.Localization
+{
+    internal static class LocalizationNamespace { }
 }
