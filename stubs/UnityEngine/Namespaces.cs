@@ -1,6 +1,7 @@
 // Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
-// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, AOT,
+// UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
+// Unity.Jobs.LowLevel.Unsafe, AOT,
 // the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs
 // one type to exist.
 namespace UnityEngine.Rendering
@@ -31,6 +32,16 @@ namespace UnityEngine.EventSystems
 namespace UnityEngine.Serialization
 {
     internal static class SerializationNamespace { }
+}
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    internal static class UnsafeCollectionsNamespace { }
+}
+
+namespace Unity.Jobs.LowLevel.Unsafe
+{
+    internal static class UnsafeJobsNamespace { }
 }
 
 namespace AOT
