@@ -30,4 +30,35 @@ public class Part009Tests
         var flag = new StateFlag(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateFlag>.NativeClassPtr));
         Assert.True(flag.IsOn);
     }
+
+    [Fact]
+    public void PiecesOfOneNestedTypeShareItsHandles()
+    {
+        // MixedFieldLayout: .4 resolves the handles, .5 reads them under the native names.
+        var m = new BaseInteropObject.MixedFieldLayout();
+        m.FirstWord = 7;
+        m.Width = 640;
+        m.Height = 480;
+        m.IsLocked = true;
+        Assert.Equal((ushort)7, m.FirstWord);
+        Assert.Equal((ushort)640, m.Width);
+        Assert.Equal((ushort)480, m.Height);
+        Assert.True(m.IsLocked);
+
+        // ShortFieldLayout: .4's five shorts are the fields 12..16 that .3 resolves, apart from .3's own.
+        var s = new BaseInteropObject.ShortFieldLayout();
+        s.BlockField11 = 11;
+        s.FirstShort = -1;
+        s.FourthShort = 4;
+        Assert.Equal((short)11, s.BlockField11);
+        Assert.Equal((short)-1, s.FirstShort);
+        Assert.Equal((short)4, s.FourthShort);
+
+        // HeaderBlock: .6 reads through the slots .5 declares.
+        var h = new BaseInteropObject.HeaderBlock();
+        h.Width = 3;
+        h.OffsetY = 9;
+        Assert.Equal((ushort)3, h.Width);
+        Assert.Equal((ushort)9, h.OffsetY);
+    }
 }
