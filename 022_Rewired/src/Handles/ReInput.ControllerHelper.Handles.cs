@@ -11,8 +11,7 @@ namespace Rewired
         {
             internal static IntPtr NativeFieldInfoPtr_Instance2;
             internal static IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
-            // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-            public ControllerHelper(IntPtr pointer) : base(pointer) { }
+            internal static IntPtr NativeFieldInfoPtr_dkElXyQnzxrXuvRemqEYcPTuXWsS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "dkElXyQnzxrXuvRemqEYcPTuXWsS");
         }
     }
 }
