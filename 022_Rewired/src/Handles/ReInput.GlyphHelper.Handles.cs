@@ -8,8 +8,7 @@ namespace Rewired
     {
         partial class GlyphHelper
         {
-            // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-            public GlyphHelper(IntPtr pointer) : base(pointer) { }
+            internal static IntPtr NativeFieldInfoPtr_UhuFBxcbOFxOrspQcYxhsdmlRnTO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlyphHelper>.NativeClassPtr, "UhuFBxcbOFxOrspQcYxhsdmlRnTO");
         }
     }
 }

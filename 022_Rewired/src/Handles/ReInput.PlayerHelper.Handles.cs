@@ -10,11 +10,6 @@ namespace Rewired
         partial class PlayerHelper
         {
             internal static IntPtr NativeFieldInfoPtr_jyWOlbMYKLzfSPLIqlWEWElHRSJh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "jyWOlbMYKLzfSPLIqlWEWElHRSJh");
-            internal static IntPtr NativeMethodInfoPtr_GetPlayerId_Public_Int32_String_0;
-            internal static IntPtr NativeMethodInfoPtr_GetPlayer_Public_Player_String_0;
-            internal static IntPtr NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0;
-            internal static IntPtr NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0;
-            internal static IntPtr NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0;
         }
     }
 }

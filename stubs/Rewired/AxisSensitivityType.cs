@@ -1,0 +1,7 @@
+// Stand-in for Rewired.AxisSensitivityType (Rewired_Core, not held by any part): stored as an int; no caller names a value.
+
+namespace Rewired;
+
+public enum AxisSensitivityType
+{
+}

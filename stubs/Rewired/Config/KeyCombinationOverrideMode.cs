@@ -1,0 +1,7 @@
+// Stand-in for Rewired.Config.KeyCombinationOverrideMode (Rewired_Core, not held by any part): stored as an int; no caller names a value.
+
+namespace Rewired.Config;
+
+public enum KeyCombinationOverrideMode
+{
+}

@@ -1,0 +1,7 @@
+// Stand-in for Rewired.DeadZone2DType (Rewired_Core, not held by any part): stored as an int; no caller names a value.
+
+namespace Rewired;
+
+public enum DeadZone2DType
+{
+}
