@@ -1,0 +1,6 @@
+// Stand-in for Rewired.Platforms.WindowsStandalonePrimaryInputSource (Rewired_Core, not held by any part): stored as an int; no caller names a value.
+namespace Rewired.Platforms;
+
+public enum WindowsStandalonePrimaryInputSource
+{
+}
