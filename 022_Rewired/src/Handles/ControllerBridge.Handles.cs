@@ -45,4 +45,15 @@ partial class ControllerBridge
     internal static IntPtr NativeFieldInfoPtr_WaJIozXsYamtRkLzfYkBjnjxfrzl => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "WaJIozXsYamtRkLzfYkBjnjxfrzl");
     internal static IntPtr NativeMethodInfoPtr_dBwHBcNTCuUmjGMMImYChfozBUjB_Private_Boolean_Controller_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "dBwHBcNTCuUmjGMMImYChfozBUjB", "");
     internal static IntPtr NativeMethodInfoPtr_OzkDYWaprGZkxpnnegeOlsUIfTGV_Public_Controller_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "OzkDYWaprGZkxpnnegeOlsUIfTGV", "");
+    internal static IntPtr NativeFieldInfoPtr_HcvCFkoIMMBtsbTAqcthMvdnyZIGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "HcvCFkoIMMBtsbTAqcthMvdnyZIGA");
+    internal static IntPtr NativeFieldInfoPtr_FXWsOYCOLSmYSQuKOCtwrBHvxYFO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "FXWsOYCOLSmYSQuKOCtwrBHvxYFO");
+    internal static IntPtr NativeFieldInfoPtr_hUpaWWWbfVwVtttgzQQiNPaISJMP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "hUpaWWWbfVwVtttgzQQiNPaISJMP");
+    internal static IntPtr NativeFieldInfoPtr_NIEiRyFcMCAmnSWBVgKgaXhFUlTV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "NIEiRyFcMCAmnSWBVgKgaXhFUlTV");
+    internal static IntPtr NativeFieldInfoPtr_dPqQHnBvkeSkRzJiKdMphfDpwkds => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "dPqQHnBvkeSkRzJiKdMphfDpwkds");
+    internal static IntPtr NativeFieldInfoPtr_uZSHzuPrMOGzQpgnxdAvgFnQUdKD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "uZSHzuPrMOGzQpgnxdAvgFnQUdKD");
+    internal static IntPtr NativeFieldInfoPtr_lZohoZfREIwhjTfuQsOdHmreXtok => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "lZohoZfREIwhjTfuQsOdHmreXtok");
+    internal static IntPtr NativeFieldInfoPtr_LiOxSUgiRaGswMIKrGqSPfjNCYOd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "LiOxSUgiRaGswMIKrGqSPfjNCYOd");
+    internal static IntPtr NativeFieldInfoPtr_fTIymgMtzYCMvyTanTOcuYUrPtWs => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "fTIymgMtzYCMvyTanTOcuYUrPtWs");
+    internal static IntPtr NativeFieldInfoPtr_cOfTxFQBiJUysoydlMEsSOPnEjFA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "cOfTxFQBiJUysoydlMEsSOPnEjFA");
+    internal static IntPtr NativeFieldInfoPtr_EACdwryTdNpQNmXOUQUmQMuoSWoo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "EACdwryTdNpQNmXOUQUmQMuoSWoo");
 }
