@@ -69,4 +69,13 @@ public unsafe class Part020RestTests
         item.Awake();
         Assert.Equal(2, seen);
     }
+
+    [Fact]
+    public void WeatherTransitionWeights_WeightsKeepValues_LengthRunsNativeBody()
+    {
+        var weights = new WeatherTransitionWeights { m_Weights = new[] { 3, 1, 2 } };
+        NativeRuntime.RegisterBody("WeatherTransitionWeights", 100669991, (o, a) => NativeRuntime.Box(new WeatherTransitionWeights(o).m_Weights.Length));
+        Assert.Equal(3, weights.Length);
+        Assert.Equal(1, weights.m_Weights[1]);
+    }
 }
