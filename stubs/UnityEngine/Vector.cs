@@ -64,4 +64,6 @@ public struct Color
         this.b = b;
         this.a = a;
     }
+
+    public static Color black => new Color(0, 0, 0, 1);
 }
