@@ -12,4 +12,16 @@ public class InProgressCraftItem : UnityEngine.MonoBehaviour
     public InProgressCraftItem(IntPtr pointer) : base(pointer)
     {
     }
+
+    public class InProgressCraftItemSaveDataProxy : Il2CppSystem.Object
+    {
+        static InProgressCraftItemSaveDataProxy()
+        {
+            Il2CppClassPointerStore<InProgressCraftItemSaveDataProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InProgressCraftItem>.NativeClassPtr, "InProgressCraftItemSaveDataProxy");
+        }
+
+        public InProgressCraftItemSaveDataProxy(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -5,11 +5,8 @@
  * read and write.
  */
 using System;
-using AC.AI.Components;
 using NORNERIO.Wwise;
-using AmazingAssets.Curvedworld;
 using AOT;
-using Cpp2IlInjected;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -18,19 +15,11 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using TLD.Currency;
 using TLD.Gameplay;
-using TLD.Gameplay.Audio;
-using TLD.Gameplay.Interactions;
-using TLD.Gameplay.Interactions.Filters;
 using TLD.Inventory;
-using TLD.Options;
 using TLD.PDID;
-using TLD.RoutedTask;
 using TLD.SaveState;
-using TLD.Serialization.Rewired;
 using TLD.SteamTrain;
-using TLD.StoryEvents;
 using TLD.UI.Generics;
 using UnityEngine;
 
