@@ -1,4 +1,4 @@
-// Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
+// Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering, UnityEngine.Animations, UnityEngine.Jobs,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
 // UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, AOT, the game's TLD.Addressables,
 // TLD.Decals, TLD.Effects, TLD.Serialization, TLD.Weather): each needs one type to exist.
@@ -60,4 +60,14 @@ namespace TLD.Serialization
 namespace TLD.Weather
 {
     internal static class WeatherNamespace { }
+}
+
+namespace UnityEngine.Animations
+{
+    internal static class AnimationsNamespace { }
+}
+
+namespace UnityEngine.Jobs
+{
+    internal static class JobsNamespace { }
 }

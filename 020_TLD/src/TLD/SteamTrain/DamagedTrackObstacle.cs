@@ -129,7 +129,7 @@ public class DamagedTrackObstacle : SteamTrainObstacle
 	/// Overrides the base property by calling the native getter. The getter is resolved against the
 	/// object's runtime class, so an override in a native subclass is the one that runs.
 	/// </summary>
-	public override unsafe bool CanBlockTrainFromMoving
+	public virtual unsafe bool CanBlockTrainFromMoving
 	{
 		[CallerCount(0)]
 		get
@@ -246,7 +246,7 @@ public class DamagedTrackObstacle : SteamTrainObstacle
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 515179, XrefRangeEnd = 515195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Deserialize(string stateData)
+	public virtual unsafe void Deserialize(string stateData)
 	{
 		IntPtr exc;
 		// The managed string is converted to a native string first. The address of this local

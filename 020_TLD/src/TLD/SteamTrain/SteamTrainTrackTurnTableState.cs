@@ -39,7 +39,7 @@ public class SteamTrainTrackTurnTableState : Il2CppSystem.Object
 		Il2CppClassPointerStore<SteamTrainTrackTurnTableState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.SteamTrain", "SteamTrainTrackTurnTableState");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamTrainTrackTurnTableState>.NativeClassPtr);
 		NativeFieldInfoPtr_m_Angle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamTrainTrackTurnTableState>.NativeClassPtr, "m_Angle");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamTrainTrackTurnTableState>.NativeClassPtr, 100696280L);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamTrainTrackTurnTableState>.NativeClassPtr, 100696280);
 	}
 
 	[CallerCount(0)]

@@ -17,7 +17,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using TLD.UI.Generics;
-using TLD.UI.Util;
 using UnityEngine;
 
 namespace TLD.SteamTrain;

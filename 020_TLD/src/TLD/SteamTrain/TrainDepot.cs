@@ -1,7 +1,6 @@
 /*
  * An empty component with no state or logic that marks a depot.
  */
-using TLD.PDID.Tags;
 using UnityEngine;
 
 namespace TLD.SteamTrain;
