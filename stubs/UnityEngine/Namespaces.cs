@@ -1,4 +1,4 @@
-// Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering,
+// Stand-in for engine namespaces that the parts import but call nothing from (UnityEngine.Rendering, UnityEngine.Animations, UnityEngine.Jobs,
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
 // UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
 // Unity.Jobs.LowLevel.Unsafe, AOT,
@@ -82,4 +82,14 @@ namespace TLD.Weather
 namespace TLD.Localization
 {
     internal static class LocalizationNamespace { }
+}
+
+namespace UnityEngine.Animations
+{
+    internal static class AnimationsNamespace { }
+}
+
+namespace UnityEngine.Jobs
+{
+    internal static class JobsNamespace { }
 }
