@@ -1,4 +1,4 @@
-// Stand-in for Rewired.Controller and its nested Extension (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
+// Stand-in for Rewired.Controller and its nested Extension and Element (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -23,6 +23,18 @@ public class Controller : Il2CppSystem.Object
         }
 
         public Extension(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Element : Il2CppSystem.Object
+    {
+        static Element()
+        {
+            Il2CppClassPointerStore<Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Element");
+        }
+
+        public Element(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -1,0 +1,19 @@
+// Handles that the pieces of ControllerTemplate.ControllerTemplateJoystick3D call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ControllerTemplate
+    {
+        partial class ControllerTemplateJoystick3D
+        {
+            internal static IntPtr NativeFieldInfoPtr_CANCSDETAieDWXspryuBCIcIVEiGA;
+            internal static IntPtr NativeFieldInfoPtr_yOhrRfCcRusekDKPXgRRvgNCwIVN;
+            internal static IntPtr NativeFieldInfoPtr_WRkGktGEWfqFboXvEBMExjpZaOyA;
+            internal static IntPtr NativeFieldInfoPtr_RqfXSocElbnfZhhZrtNbOGhZHdtp;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_DPSMyxkASzarrLDVbAOjLPvrhhtq_PNpsspmaeIckaEYciaSqXgOdyvotA_0;
+        }
+    }
+}
