@@ -78,14 +78,14 @@ public class GenericGearGridSortButton : GenericGearGridButton
 		{
 			// The field address is the object's base pointer plus the field's offset, so the read
 			// skips the native getter.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SortType);
-			return *(Panel_GenericGearGrid.Sorting*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SortType);
+			return *(Panel_GenericGearGrid.Sorting*)@field;
 		}
 		set
 		{
 			// Stores straight into native memory at the same offset, with no native call.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SortType);
-			*(Panel_GenericGearGrid.Sorting*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SortType);
+			*(Panel_GenericGearGrid.Sorting*)@field = value;
 		}
 	}
 }
