@@ -67,7 +67,7 @@ public class ExchangeItemCategory : ScriptableObject
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Storing through il2cpp_gc_wbarrier_set_field rather than writing the slot directly
 			// lets the native garbage collector see the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CategoryName));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CategoryName));
 		}
 	}
 
@@ -86,7 +86,7 @@ public class ExchangeItemCategory : ScriptableObject
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CategoryIcon));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CategoryIcon));
 		}
 	}
 
@@ -109,7 +109,7 @@ public class ExchangeItemCategory : ScriptableObject
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllowedItems));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(srcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllowedItems));
 		}
 	}
 

@@ -633,7 +633,7 @@ public class TradeExchangeData : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 519792, RefRangeEnd = 519794, XrefRangeStart = 519778, XrefRangeEnd = 519792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateExchanged(Il2CppSystem.Collections.Generic.List<TLD.Gear.GearItemObject> exchangedItems)
+	public unsafe void UpdateExchanged(Il2CppSystem.Collections.Generic.List<GearItemObject> exchangedItems)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(exchangedItems);
