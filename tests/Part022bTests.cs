@@ -24,4 +24,18 @@ public class Part022bTests
         ReInput.ApplicationFocusChanged = null;
         Assert.Null(ReInput.ApplicationFocusChanged);
     }
+
+    [Fact]
+    public void ConflictCheckStateFieldsLookedUpAfterTheObjectWasMadeKeepTheirOwnPlaces()
+    {
+        // State and Status are looked up on first use, after the object exists: each must land inside it, apart from the other.
+        var first = new ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr));
+        var second = new ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr));
+        first.State = 3;
+        first.Status = 7;
+        second.State = 11;
+        Assert.Equal(3, first.State);
+        Assert.Equal(7, first.Status);
+        Assert.Equal(0, second.Status);
+    }
 }

@@ -26,6 +26,8 @@ public sealed class NativeClass
     public bool IsValueType;
     public NativeClass ElementClass;
     public int EndOffset = -1;
+    /// <summary>Where the class's fields must end once objects or subclasses are laid out on it (-1 before).</summary>
+    public int Limit = -1;
     public readonly Dictionary<string, NativeField> Fields = new();
     public string FullName => DeclaringClass != null ? DeclaringClass.FullName + "+" + Name : (Namespace == "" ? Name : Namespace + "." + Name);
 
@@ -60,6 +62,8 @@ public sealed class NativeMethod
 public static unsafe class NativeRuntime
 {
     public const int HeaderSize = 16;
+    /// <summary>Room an object keeps past its class's fields for fields looked up after it was made.</summary>
+    public const int LateFieldRoom = 8192;
     private static readonly object Lock = new();
     private static readonly Dictionary<string, NativeClass> ClassesByKey = new();
     private static readonly Dictionary<IntPtr, NativeClass> Classes = new();
@@ -139,8 +143,15 @@ public static unsafe class NativeRuntime
 
     private static int StartOffset(NativeClass c)
     {
-        if (c.EndOffset < 0) c.EndOffset = c.Parent != null ? Math.Max(StartOffset(c.Parent), HeaderSize) : HeaderSize;
+        if (c.EndOffset < 0) c.EndOffset = c.Parent != null ? Math.Max(LaidOut(c.Parent), HeaderSize) : HeaderSize;
         return c.EndOffset;
+    }
+
+    // Fixes where a class's objects and subclasses end past its fields, keeping room for fields looked up later.
+    private static int LaidOut(NativeClass c)
+    {
+        if (c.Limit < 0) c.Limit = StartOffset(c) + (c.IsValueType ? 0 : LateFieldRoom);
+        return c.Limit;
     }
 
     public static NativeField GetField(IntPtr klass, string name)
@@ -162,6 +173,8 @@ public static unsafe class NativeRuntime
                 f.Size = Math.Max(16, (SizeOf(ft) + 15) / 16 * 16);
             }
             f.Offset = StartOffset(c);
+            if (c.Limit >= 0 && !c.IsValueType && f.Offset + f.Size > c.Limit)
+                throw new InvalidOperationException("field " + name + " of " + c.FullName + " looked up past the room its objects keep");
             c.EndOffset = f.Offset + f.Size;
             f.StaticData = Alloc(f.Size);
             c.Fields[name] = f;
@@ -214,7 +227,7 @@ public static unsafe class NativeRuntime
 
     public static IntPtr NewObject(NativeClass c, int extra = 0)
     {
-        int size = Math.Max(StartOffset(c), HeaderSize) + (c.IsValueType ? c.ValueSize : 0) + extra;
+        int size = (extra > 0 || c.IsValueType ? Math.Max(StartOffset(c), HeaderSize) : LaidOut(c)) + (c.IsValueType ? c.ValueSize : 0) + extra;
         IntPtr p = Alloc(size);
         *(IntPtr*)p = c.Handle;
         lock (Lock)

@@ -30,6 +30,11 @@ namespace Rewired
                     internal static IntPtr SecondCheckFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "PendingCheck");
                     internal static IntPtr InnerEnumeratorFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "ConflictEnumerator");
                     internal static IntPtr StateFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "State");
+                    // The piece that holds the static constructor (ReInput+...+_AssignmentConflictCheckEnumerator_d__10.cs) is out; the class lookup it starts with:
+                    static ConflictCheckState()
+                    {
+                        Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "BWHtDKxaUGvTHhaJXXmhhiLuVdUA");
+                    }
                 }
             }
         }
