@@ -1,9 +1,10 @@
-// Tests of part 020's src/TLD folders SteamTrain and Scenes: one proxy class each through the runtime stand-in.
+// Tests of part 020's src/TLD folders SteamTrain, Scenes and Trader: one proxy class each through the runtime stand-in.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using TLD.Scenes;
 using TLD.SteamTrain;
+using TLD.Trader;
 using Xunit;
 
 public unsafe class Part020TrainTests
@@ -25,5 +26,15 @@ public unsafe class Part020TrainTests
         Assert.False(condition.ShouldLoadScene(null));
         NativeRuntime.RegisterBody("TLD.Scenes.SimpleMatchSceneLoadCondition", 100695350, (o, a) => NativeRuntime.Box(true));
         Assert.True(condition.ShouldLoadScene(null));
+    }
+
+    [Fact]
+    public void TraderState_IsTradeExchangeUnlocked_PassesTheExchangeToNativeBody()
+    {
+        var state = new TraderState();
+        var exchange = new TradeExchange();
+        NativeRuntime.RegisterBody("TLD.Trader.TraderState", 100696433, (o, a) => NativeRuntime.Box(((IntPtr*)a)[0] == exchange.Pointer));
+        Assert.True(state.IsTradeExchangeUnlocked(exchange));
+        Assert.False(state.IsTradeExchangeUnlocked(null));
     }
 }
