@@ -126,7 +126,7 @@ public class DamagedTrackObstacle : SteamTrainObstacle
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
-	/// Overrides the base property by calling the native getter. The getter is resolved against the
+	/// Implements the impact handler's property by calling the native getter. The getter is resolved against the
 	/// object's runtime class, so an override in a native subclass is the one that runs.
 	/// </summary>
 	public virtual unsafe bool CanBlockTrainFromMoving
