@@ -27,37 +27,37 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
                 // The offset is asked of the runtime on every access and added to the object's
                 // base address: with an object at 4096 and an offset of 24, the four bytes
                 // starting at 4120 are read.
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
+                return *field;
             }
             set {
                 // The NotNull conversion rejects a wrapper that has no native object before any
                 // memory is touched; writing an int needs no write barrier because no object
                 // reference is stored.
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
+                *field = value;
             }
         }
 
         public unsafe int VendorId {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
+                *field = value;
             }
         }
 
         public unsafe int ProductId {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
+                *field = value;
             }
         }
 
@@ -67,12 +67,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe int AxisCount {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
+                *field = value;
             }
         }
 
@@ -82,12 +82,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe int ButtonCount {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr18));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr18));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr18));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr18));
+                *field = value;
             }
         }
 
@@ -97,12 +97,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe int HatCount {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr19));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr19));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr19));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr19));
+                *field = value;
             }
         }
 
@@ -110,34 +110,34 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             get {
                 // Bool fields go through a bool pointer, so exactly one byte at the offset is read
                 // or written.
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
-                return *@field;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
+                return *field;
             }
             set {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
-                *@field = value;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
+                *field = value;
             }
         }
 
         public unsafe bool IsSupported {
             get {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
-                return *@field;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
+                return *field;
             }
             set {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
-                *@field = value;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
+                *field = value;
             }
         }
 
         public unsafe int Revision {
             get {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
-                return *@field;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
+                return *field;
             }
             set {
-                var @field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
-                *@field = value;
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
+                *field = value;
             }
         }
 
@@ -147,8 +147,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppStructArray<float> AxisCalibrations {
             get {
-                var @field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr23));
-                var pointer = *@field;
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr23));
+                var pointer = *field;
                 Il2CppStructArray<float> result;
                 // A zero pointer means the native field is unset, and it is mapped to null rather
                 // than wrapped.
@@ -163,11 +163,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
                 // Unlike the getter, the setter keeps the object pointer in self because the write
                 // barrier needs both the owning object and the field address.
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr23)));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(FieldPtr23)));
                 // Storing a reference goes through il2cpp_gc_wbarrier_set_field instead of a raw
                 // write so the collector records the new reference; assigning null stores zero
                 // because Il2CppObjectBaseToPtr yields zero for null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -177,8 +177,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppStructArray<bool> ButtonFlags {
             get {
-                var @field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb));
-                var pointer = *@field;
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb));
+                var pointer = *field;
                 Il2CppStructArray<bool> result;
                 if (pointer == 0) {
                     result = null;
@@ -189,8 +189,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb)));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -200,8 +200,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Rewired.HardwareJoystickMap_InputManager JoystickMap {
             get {
-                var @field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs));
-                var pointer = *@field;
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs));
+                var pointer = *field;
                 Rewired.HardwareJoystickMap_InputManager result;
                 if (pointer == 0) {
                     result = null;
@@ -212,8 +212,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs)));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -223,8 +223,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> MapFactory {
             get {
-                var @field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB));
-                var pointer = *@field;
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB));
+                var pointer = *field;
                 Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> result;
                 if (pointer == 0) {
                     result = null;
@@ -235,30 +235,30 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB)));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe bool IsBridged {
             get {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
-                return *@field;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
+                return *field;
             }
             set {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
-                *@field = value;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
+                *field = value;
             }
         }
 
         public unsafe bool RequiresRemap {
             get {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
-                return *@field;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
+                return *field;
             }
             set {
-                var @field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
-                *@field = value;
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
+                *field = value;
             }
         }
 
@@ -267,8 +267,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Rewired.Controller.Extension ControllerExtension {
             get {
-                var @field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM));
-                var pointer = *@field;
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM));
+                var pointer = *field;
                 Rewired.Controller.Extension result;
                 if (pointer == 0) {
                     result = null;
@@ -279,8 +279,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var @field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM)));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -2,7 +2,7 @@
 // UnityEngine.Events, UnityEngine.SceneManagement, UnityEngine.Timeline,
 // UnityEngine.Assertions, UnityEngine.UIElements, UnityEngine.EventSystems, UnityEngine.Serialization, Unity.Collections.LowLevel.Unsafe,
 // Unity.Jobs.LowLevel.Unsafe, AOT,
-// the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs
+// the mod loaders' MelonLoader and HarmonyLib (Alrolio_Mod's ToolsList imports them), the game's TLD.Addressables, TLD.Decals, TLD.Effects, TLD.Localization, TLD.Serialization, TLD.Weather): each needs
 // one type to exist.
 namespace UnityEngine.Rendering
 {
@@ -92,4 +92,14 @@ namespace UnityEngine.Animations
 namespace UnityEngine.Jobs
 {
     internal static class JobsNamespace { }
+}
+
+namespace MelonLoader
+{
+    internal static class MelonLoaderNamespace { }
+}
+
+namespace HarmonyLib
+{
+    internal static class HarmonyLibNamespace { }
 }
