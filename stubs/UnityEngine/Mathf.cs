@@ -8,4 +8,6 @@ public static class Mathf
     public static float Sin(float f) => (float)System.Math.Sin(f);
 
     public static float Cos(float f) => (float)System.Math.Cos(f);
+
+    public static float Clamp01(float value) => value < 0f ? 0f : value > 1f ? 1f : value;
 }

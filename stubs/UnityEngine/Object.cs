@@ -165,6 +165,12 @@ public class Transform : Component
         set => NativeRuntime.Set(Pointer, "position", value);
     }
 
+    public Quaternion rotation
+    {
+        get => NativeRuntime.Get(Pointer, "rotation", Quaternion.identity);
+        set => NativeRuntime.Set(Pointer, "rotation", value);
+    }
+
     public Vector3 localPosition
     {
         get => NativeRuntime.Get<Vector3>(Pointer, "localPosition");

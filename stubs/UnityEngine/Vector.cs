@@ -35,6 +35,8 @@ public struct Vector3
 
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 
+    public static float Distance(Vector3 a, Vector3 b) => (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
+
     public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
 }
 
@@ -50,6 +52,14 @@ public struct Quaternion
     public float x, y, z, w;
 
     public static Quaternion identity => new Quaternion { w = 1 };
+
+    /// <summary>The rotation turning +z to forward with +y kept up (yaw about y, then pitch about x; no roll).</summary>
+    public static Quaternion LookRotation(Vector3 forward)
+    {
+        double yaw = Math.Atan2(forward.x, forward.z) / 2, pitch = -Math.Atan2(forward.y, Math.Sqrt(forward.x * forward.x + forward.z * forward.z)) / 2;
+        float cy = (float)Math.Cos(yaw), sy = (float)Math.Sin(yaw), cp = (float)Math.Cos(pitch), sp = (float)Math.Sin(pitch);
+        return new Quaternion { x = cy * sp, y = sy * cp, z = -sy * sp, w = cy * cp };
+    }
 }
 
 [StructLayout(LayoutKind.Sequential)]

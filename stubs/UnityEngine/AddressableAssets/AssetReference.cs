@@ -1,6 +1,7 @@
 // Stand-in for Addressables' AssetReference (Unity.Addressables): a proxy over the in-memory runtime.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine.AddressableAssets;
 
@@ -15,9 +16,22 @@ public class AssetReference : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_get_Asset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "get_Asset", "UnityEngine.Object");
     private static readonly IntPtr NativeMethodInfoPtr_ReleaseAsset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ReleaseAsset", "System.Void");
     private static readonly IntPtr NativeMethodInfoPtr_ValidateAsset_Object = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ValidateAsset", "System.Boolean", "UnityEngine.Object");
     private static readonly IntPtr NativeMethodInfoPtr_ValidateAsset_String = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, false, "ValidateAsset", "System.Boolean", "System.String");
+
+    /// <summary>The loaded asset, or null while it is not loaded.</summary>
+    public virtual unsafe Object Asset
+    {
+        get
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Asset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Object>(ret);
+        }
+    }
 
     public virtual unsafe void ReleaseAsset()
     {

@@ -5,10 +5,10 @@
  */
 using System;
 using System.Collections.Generic;
-using FENTAREL.Player;
+using TLD.Player;
 using UnityEngine;
 
-namespace FENTAREL.Gameplay;
+namespace TLD.Gameplay;
 
 public partial class NutrientSettings : ScriptableObject
 {
@@ -42,6 +42,12 @@ public partial class NutrientSettings : ScriptableObject
 	public Setting[] m_Settings;
 
 	public List<RuntimeSetting> m_ResolvedSettings;
+
+	// Nutrition.GetNutrientSettings gets the settings from the native side, through this constructor.
+	public NutrientSettings(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 
 	public bool HasSettings()
 	{

@@ -191,6 +191,19 @@ public class Nutrition : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Sets one nutrient's native amount. The first stack slot holds the nutrient's native pointer,
+	/// the second the address of the float.
+	/// </summary>
+	public unsafe void SetValue(NutrientDefinition nutrient, float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** param = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(nutrient), &value };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValue_Public_Void_NutrientDefinition_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
 	/// Returns the native float for one nutrient. The argument array is a single stack slot that
 	/// holds the nutrient's native pointer.
 	/// </summary>

@@ -2,6 +2,7 @@
  * Places a train on its track spline when the snap check allows it. Position comes from the spline
  * at the chosen parameter, and the train faces along the tangent there.
  */
+using System;
 using FluffyUnderware.Curvy;
 using UnityEngine;
 
@@ -14,6 +15,16 @@ public partial class TrackTrainSnapper : MonoBehaviour
 	public float m_Target;
 
 	public float m_RangeMeters;
+
+	public TrackTrainSnapper()
+	{
+	}
+
+	// TrackTower gets its snapper from the native side, through this constructor.
+	public TrackTrainSnapper(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 
 	private void OnValidate()
 	{
