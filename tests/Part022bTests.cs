@@ -26,9 +26,9 @@ public class Part022bTests
     }
 
     [Fact]
-    public void ConflictCheckStateFieldsLookedUpAfterTheObjectWasMadeKeepTheirOwnPlaces()
+    public void ConflictCheckStateFieldsKeepTheirOwnPlaces()
     {
-        // State and Status are looked up on first use, after the object exists: each must land inside it, apart from the other.
+        // State's handle comes from the static constructor, Status's is looked up by the same native name on use: each lands inside the object, apart from the other.
         var first = new ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr));
         var second = new ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr));
         first.State = 3;

@@ -1,6 +1,5 @@
 // Handles that the pieces of ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState call and no piece declares: each is looked up, on first use,
-// by the native name its own call sites carry (a field by name, a method by name); a handle under a friendly name
-// looks up the native member that the property or method calling it is named after.
+// by the native name its own call sites carry (a field by name, a method by name).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -25,16 +24,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_uJdfzIySjgPIgiNTeHKfZvrSldcx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uJdfzIySjgPIgiNTeHKfZvrSldcx");
                     internal static IntPtr NativeFieldInfoPtr_uRPkiunjiTgzjqdyDVdJriNlGTZIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uRPkiunjiTgzjqdyDVdJriNlGTZIA");
                     internal static IntPtr NativeFieldInfoPtr_wUmzryNtBjcsWYiiavqjFaNcPFmo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "wUmzryNtBjcsWYiiavqjFaNcPFmo");
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr SecondCheckFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "PendingCheck");
-                    internal static IntPtr InnerEnumeratorFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "ConflictEnumerator");
-                    internal static IntPtr StateFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "State");
-                    // The piece that holds the static constructor (ReInput+...+_AssignmentConflictCheckEnumerator_d__10.cs) is out; the class lookup it starts with:
-                    static ConflictCheckState()
-                    {
-                        Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "BWHtDKxaUGvTHhaJXXmhhiLuVdUA");
-                    }
                 }
             }
         }

@@ -62,7 +62,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 /// A plain 32-bit integer stored inline in the native object. No wrapping is needed
                 /// and no write barrier is needed, because it holds no reference.
                 /// </summary>
-                public unsafe int PlayerId
+                public unsafe int PlayerId2
                 {
                     get
                     {

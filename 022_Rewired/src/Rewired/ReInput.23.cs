@@ -31,71 +31,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			public sealed partial class ConflictEnumerator : Il2CppSystem.Object
 			{
 				/// <summary>
-				/// Handle to the native field behind Position, set once in the static constructor;
-				/// Position turns it into a byte offset on every access.
+				/// Handle resolved once in the static constructor by metadata token. The field handles
+				/// and the other method handles it assigns are declared in ReInput.22.cs.
 				/// </summary>
-				private static readonly IntPtr nativeFieldEnumSlot01;
-
-				private static readonly IntPtr nativeFieldEnumSlot02;
-
-				private static readonly IntPtr nativeFieldEnumSlot03;
-
-				private static readonly IntPtr nativeFieldEnumSlot04;
-
-				private static readonly IntPtr nativeFieldEnumSlot05;
-
-				private static readonly IntPtr nativeFieldEnumSlot06;
-
-				private static readonly IntPtr nativeFieldEnumSlot07;
-
-				private static readonly IntPtr nativeFieldEnumSlot08;
-
-				private static readonly IntPtr nativeFieldEnumSlot09;
-
-				private static readonly IntPtr nativeFieldEnumSlot10;
-
-				private static readonly IntPtr nativeFieldEnumSlot11;
-
-				private static readonly IntPtr nativeFieldEnumSlot12;
-
-				private static readonly IntPtr nativeFieldEnumSlot13;
-
-				private static readonly IntPtr nativeFieldEnumSlot14;
-
-				private static readonly IntPtr nativeFieldEnumSlot15;
-
-				private static readonly IntPtr nativeFieldEnumSlot16;
-
-				private static readonly IntPtr nativeFieldEnumSlot17;
-
-				private static readonly IntPtr nativeFieldEnumSlot18;
-
-				private static readonly IntPtr nativeFieldEnumSlot19;
-
-				private static readonly IntPtr nativeFieldEnumSlot20;
-
-				/// <summary>
-				/// Method handles resolved once in the static constructor by metadata token; each
-				/// wrapper below passes its handle to il2cpp_runtime_invoke, so a zero handle here
-				/// would break that wrapper's call.
-				/// </summary>
-				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
 				private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
 				/// <summary>
 				/// Runs the native IDisposable.Dispose on the underlying object and rethrows any

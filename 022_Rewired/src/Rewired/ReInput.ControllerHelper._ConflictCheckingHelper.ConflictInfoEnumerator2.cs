@@ -41,11 +41,6 @@ namespace Rewired
                     public static readonly System.IntPtr NativeFieldInfoPtr_ReplacementMap;
                     public static readonly System.IntPtr NativeFieldInfoPtr_ConflictingMap;
                     public static readonly System.IntPtr NativeFieldInfoPtr_IsReplacing;
-                    /// <summary>
-                    /// Resolved the same way as its NativeFieldInfoPtr_ neighbours, even though its
-                    /// name follows a different pattern.
-                    /// </summary>
-                    public static readonly System.IntPtr enumeratorFieldInfo09;
                     public static readonly System.IntPtr NativeFieldInfoPtr_KeyboardConflictMap;
                     public static readonly System.IntPtr NativeFieldInfoPtr_AlternateKeyboardMap;
                     public static readonly System.IntPtr NativeFieldInfoPtr_AllowModifiers;
@@ -58,17 +53,10 @@ namespace Rewired
                     /// <summary>
                     /// Handles to native method records, resolved by numeric token rather than by
                     /// name. Each wrapper method below passes one of these to il2cpp_runtime_invoke
-                    /// to select the native method to run.
+                    /// to select the native method to run. The other method handles, and the field handle
+                    /// enumeratorFieldInfo09, are declared in the piece of this class beside ConflictCheckingState.
                     /// </summary>
-                    public static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     public static readonly System.IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                    public static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     /// <summary>
                     /// Runs once, before the type is first used. The order matters: the nested
                     /// class can only be found through the class pointer of ConflictCheckingHelper.

@@ -1,11 +1,10 @@
 /*
  * Exposes the fields of native runtime objects to managed code by reading and writing raw memory
- * at offsets the runtime reports. The outer data class holds only static native pointers, and the
- * enumerator class turns each native field into a property. Every accessor resolves this wrapper
- * to its native object address, adds the field's offset, and reads or writes in place. Nothing is
- * cached on the managed side, so each get sees the current native state and each set is visible to
- * native code at once. Reference fields go through the object pool on reads and through a
- * garbage-collector write barrier on writes.
+ * at offsets the runtime reports. The enumerator class turns each native field into a property.
+ * Every accessor resolves this wrapper to its native object address, adds the field's offset, and
+ * reads or writes in place. Nothing is cached on the managed side, so each get sees the current
+ * native state and each set is visible to native code at once. Reference fields go through the
+ * object pool on reads and through a garbage-collector write barrier on writes.
  */
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -21,63 +20,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
     {
         public sealed partial class ConflictCheckingHelper : CodeHelper
         {
-            public sealed partial class ConflictCheckData : Il2CppSystem.Object
-            {
-                /// <summary>
-                /// As static readonly fields, this one and the ones below can only be assigned by
-                /// an initializer or the static constructor. After that they stay fixed for the
-                /// life of the process.
-                /// </summary>
-                private static readonly nint enumeratorOwnerFieldPtr;
-
-                private static readonly nint enumeratorFieldPtr01;
-
-                private static readonly nint enumeratorFieldPtr02;
-
-                private static readonly nint enumeratorFieldPtr03;
-
-                private static readonly nint enumeratorFieldPtr04;
-
-                private static readonly nint enumeratorFieldPtr05;
-
-                private static readonly nint enumeratorFieldPtr06;
-
-                private static readonly nint enumeratorFieldPtr07;
-
-                private static readonly nint enumeratorLockFieldPtr;
-
-                private static readonly nint enumeratorFieldPtr08;
-
-                private static readonly nint enumeratorFieldPtr09;
-
-                private static readonly nint enumeratorHandleFieldPtr;
-
-                private static readonly nint enumeratorVersionFieldPtr;
-
-                private static readonly nint enumeratorTokenFieldPtr;
-
-                /// <summary>
-                /// Method handles follow the same set-once rule as the field handles above them.
-                /// </summary>
-                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-            }
-
             public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
             {
                 /// <summary>
