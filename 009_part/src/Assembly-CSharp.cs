@@ -12,7 +12,6 @@ using Rewired.Utils.Classes.Data;
 
 public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
-    public NativePlatformInputManager(IntPtr pointer) : base(pointer) { }
     private static System.IntPtr NativeFieldInfoPtr_SWQmXYSsAyfZheXpHBYZeFTdlYRG => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "SWQmXYSsAyfZheXpHBYZeFTdlYRG");
     private static System.IntPtr NativeFieldInfoPtr_enLJuAssMDXfGkofUdLfHlJnbRdGb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "enLJuAssMDXfGkofUdLfHlJnbRdGb");
     private static System.IntPtr NativeFieldInfoPtr_ByswoqywIaEzVUcEHPRxQAzWHukl => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ByswoqywIaEzVUcEHPRxQAzWHukl");

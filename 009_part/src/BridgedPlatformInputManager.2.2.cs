@@ -15,7 +15,6 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class BridgedPlatformInputManager : PlatformInputManager
 {
-    public BridgedPlatformInputManager(IntPtr pointer) : base(pointer) { }
     private static System.IntPtr NativeFieldInfoPtr_JaCMyZasfyDRcNCkePbOFEJMpRIs => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "JaCMyZasfyDRcNCkePbOFEJMpRIs");
     private static System.IntPtr NativeFieldInfoPtr_quCOYogNGCoKTRyJjYArxyflxCqB => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "quCOYogNGCoKTRyJjYArxyflxCqB");
     private static System.IntPtr NativeFieldInfoPtr_jTJexdyZMVjIKEKwatcPAoRlKcqS => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "jTJexdyZMVjIKEKwatcPAoRlKcqS");

@@ -1,0 +1,21 @@
+// Handles that the pieces of BridgedPlatformInputManager.ControllerProxy call and no piece declares: each is looked up, on first use,
+// by the native name its own call sites carry (a field by name, a method by name); a handle under a friendly name
+// looks up the native member that the property or method calling it is named after.
+using System;
+using Il2CppInterop.Runtime;
+
+partial class BridgedPlatformInputManager
+{
+    partial class ControllerProxy
+    {
+        internal static IntPtr NativeFieldInfoPtr_FObUmlaHPpIaGAIwrbCGcZTaTAHh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "FObUmlaHPpIaGAIwrbCGcZTaTAHh");
+        internal static IntPtr NativeFieldInfoPtr_vBHFnkHGTRBUValjumsbtLKWPPWIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "vBHFnkHGTRBUValjumsbtLKWPPWIA");
+        internal static IntPtr nativeMapFactoryFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "MapFactory");
+        internal static IntPtr NativeFieldInfoPtr_lqZPNguEZjLlsYDnyWcTqMiHaIgU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lqZPNguEZjLlsYDnyWcTqMiHaIgU");
+        internal static IntPtr nativeIsPollingFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "IsPolling");
+        internal static IntPtr NativeFieldInfoPtr_ZuuLKFdfpsNMUQQpoOcQDRsbdae => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "ZuuLKFdfpsNMUQQpoOcQDRsbdae");
+        internal static IntPtr nativeIsCalibratedFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "IsCalibrated");
+        internal static IntPtr NativeFieldInfoPtr_lHpDiTTCrmkXPhWrjQUsFkQSALbp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lHpDiTTCrmkXPhWrjQUsFkQSALbp");
+        internal static IntPtr nativeBoolFlagsFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "BoolFlags");
+    }
+}
