@@ -56,4 +56,18 @@ partial class ControllerBridge
     internal static IntPtr NativeFieldInfoPtr_fTIymgMtzYCMvyTanTOcuYUrPtWs => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "fTIymgMtzYCMvyTanTOcuYUrPtWs");
     internal static IntPtr NativeFieldInfoPtr_cOfTxFQBiJUysoydlMEsSOPnEjFA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "cOfTxFQBiJUysoydlMEsSOPnEjFA");
     internal static IntPtr NativeFieldInfoPtr_EACdwryTdNpQNmXOUQUmQMuoSWoo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "EACdwryTdNpQNmXOUQUmQMuoSWoo");
+    internal static IntPtr NativeFieldInfoPtr_sYfKfyGoCeCLvjAEvCQgLhtZMbCcA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "sYfKfyGoCeCLvjAEvCQgLhtZMbCcA");
+    internal static IntPtr NativeFieldInfoPtr_OHoFrtAsBjDYugoYVclSaeWlifdaA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "OHoFrtAsBjDYugoYVclSaeWlifdaA");
+    internal static IntPtr NativeFieldInfoPtr_nsRtkUIduvbzdzdONcpKgCDGweMrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "nsRtkUIduvbzdzdONcpKgCDGweMrA");
+    internal static IntPtr NativeFieldInfoPtr_DMfdqwHStwxCULmnZnMMbiIggxxJA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "DMfdqwHStwxCULmnZnMMbiIggxxJA");
+    internal static IntPtr NativeFieldInfoPtr_rUhUYPJOLiCyZtlCTemjqjIZJfrU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "rUhUYPJOLiCyZtlCTemjqjIZJfrU");
+    internal static IntPtr NativeFieldInfoPtr_IleKFPIiyXDJpfDeagGbBQbAXdpDA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "IleKFPIiyXDJpfDeagGbBQbAXdpDA");
+    internal static IntPtr NativeFieldInfoPtr_XNnuTExVERvjPlpjlkLPRRqEpuBO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "XNnuTExVERvjPlpjlkLPRRqEpuBO");
+    internal static IntPtr NativeFieldInfoPtr_ZvLODOAERMicBraxEvmPYgBDZJwj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "ZvLODOAERMicBraxEvmPYgBDZJwj");
+    internal static IntPtr NativeFieldInfoPtr_wouoRPfYwKqZonCFTQkUdmSvVYxE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "wouoRPfYwKqZonCFTQkUdmSvVYxE");
+    internal static IntPtr NativeFieldInfoPtr_VUJGoplhMfmICFGAnBidkUoaFRwx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "VUJGoplhMfmICFGAnBidkUoaFRwx");
+    internal static IntPtr NativeFieldInfoPtr_wbRAShiNEXppEJXmExAHzYiezVrh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "wbRAShiNEXppEJXmExAHzYiezVrh");
+    internal static IntPtr NativeFieldInfoPtr_BjRtfcwyrXeCCeKWHcpZMhuRYVRE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BjRtfcwyrXeCCeKWHcpZMhuRYVRE");
+    internal static IntPtr NativeFieldInfoPtr_mExieEPzUampKVqNAfqEMTjoTkEP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "mExieEPzUampKVqNAfqEMTjoTkEP");
+    internal static IntPtr NativeFieldInfoPtr_vsCLkOFAmDrSrsKodGFlfXpkAveBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "vsCLkOFAmDrSrsKodGFlfXpkAveBA");
 }
