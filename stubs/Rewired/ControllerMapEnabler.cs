@@ -1,4 +1,4 @@
-// Stand-in for Rewired.ControllerMapEnabler and its nested RuleSet (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
+// Stand-in for Rewired.ControllerMapEnabler and its nested RuleSet and EnablerSettings (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -23,6 +23,18 @@ public class ControllerMapEnabler : Il2CppSystem.Object
         }
 
         public RuleSet(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class EnablerSettings : Il2CppSystem.Object
+    {
+        static EnablerSettings()
+        {
+            Il2CppClassPointerStore<EnablerSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapEnabler>.NativeClassPtr, "EnablerSettings");
+        }
+
+        public EnablerSettings(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Rewired.ControllerMapLayoutManager and its nested RuleSet (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
+// Stand-in for Rewired.ControllerMapLayoutManager and its nested RuleSet and IMapLayout (Rewired_Core, not held by any part): proxies over the in-memory runtime. Called members only.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -23,6 +23,18 @@ public class ControllerMapLayoutManager : Il2CppSystem.Object
         }
 
         public RuleSet(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IMapLayout : Il2CppSystem.Object
+    {
+        static IMapLayout()
+        {
+            Il2CppClassPointerStore<IMapLayout>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapLayoutManager>.NativeClassPtr, "IMapLayout");
+        }
+
+        public IMapLayout(IntPtr pointer) : base(pointer)
         {
         }
     }
