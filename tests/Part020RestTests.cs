@@ -4,6 +4,8 @@ using System;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using NodeCanvas.Tasks.Actions;
+using UnityEngine;
 using Xunit;
 
 public unsafe class Part020RestTests
@@ -77,5 +79,40 @@ public unsafe class Part020RestTests
         NativeRuntime.RegisterBody("WeatherTransitionWeights", 100669991, (o, a) => NativeRuntime.Box(new WeatherTransitionWeights(o).m_Weights.Length));
         Assert.Equal(3, weights.Length);
         Assert.Equal(1, weights.m_Weights[1]);
+    }
+
+    [Fact]
+    public void CableCar_CrankMovesOneStepThenTurnsAround_UnPauseTaskKeepsAResumeFromElsewhere()
+    {
+        NativeRuntime.RegisterBody("UnityEngine.Time", "get_deltaTime", (o, a) => NativeRuntime.Box(1f));
+        var container = new GameObject("CableCarContainer").AddComponent<CableCarContainer>();
+        container.m_MinCableCarPosition = new GameObject("ConvictsEnd").transform;
+        container.m_MinCableCarPosition.position = new Vector3(-10f, 0f, 0f);
+        var playback = new GameObject("Timelines").AddComponent<TimelinePlayback>();
+        var car = new CableCar { m_CrankInteractionPoint = new GameObject("Crank"), m_TimelinePlayback = playback, m_MoveMotionDurationSeconds = 2f, m_MoveCrankMotionDelayDurationSeconds = 1f };
+        car.AssignCableCarContainer(container);
+        car.PerformInteraction();
+        Assert.True(container.m_Busy);
+        for (int frame = 0; frame < 4; frame++)
+            Run(car, "Move");                                                       // 1 s crank delay, then 2 s of travel
+        Assert.Equal(-1f, container.transform.position.x, 4);                      // one crank's metre toward the convicts' end
+        Assert.Equal(CableCar.CableCarDirection.ForwardTowardExit, car.m_CurrentCableCarDirection); // no handoff: turned round
+        Assert.True(car.IsWaitingForPlayerInput());
+        Assert.False(container.m_Busy);
+
+        // The tasks hold the car; their native OnExecute pauses or resumes it.
+        NativeRuntime.RegisterBody("NodeCanvas.Tasks.Actions.Action_CableCarPause", 100693917, (o, a) => { new Action_CableCarPause(o).m_CableCar.PauseCableCar(); return IntPtr.Zero; });
+        NativeRuntime.RegisterBody("NodeCanvas.Tasks.Actions.Action_CableCarUnPause", 100693919, (o, a) => { new Action_CableCarUnPause(o).m_CableCar.UnPauseCableCar(); return IntPtr.Zero; });
+        var pause = new Action_CableCarPause { m_CableCar = car };
+        var unPause = new Action_CableCarUnPause { m_CableCar = car };
+        playback.m_PlayState = TimelinePlayback.PlayState.Playing;
+        pause.OnExecute();
+        Assert.Equal(TimelinePlayback.PlayState.Paused, playback.m_PlayState);
+        unPause.OnExecute();
+        Assert.Equal(TimelinePlayback.PlayState.Playing, playback.m_PlayState);    // the saved state back
+        pause.OnExecute();
+        playback.m_PlayState = TimelinePlayback.PlayState.Stopped;                // stopped elsewhere meanwhile
+        unPause.OnExecute();
+        Assert.Equal(TimelinePlayback.PlayState.Stopped, playback.m_PlayState);
     }
 }

@@ -22,7 +22,7 @@ using UnityEngine;
 /// write below acts on the native object the base class is bound to, and changes are seen by native
 /// code at once.
 /// </summary>
-public class CableCarContainer : MonoBehaviour
+public partial class CableCarContainer : MonoBehaviour
 {
 	/// <summary>
 	/// Native field descriptor handles, assigned once in the static constructor and not changed

@@ -34,4 +34,18 @@ public class BaseInteraction : MonoBehaviour
     public virtual unsafe bool PerformInteraction() => *(bool*)IL2CPP.il2cpp_object_unbox(Call("PerformInteraction"));
 
     public virtual void InitializeInteraction() => Call("InitializeInteraction");
+
+    /// <summary>Whether the interaction is offered now.</summary>
+    public bool BaseState
+    {
+        get => Il2CppInterop.Runtime.Runtime.NativeRuntime.Get<bool>(Pointer, "BaseState");
+        set => Il2CppInterop.Runtime.Runtime.NativeRuntime.Set(Pointer, "BaseState", value);
+    }
+
+    /// <summary>The prompt text shown for the interaction.</summary>
+    public string Text
+    {
+        get => Il2CppInterop.Runtime.Runtime.NativeRuntime.Get<string>(Pointer, "Text");
+        set => Il2CppInterop.Runtime.Runtime.NativeRuntime.Set(Pointer, "Text", value);
+    }
 }

@@ -94,6 +94,8 @@ public class Component : Object
     public Transform transform => gameObject?.transform;
 
     public T GetComponent<T>() where T : Il2CppObjectBase => gameObject?.GetComponent<T>();
+
+    public T GetComponentInChildren<T>() where T : Il2CppObjectBase => gameObject?.GetComponentInChildren<T>(false);
 }
 
 public class Behaviour : Component
@@ -314,4 +316,10 @@ public static class Debug
     public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
 
     public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
+
+    /// <summary>Assertion messages are kept only in development builds.</summary>
+    public static void LogAssertion(object message)
+    {
+        if (isDebugBuild) Console.Error.WriteLine("Assertion: " + message);
+    }
 }

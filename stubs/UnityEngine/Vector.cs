@@ -35,6 +35,21 @@ public struct Vector3
 
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 
+    /// <summary>The point t of the way from a to b, t clamped to 0..1.</summary>
+    public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+    {
+        t = Math.Clamp(t, 0f, 1f);
+        return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+    }
+
+    /// <summary>current moved toward target by at most maxDistanceDelta, not past it.</summary>
+    public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
+    {
+        Vector3 d = target - current;
+        float length = MathF.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+        return length <= maxDistanceDelta || length == 0f ? target : Lerp(current, target, maxDistanceDelta / length);
+    }
+
     public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
 }
 
