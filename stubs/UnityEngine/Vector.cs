@@ -35,6 +35,8 @@ public struct Vector3
 
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 
+    public static float Distance(Vector3 a, Vector3 b) => (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
+
     /// <summary>The point t of the way from a to b, t clamped to 0..1.</summary>
     public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
     {
@@ -45,8 +47,7 @@ public struct Vector3
     /// <summary>current moved toward target by at most maxDistanceDelta, not past it.</summary>
     public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
     {
-        Vector3 d = target - current;
-        float length = MathF.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+        float length = Distance(current, target);
         return length <= maxDistanceDelta || length == 0f ? target : Lerp(current, target, maxDistanceDelta / length);
     }
 
@@ -65,6 +66,14 @@ public struct Quaternion
     public float x, y, z, w;
 
     public static Quaternion identity => new Quaternion { w = 1 };
+
+    /// <summary>The rotation turning +z to forward with +y kept up (yaw about y, then pitch about x; no roll).</summary>
+    public static Quaternion LookRotation(Vector3 forward)
+    {
+        double yaw = Math.Atan2(forward.x, forward.z) / 2, pitch = -Math.Atan2(forward.y, Math.Sqrt(forward.x * forward.x + forward.z * forward.z)) / 2;
+        float cy = (float)Math.Cos(yaw), sy = (float)Math.Sin(yaw), cp = (float)Math.Cos(pitch), sp = (float)Math.Sin(pitch);
+        return new Quaternion { x = cy * sp, y = sy * cp, z = -sy * sp, w = cy * cp };
+    }
 }
 
 [StructLayout(LayoutKind.Sequential)]
