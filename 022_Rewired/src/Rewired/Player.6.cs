@@ -1,12 +1,12 @@
 /*
- * Exposes the fields of two native objects from the input library's conflict-checking code to C#,
+ * Exposes the fields of a native object from the input library's conflict-checking code to C#,
  * reading and writing them directly in native memory. For each property of
  * ConflictInfoEnumerator2, the runtime is asked for the field's byte offset, and that offset is
  * added to the object's native address. Plain values (ints, bools, enums and a struct) are then
  * read or written through a typed pointer. Object fields are wrapped as managed objects on read
  * and stored through the garbage collector's write barrier on write. The two map properties can
- * only be read. ConflictContext declares only static pointer-sized handles for its type's native
- * fields and methods.
+ * only be read. ConflictContext's static handles, the table Player.7.cs holds under other names,
+ * are not repeated here.
  */
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -29,7 +29,7 @@ namespace Rewired
 		{
 			public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
 			{
-				public sealed partial class ConflictInfoEnumerator2<TMap> : Il2CppSystem.Object where TMap : ControllerMap
+				public sealed partial class ConflictInfoEnumerator2<_> : Il2CppSystem.Object where _ : ControllerMap
 				{
 					/// <summary>
 					/// The count is a 32-bit int read and written in place. For example, with the
@@ -47,11 +47,11 @@ namespace Rewired
 							// Il2CppObjectBaseToPtrNotNull needs this wrapper to still refer to a
 							// native object. The unsigned offset from the runtime is cast to int
 							// before it is added to the byte pointer.
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL)) = value;
 						}
 					}
 
@@ -64,14 +64,14 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS));
+							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS));
 						}
 						// Writes the whole struct over the field in one assignment. The managed
 						// layout of ElementAssignmentConflictInfo must match the native one, or
 						// neighbouring fields would be overwritten.
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS)) = value;
+							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS)) = value;
 						}
 					}
 
@@ -83,11 +83,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA)) = value;
 						}
 					}
 
@@ -95,12 +95,12 @@ namespace Rewired
 					/// For an object-reference field, the getter turns the stored native pointer
 					/// into a managed wrapper and the setter stores a native pointer.
 					/// </summary>
-					public unsafe ControllerMapHandle<TMap> ConflictItems
+					public unsafe ControllerMapHandle<_> ConflictItems
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk));
-							ControllerMapHandle<TMap> result;
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk));
+							ControllerMapHandle<_> result;
 							// A zero pointer means the native field holds no object, so the getter
 							// returns C# null instead of wrapping address zero.
 							if (intPtr == 0)
@@ -109,9 +109,9 @@ namespace Rewired
 							}
 							else
 							{
-								// Il2CppObjectPool.Get supplies the ControllerMapHandle<TMap>
+								// Il2CppObjectPool.Get supplies the ControllerMapHandle<_>
 								// wrapper for this native address.
-								result = Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(intPtr);
+								result = Il2CppObjectPool.Get<ControllerMapHandle<_>>(intPtr);
 							}
 							return result;
 						}
@@ -122,7 +122,7 @@ namespace Rewired
 							// raw pointer write, so the native garbage collector records the new
 							// reference. Il2CppObjectBaseToPtr yields zero for a null value, so
 							// assigning null clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -130,51 +130,51 @@ namespace Rewired
 					/// Uses the same null check, pool lookup and write-barrier store as
 					/// ConflictItems, on its own field of the same handle type.
 					/// </summary>
-					public unsafe ControllerMapHandle<TMap> ReservedItems
+					public unsafe ControllerMapHandle<_> ReservedItems
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL));
-							ControllerMapHandle<TMap> result;
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL));
+							ControllerMapHandle<_> result;
 							if (intPtr == 0)
 							{
 								result = null;
 							}
 							else
 							{
-								result = Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(intPtr);
+								result = Il2CppObjectPool.Get<ControllerMapHandle<_>>(intPtr);
 							}
 							return result;
 						}
 						set
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
 					/// <summary>
 					/// There is no setter, so this map field can be changed only by native code.
 					/// </summary>
-					public unsafe TMap Map
+					public unsafe _ Map
 					{
 						get
 						{
 							// PointerToValueGeneric converts the slot at the computed address into
-							// a TMap. Both map getters pass the same two literal flags.
-							return IL2CPP.PointerToValueGeneric<TMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_IykUnNHbcwAngftjGffOJlDGtZTK)), true, false);
+							// a _. Both map getters pass the same two literal flags.
+							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IykUnNHbcwAngftjGffOJlDGtZTK)), true, false);
 						}
 					}
 
 					/// <summary>
-					/// Reads a second, separately stored TMap field through the same conversion as
+					/// Reads a second, separately stored _ field through the same conversion as
 					/// Map. Reading one map never affects the other.
 					/// </summary>
-					public unsafe TMap SourceMap
+					public unsafe _ SourceMap
 					{
 						get
 						{
-							return IL2CPP.PointerToValueGeneric<TMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_zNiXWOXAJkqGbTekVSKxialzRvEn)), true, false);
+							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_zNiXWOXAJkqGbTekVSKxialzRvEn)), true, false);
 						}
 					}
 
@@ -185,11 +185,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd)) = value;
 						}
 					}
 
@@ -201,11 +201,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD)) = value;
 						}
 					}
 
@@ -213,11 +213,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI)) = value;
 						}
 					}
 
@@ -229,11 +229,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb)) = value;
 						}
 					}
 
@@ -245,7 +245,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.nativeFieldInfoPtrHelper));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.nativeFieldInfoPtrHelper));
 							ConflictCheckingHelper result;
 							if (intPtr == 0)
 							{
@@ -262,7 +262,7 @@ namespace Rewired
 						set
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.nativeFieldInfoPtrHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.nativeFieldInfoPtrHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -275,11 +275,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.nativeFieldInfoPtrSlot13));
+							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.nativeFieldInfoPtrSlot13));
 						}
 						set
 						{
-							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.nativeFieldInfoPtrSlot13)) = value;
+							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.nativeFieldInfoPtrSlot13)) = value;
 						}
 					}
 
@@ -291,11 +291,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj));
+							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj));
 						}
 						set
 						{
-							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj)) = value;
+							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj)) = value;
 						}
 					}
 
@@ -307,11 +307,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb)) = value;
 						}
 					}
 
@@ -323,11 +323,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA)) = value;
 						}
 					}
 
@@ -339,7 +339,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR));
 							InputMapCategory result;
 							if (intPtr == 0)
 							{
@@ -354,7 +354,7 @@ namespace Rewired
 						set
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -366,11 +366,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL)) = value;
 						}
 					}
 
@@ -383,7 +383,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun));
 							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 							if (intPtr == 0)
 							{
@@ -402,93 +402,9 @@ namespace Rewired
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Assigning a new enumerator replaces only the stored reference, and
 							// this setter does not dispose the previous enumerator.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<TMap>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
-				}
-
-				public sealed partial class ConflictContext<TMap> : Il2CppSystem.Object where TMap : ControllerMap
-				{
-					/// <summary>
-					/// These handles are static fields of a generic class, so each closed TMap type
-					/// has its own copy of every handle.
-					/// </summary>
-					private static readonly nint StateFieldPtr;
-
-					private static readonly nint CurrentFieldPtr;
-
-					private static readonly nint InitialThreadIdFieldPtr;
-
-					private static readonly nint MapListFieldPtr;
-
-					private static readonly nint MapCacheFieldPtr;
-
-					private static readonly nint Local1FieldPtr;
-
-					private static readonly nint Local2FieldPtr;
-
-					private static readonly nint Local3FieldPtr;
-
-					private static readonly nint Local4FieldPtr;
-
-					private static readonly nint Local5FieldPtr;
-
-					private static readonly nint Local6FieldPtr;
-
-					/// <summary>
-					/// Two flag handles, IsNew and IsCancelled, sit between the local-slot handles,
-					/// and the handles follow the order in which they are declared.
-					/// </summary>
-					private static readonly nint IsNewFieldPtr;
-
-					private static readonly nint IsCancelledFieldPtr;
-
-					private static readonly nint Local7FieldPtr;
-
-					private static readonly nint Local8FieldPtr;
-
-					private static readonly nint Local9FieldPtr;
-
-					private static readonly nint Local10FieldPtr;
-
-					private static readonly nint Local11FieldPtr;
-
-					private static readonly nint Local12FieldPtr;
-
-					private static readonly nint Local13FieldPtr;
-
-					private static readonly nint Local14FieldPtr;
-
-					/// <summary>
-					/// The method handles start here. Their names refer to an Int32 constructor,
-					/// Dispose, MoveNext, Finally, two Current getters, Reset and two GetEnumerator
-					/// entries.
-					/// </summary>
-					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-					private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-					private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-					private static readonly nint NativeMethodInfoPtr_Finally_Private_Void_0;
-
-					/// <summary>
-					/// This is the generic Current getter for ElementAssignmentConflictInfo, kept
-					/// apart from the non-generic Current handle that returns an object.
-					/// </summary>
-					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-					/// <summary>
-					/// The generic GetEnumerator handle, which pairs with the non-generic
-					/// GetEnumerator handle declared next.
-					/// </summary>
-					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 				}
 			}
 		}
