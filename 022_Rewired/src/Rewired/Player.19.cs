@@ -4,9 +4,9 @@
  * address. Reference-typed fields are read as raw pointers and turned into pooled managed
  * wrappers, with a zero pointer read as null, and they are written through the runtime's GC write
  * barrier. The int and bool fields are read and written directly through pointers. The one struct
- * field is returned as a boxed copy and has no setter. A second nested class holds only static
- * read-only handles, and no property caches anything: every access looks up the offset again and
- * touches native memory at once.
+ * field is returned as a boxed copy and has no setter. No property caches anything: every access
+ * looks up the offset again and touches native memory at once. The handle table of
+ * ControllerMapEnumerator4, held by Player.20.cs under other names, is not repeated here.
  */
 using System;
 
@@ -209,7 +209,7 @@ namespace Rewired
                     /// Raw int field. The setter writes any value without checks, so a caller who
                     /// sets it must keep to the values the native enumerator expects.
                     /// </summary>
-                    public unsafe int State
+                    public unsafe int State2
                     {
                         get
                         {
@@ -374,67 +374,6 @@ namespace Rewired
                             return new Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator>.NativeClassPtr, (IntPtr)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ElementMapEnumerator))));
                         }
                     }
-                }
-
-                public sealed partial class ControllerMapEnumerator4 : Il2CppSystem.Object
-                {
-                    /// <summary>
-                    /// Static read-only IntPtr handles. In the sibling class, handles of this kind
-                    /// are passed to il2cpp_field_get_offset to find a field's byte offset within
-                    /// an instance.
-                    /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtr_State;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Current;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Buffer;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Index;
-
-                    /// <summary>
-                    /// These handles follow the same pattern as the ones above. Each stays fixed
-                    /// after type initialization, so every instance of the class shares the same
-                    /// handle values.
-                    /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtrController;
-
-                    private static readonly IntPtr NativeFieldInfoPtrWidth;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Count;
-
-                    private static readonly IntPtr NativeFieldInfoPtrLayout;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Item;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
-
-                    /// <summary>
-                    /// From here down the handles are typed the same, IntPtr, but their names use
-                    /// the NativeMethodInfoPtr prefix instead of the field prefix.
-                    /// </summary>
-                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                    /// <summary>
-                    /// Like the field handles, these method handles are static and read-only, so
-                    /// every instance shares one value per method.
-                    /// </summary>
-                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                 }
             }
         }

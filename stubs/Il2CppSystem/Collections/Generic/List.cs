@@ -43,4 +43,17 @@ public class List<T> : Object
     public void Insert(int index, T item) => Items.Insert(index, item);
 
     public bool Contains(T item) => Items.Contains(item);
+
+    /// <summary>The list's enumerator, a value the runtime boxes.</summary>
+    public sealed class Enumerator : ValueType
+    {
+        static Enumerator()
+        {
+            Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+        }
+
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
