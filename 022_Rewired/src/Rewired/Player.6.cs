@@ -109,7 +109,7 @@ namespace Rewired
 							}
 							else
 							{
-								// Il2CppObjectPool.Get supplies the ControllerMapHandle<_>
+								// Il2CppObjectPool.Get supplies the ControllerMapHandle<TMap>
 								// wrapper for this native address.
 								result = Il2CppObjectPool.Get<ControllerMapHandle<_>>(intPtr);
 							}
@@ -161,13 +161,13 @@ namespace Rewired
 						get
 						{
 							// PointerToValueGeneric converts the slot at the computed address into
-							// a _. Both map getters pass the same two literal flags.
+							// a TMap. Both map getters pass the same two literal flags.
 							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IykUnNHbcwAngftjGffOJlDGtZTK)), true, false);
 						}
 					}
 
 					/// <summary>
-					/// Reads a second, separately stored _ field through the same conversion as
+					/// Reads a second, separately stored TMap field through the same conversion as
 					/// Map. Reading one map never affects the other.
 					/// </summary>
 					public unsafe _ SourceMap
