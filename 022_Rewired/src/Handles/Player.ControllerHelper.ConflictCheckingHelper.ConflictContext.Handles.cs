@@ -1,4 +1,4 @@
-// Handles that the pieces of Player.ControllerHelper.ConflictCheckingHelper.ConflictContext<T> call and no piece declares: each is looked up, on first use,
+// Handles that the pieces of Player.ControllerHelper.ConflictCheckingHelper.ConflictContext<_> call and no piece declares: each is looked up, on first use,
 // by the native name its own call sites carry (a field by name, a method by name).
 using System;
 using Il2CppInterop.Runtime;
@@ -11,7 +11,7 @@ namespace Rewired
         {
             partial class ConflictCheckingHelper
             {
-                partial class ConflictContext<T>
+                partial class ConflictContext<_>
                 {
                     internal static IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

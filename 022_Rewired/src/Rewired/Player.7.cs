@@ -20,7 +20,7 @@ namespace Rewired
         {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ConflictContext<T> : Il2CppSystem.Object where T : ControllerMap
+                public sealed partial class ConflictContext<_> : Il2CppSystem.Object where _ : ControllerMap
                 {
                     /// <summary>
                     /// Runs once for each closed T, before the first use of
@@ -38,18 +38,18 @@ namespace Rewired
                         // Native type for T. ControllerMap and each type derived from it produce a
                         // distinct closed class, so each gets its own class pointer and its own
                         // cached field and method pointers.
-                        Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
+                        Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_>.NativeClassPtr));
                         // One type argument, so the argument array has exactly one element.
                         Il2CppSystem.Type closedType = definitionType.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType }));
                         // Turns the closed runtime type back into a native class pointer and
                         // registers it, so that Il2CppClassPointerStore<ConflictContext<T>>
                         // resolves to the class for this T.
-                        Il2CppClassPointerStore<ConflictContext<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
+                        Il2CppClassPointerStore<ConflictContext<_>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
                         // Runs the native static initialization for the closed class before any of
                         // its fields or methods are looked up or invoked.
-                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictContext<T>>.NativeClassPtr);
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictContext<_>>.NativeClassPtr);
 
-                        System.IntPtr classPtr = Il2CppClassPointerStore<ConflictContext<T>>.NativeClassPtr;
+                        System.IntPtr classPtr = Il2CppClassPointerStore<ConflictContext<_>>.NativeClassPtr;
                         // Each field pointer is resolved by its native name on the closed class,
                         // not on the open definition, so every T gets its own set.
                         PriorityFieldPtr = IL2CPP.GetIl2CppField(classPtr, "FBVioGmeMKeHRSawwHoMFsmduvIG");
