@@ -11,8 +11,6 @@ namespace Rewired
         {
             partial class MapHelper
             {
-                // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
-                public MapHelper(IntPtr pointer) : base(pointer) { }
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");

@@ -17,11 +17,6 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_ZwrHEHkELhRljVGVyybRfIzNfkgGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ZwrHEHkELhRljVGVyybRfIzNfkgGA");
                     internal static IntPtr NativeFieldInfoPtr_eRVvmnqCsqhMBswgyyrYJZKicAag => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "eRVvmnqCsqhMBswgyyrYJZKicAag");
                     internal static IntPtr NativeFieldInfoPtr_jnAKqIMooiiCAmWcyHAkqaIJNBko => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "jnAKqIMooiiCAmWcyHAkqaIJNBko");
-                    internal static IntPtr nativeFieldPtrBudget;
-                    internal static IntPtr nativeFieldPtrSource;
-                    internal static IntPtr nativeFieldPtrPhase;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                 }
             }
         }

@@ -8,6 +8,7 @@
  * side. PollingInfoEnumerable's static constructor resolves the native class, field handles and
  * method handles that its members pass to the runtime.
  */
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 namespace Rewired;

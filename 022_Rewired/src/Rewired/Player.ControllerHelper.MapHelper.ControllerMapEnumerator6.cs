@@ -22,7 +22,7 @@ namespace Rewired
         {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
             {
-                public sealed unsafe partial class ControllerMapEnumerator6<@_> : Il2CppSystem.Object where @_ : ControllerMap
+                public sealed unsafe partial class ControllerMapEnumerator6<T> : Il2CppSystem.Object where T : ControllerMap
                 {
                     /// <summary>
                     /// A zero native pointer reads as null; any other value is passed to
@@ -55,7 +55,7 @@ namespace Rewired
                     /// Plain int field: no write barrier is needed because no object reference is
                     /// stored, so get and set dereference the computed address directly.
                     /// </summary>
-                    public unsafe int State
+                    public unsafe int State2
                     {
                         get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eiQOAjgXzttIJSoYlyHeXFGcDeLH));
                         set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eiQOAjgXzttIJSoYlyHeXFGcDeLH)) = value;
