@@ -4,8 +4,8 @@
  * offset to the object's native address, then dereferences that address. Value fields (ints,
  * bools, structs) are copied straight in and out. Reference fields are wrapped through
  * Il2CppObjectPool on read and stored through the GC write barrier on write. The one method
- * forwards to the native enumerator factory through il2cpp_runtime_invoke, while
- * ConflictCheckState only declares static handles.
+ * forwards to the native enumerator factory through il2cpp_runtime_invoke. ConflictCheckState's
+ * static handles, the table Player.8.cs holds under other names, are not repeated here.
  */
 using System;
 using Il2CppInterop.Common.Attributes;
@@ -414,64 +414,6 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tKfqKuvAXAkKAAXHcwGNGzgYCPLm)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
-            }
-
-            public sealed partial class ConflictCheckState : Il2CppSystem.Object
-            {
-                /// <summary>
-                /// The type only declares static readonly handles. Being static readonly, each can
-                /// be assigned only in a static initializer or static constructor and stays fixed
-                /// afterwards.
-                /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_CJgGPnjCsqLysEfSGIhJAmQLZFgN;
-
-                private static readonly IntPtr NativeFieldInfoPtr_qIYWUfnhMcTEkInstdwptHsQshTc;
-
-                private static readonly IntPtr NativeFieldInfoPtr_EaUJoJjQfMIUGYbxnBYBVLKrNUGe;
-
-                private static readonly IntPtr NativeFieldInfoPtr_ucAipoSeCGADpAOQoTdhTcGLBwLLA;
-
-                private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
-
-                private static readonly IntPtr NativeFieldInfoPtr_WyPWARyXecDteBELsHGyEEtgqjAv;
-
-                private static readonly IntPtr NativeFieldInfoPtr_TargetMap;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CheckingHelper;
-
-                private static readonly IntPtr NativeFieldInfoPtr_zebAmshFaOcsBtnGdOCiGpsgMkxJb;
-
-                private static readonly IntPtr NativeFieldInfoPtr_RDiknBGmYeGldoSXhRKRAvTTtKfx;
-
-                private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
-
-                private static readonly IntPtr NativeFieldInfoPtr_UpuAqRENXkPyejhAzuxNfBZUDydb;
-
-                private static readonly IntPtr NativeFieldInfoPtr_eHPplrjsCGUCejBBEZqcseMUgbsx;
-
-                private static readonly IntPtr NativeFieldInfoPtr_hgPHrKCAvvgCKSKXrnGrymtgzaRgA;
-
-                /// <summary>
-                /// The method handles below sit next to the field handles, and each one is stored
-                /// as an opaque IntPtr.
-                /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_JZYHOxQDTyXKMEAbJHwsFQBHhofwA_Private_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
             }
         }
     }

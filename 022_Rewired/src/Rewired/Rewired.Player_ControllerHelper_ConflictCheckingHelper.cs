@@ -6,7 +6,9 @@
  * the object pool, and written through a garbage-collector write barrier. Method wrappers pass the
  * object's pointer with no arguments to il2cpp_runtime_invoke, rethrow any native exception, then
  * wrap the returned pointer. All mutable state stays in the native object; the wrappers hold only
- * static handles.
+ * static handles. Those handles, the tables that Player.ControllerHelper.ConflictCheckingHelper.cs
+ * (ConflictEnumerator) and Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator2.cs
+ * (ConflictEnumerator2, under other names) hold, are not repeated here.
  */
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -23,106 +25,8 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
 		{
-			public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
-			{
-				private static readonly IntPtr nativeFieldInfoPtrSlot0;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot1;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot2;
-
-				private static readonly IntPtr nativeFieldInfoPtrElementIndex;
-
-				private static readonly IntPtr nativeFieldInfoPtrActionIndex;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot5;
-
-				private static readonly IntPtr nativeFieldInfoPtrTargetElementMap;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot7;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot8;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot9;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot10;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot11;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot12;
-
-				private static readonly IntPtr nativeFieldInfoPtrIsCancelled;
-
-				private static readonly IntPtr nativeFieldInfoPtrConflictCount;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot15;
-
-				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-			}
-
 			public sealed partial class ConflictEnumerator : Il2CppSystem.Object
 			{
-				/// <summary>
-				/// Each FieldPtr is a native field-info handle, and FieldAddress asks the runtime
-				/// for that field's offset from it. The handle must be valid before any property
-				/// that uses it is touched.
-				/// </summary>
-				private static readonly IntPtr conflictCount2FieldPtr;
-
-				private static readonly IntPtr currentConflictFieldPtr;
-
-				private static readonly IntPtr elementIndexFieldPtr;
-
-				private static readonly IntPtr controllerIdFieldPtr;
-
-				private static readonly IntPtr conflictCountFieldPtr;
-
-				private static readonly IntPtr customMapFieldPtr;
-
-				private static readonly IntPtr controllerMapFieldPtr;
-
-				private static readonly IntPtr helperFieldPtr;
-
-				private static readonly IntPtr isAssignedFieldPtr;
-
-				private static readonly IntPtr isRunningFieldPtr;
-
-				private static readonly IntPtr isDirtyFieldPtr;
-
-				private static readonly IntPtr isEnabledFieldPtr;
-
-				private static readonly IntPtr priorityFieldPtr;
-
-				private static readonly IntPtr conflictSourceFieldPtr;
-
-				/// <summary>
-				/// These method-info handles are passed to il2cpp_runtime_invoke, each by exactly
-				/// one wrapper method below.
-				/// </summary>
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-				
 				/// <summary>
 				/// Wraps an existing native object at pointer. No native constructor runs here, so
 				/// the native fields keep whatever values they already hold.
