@@ -4,8 +4,8 @@
  * enumerator and enumerable calls to native methods and reads or writes its own fields at offsets
  * the runtime reports. DelegateCache resolves its native class, three static fields and three
  * methods when the type is first used, then exposes a static instance and two Action<Exception>
- * handlers. ControllerEnumerator only declares static handles for its fields and enumerator
- * methods. The static handles must be resolved before any member that uses them runs; otherwise
+ * handlers. ControllerEnumerator's static handles, the table Player.31.cs holds under other
+ * names, are not repeated here. The static handles must be resolved before any member that uses them runs; otherwise
  * the native lookups receive zero handles.
  */
 using System;
@@ -34,7 +34,7 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class PollingHelper : CodeHelper
 		{
-			public sealed partial class ControllerPollingInfoIterator : Il2CppSystem.Object
+			public sealed partial class PollingInfoIterator : Il2CppSystem.Object
 			{
 				/// <summary>
 				/// Resets the native iterator by invoking its Reset method with no arguments. Any
@@ -152,7 +152,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// constructor. The pointer must refer to a live instance of this native class,
 				/// because every member below dereferences it.
 				/// </summary>
-				public ControllerPollingInfoIterator(IntPtr pointer)
+				public PollingInfoIterator(IntPtr pointer)
 					: base(pointer)
 				{
 				}
@@ -525,51 +525,6 @@ public sealed partial class Player : Il2CppSystem.Object
 					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CachedLogHandler, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-		}
-
-		public sealed partial class ControllerEnumerator : Il2CppSystem.Object
-		{
-			/// <summary>
-			/// Static readonly handles, which the language allows to be assigned only in this
-			/// type's static initialisation.
-			/// </summary>
-			private static readonly IntPtr nativeFieldPtrA;
-
-			private static readonly IntPtr nativeFieldPtrB;
-
-			private static readonly IntPtr nativeFieldPtrC;
-
-			private static readonly IntPtr nativeFieldPtrD;
-
-			private static readonly IntPtr nativeFieldPtrE;
-
-			private static readonly IntPtr nativeFieldPtrF;
-
-			private static readonly IntPtr nativeFieldPtrG;
-
-			private static readonly IntPtr nativeFieldPtrH;
-
-			private static readonly IntPtr nativeFieldPtrI;
-
-			/// <summary>
-			/// Handles for the native constructor that takes an Int32, for Dispose, MoveNext and
-			/// Reset, for both Current getters, and for both GetEnumerator methods.
-			/// </summary>
-			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 		}
 	}
 }
