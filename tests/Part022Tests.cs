@@ -37,4 +37,13 @@ public class Part022Tests
         NativeRuntime.RegisterBody(cls, 100663621, (obj, args) => throw new InvalidOperationException("busy"));
         Assert.Throws<Il2CppException>(() => r.StartRecording());
     }
+
+    [Fact]
+    public unsafe void PlayerIdOfANativeObjectGoesThroughTheRuntime()
+    {
+        // Player's class is looked up by its own name, so an object the native side made can be read.
+        NativeRuntime.RegisterBody("Rewired.Player", "get_id", (obj, args) => NativeRuntime.Box(3));
+        IntPtr native = NativeRuntime.NewObject(NativeRuntime.ClassOf(Il2CppClassPointerStore<Player>.NativeClassPtr));
+        Assert.Equal(3, new Player(native).id);
+    }
 }

@@ -8,6 +8,11 @@ partial class BridgedPlatformInputManager
 {
     partial class ControllerProxy
     {
+        // No piece looks the class up; it is found by its own name.
+        static ControllerProxy()
+        {
+            Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "ControllerProxy");
+        }
         internal static IntPtr NativeFieldInfoPtr_FObUmlaHPpIaGAIwrbCGcZTaTAHh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "FObUmlaHPpIaGAIwrbCGcZTaTAHh");
         internal static IntPtr NativeFieldInfoPtr_vBHFnkHGTRBUValjumsbtLKWPPWIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "vBHFnkHGTRBUValjumsbtLKWPPWIA");
         internal static IntPtr nativeMapFactoryFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "MapFactory");

@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime;
 
 partial class BridgedPlatformInputManager
 {
+    // No piece looks the class up; it is found by its own name.
+    static BridgedPlatformInputManager()
+    {
+        Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "BridgedPlatformInputManager");
+    }
     internal static IntPtr FieldHandleBravo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "InputEntries");
     internal static IntPtr FieldHandleGolf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "PendingFlag");
     internal static IntPtr FieldHandleKilo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "ConfigVars");

@@ -8,6 +8,11 @@ partial class CacheHost
 {
     partial class ConnectionSettings
     {
+        // No piece looks the class up; it is found by its own name.
+        static ConnectionSettings()
+        {
+            Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ConnectionSettings");
+        }
         internal static IntPtr NativeFieldInfoPtr_vcraOkbOwSDlocxaSiYtTINBzPHEA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vcraOkbOwSDlocxaSiYtTINBzPHEA");
         internal static IntPtr NativeFieldInfoPtr_dWESEWdzcMevvjnuixgUHxnlRPL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "dWESEWdzcMevvjnuixgUHxnlRPL");
         internal static IntPtr NativeFieldInfoPtr_vFoNLqLkjFCbQGshbgdxMPQuinamA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vFoNLqLkjFCbQGshbgdxMPQuinamA");

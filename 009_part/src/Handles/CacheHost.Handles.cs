@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime;
 
 partial class CacheHost
 {
+    // No piece looks the class up; it is found by its own name.
+    static CacheHost()
+    {
+        Il2CppClassPointerStore<CacheHost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "CacheHost");
+    }
     internal static IntPtr secondaryObjectFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "SecondaryObject");
     internal static IntPtr isLockedFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IsLocked");
     internal static IntPtr isSelectedFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IsSelected");

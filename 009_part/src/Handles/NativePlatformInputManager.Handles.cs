@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime;
 
 partial class NativePlatformInputManager
 {
+    // No piece looks the class up; it is found by its own name.
+    static NativePlatformInputManager()
+    {
+        Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "NativePlatformInputManager");
+    }
     internal static IntPtr CachedFieldInfoPointer16 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ControllerEntries");
     internal static IntPtr CachedFieldInfoPointer19 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "IdProvider");
     internal static IntPtr IsReadyMethodInfoPointer => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, false, "IsReady", "");

@@ -8,6 +8,11 @@ partial class WindowsPlatformInputManager
 {
     partial class BridgedControllerProxy
     {
+        // No piece looks the class up; it is found by its own name.
+        static BridgedControllerProxy()
+        {
+            Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, "BridgedControllerProxy");
+        }
         internal static IntPtr productIdFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ProductId");
         internal static IntPtr instanceGuidFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "InstanceGuid");
         internal static IntPtr productGuidFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ProductGuid");

@@ -8,6 +8,11 @@ partial class ControllerBridge
 {
     partial class BehaviorSet
     {
+        static BehaviorSet()
+        {
+            Il2CppClassPointerStore<BehaviorSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BehaviorSet");
+        }
+
         internal static IntPtr NativeFieldInfoPtr_SqycuPxyLqojCaThePdBZuBNHill => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorSet>.NativeClassPtr, "SqycuPxyLqojCaThePdBZuBNHill");
         internal static IntPtr NativeFieldInfoPtr_jSAPMexwxCRLqTeunZlegmZKaMDT => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorSet>.NativeClassPtr, "jSAPMexwxCRLqTeunZlegmZKaMDT");
         internal static IntPtr behaviorListFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorSet>.NativeClassPtr, "gjVZFLBbwEDEyWXKFcJxHBuHNmRx");

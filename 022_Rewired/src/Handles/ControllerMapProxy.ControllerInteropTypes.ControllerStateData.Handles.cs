@@ -10,6 +10,11 @@ partial class ControllerMapProxy
     {
         partial class ControllerStateData
         {
+            static ControllerStateData()
+            {
+                Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerInteropTypes>.NativeClassPtr, "ControllerStateData");
+            }
+
             internal static IntPtr NativeFieldInfoPtr_EEnfpQPWNMmQxdLlNkUCHNjlCHaE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, "EEnfpQPWNMmQxdLlNkUCHNjlCHaE");
             internal static IntPtr NativeMethodInfoPtr_ABsfzRwYPbMfAPrQwBSnmoeJYLVi_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "ABsfzRwYPbMfAPrQwBSnmoeJYLVi", "");
             internal static IntPtr NativeMethodInfoPtr_BKkrbjwNEVsttsDFvURJdTCcTecb_Internal_get_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStateData>.NativeClassPtr, false, "BKkrbjwNEVsttsDFvURJdTCcTecb", "");

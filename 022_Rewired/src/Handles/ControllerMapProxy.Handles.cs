@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime;
 
 partial class ControllerMapProxy
 {
+    static ControllerMapProxy()
+    {
+        Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerMapProxy");
+    }
+
     internal static IntPtr NativeMethodInfoPtr_DEkfVfoTkufJnSXSodctvAYanAfg_Public_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, false, "DEkfVfoTkufJnSXSodctvAYanAfg", "");
     internal static IntPtr NativeMethodInfoPtr_DzHscFSLxdVERLjLMZVUWfQUTaSF_Public_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, false, "DzHscFSLxdVERLjLMZVUWfQUTaSF", "");
     internal static IntPtr NativeMethodInfoPtr_FIsgvKBIeQboRaWNaSyVaektTMzzA_Public_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, false, "FIsgvKBIeQboRaWNaSyVaektTMzzA", "");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ActionElementMapCollection
                 {
+                    static ActionElementMapCollection()
+                    {
+                        Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapCollection");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_BufxfEMnEQOBWQozrSFyCzkvldlr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "BufxfEMnEQOBWQozrSFyCzkvldlr");
                     internal static IntPtr NativeFieldInfoPtr_HqQdFqDubhOfNeCAOnuzdwTHzJRgA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "HqQdFqDubhOfNeCAOnuzdwTHzJRgA");
                     internal static IntPtr NativeFieldInfoPtr_LYvBOsbKCveqaXUjOQvrqzzrLOcrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "LYvBOsbKCveqaXUjOQvrqzzrLOcrA");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ControllerMapEnumerator2
                 {
+                    static ControllerMapEnumerator2()
+                    {
+                        Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_BNbWrPoSkCkgjClKSvBZTMPoTfhj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "BNbWrPoSkCkgjClKSvBZTMPoTfhj");
                     internal static IntPtr NativeFieldInfoPtr_HbCRVHCXCsnALhoCUUjUmiFjrNpc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "HbCRVHCXCsnALhoCUUjUmiFjrNpc");
                     internal static IntPtr NativeFieldInfoPtr_NXfKSluUbpwxtrIuofodzCHxTMtV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "NXfKSluUbpwxtrIuofodzCHxTMtV");

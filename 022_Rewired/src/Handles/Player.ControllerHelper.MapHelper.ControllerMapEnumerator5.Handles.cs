@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ControllerMapEnumerator5
                 {
+                    static ControllerMapEnumerator5()
+                    {
+                        Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator5");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "XMyqgMYuCzKAAVFXjuDFtLvkHhoV");
                     internal static IntPtr NativeFieldInfoPtr_NlVgDleuOXcvwFBZcoCXSwGHSitJ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "NlVgDleuOXcvwFBZcoCXSwGHSitJ");
                     internal static IntPtr NativeFieldInfoPtr_pPwDaCPxDeRQmfYNuUIIIZQdiCXe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "pPwDaCPxDeRQmfYNuUIIIZQdiCXe");

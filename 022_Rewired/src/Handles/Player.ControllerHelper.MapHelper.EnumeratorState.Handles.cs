@@ -12,6 +12,11 @@ namespace Rewired
             {
                 public sealed partial class EnumeratorState : Il2CppSystem.Object
                 {
+                    static EnumeratorState()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<EnumeratorState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "EnumeratorState");
+                    }
+
                     public EnumeratorState(IntPtr pointer) : base(pointer) { }
                 }
             }

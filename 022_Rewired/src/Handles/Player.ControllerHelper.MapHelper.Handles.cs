@@ -11,6 +11,11 @@ namespace Rewired
         {
             partial class MapHelper
             {
+                static MapHelper()
+                {
+                    Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
+                }
+
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");
                 internal static IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class PollingEnumeratorHolder
                 {
+                    static PollingEnumeratorHolder()
+                    {
+                        Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumeratorHolder");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb;
                 }
             }

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class PollingInfoEnumerator2
                 {
+                    static PollingInfoEnumerator2()
+                    {
+                        Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_KeWahRwxTliDaNsgLSmeHoeUXAxf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "KeWahRwxTliDaNsgLSmeHoeUXAxf");
                     internal static IntPtr NativeFieldInfoPtr_LDMuSJcZnBfyGDFRceVXYudoxNtl => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "LDMuSJcZnBfyGDFRceVXYudoxNtl");
                     internal static IntPtr NativeFieldInfoPtr_MNuzzDALhSKOuLvFMSBUTleggkeX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "MNuzzDALhSKOuLvFMSBUTleggkeX");

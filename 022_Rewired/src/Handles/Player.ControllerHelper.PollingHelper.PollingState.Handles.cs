@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class PollingState
                 {
+                    static PollingState()
+                    {
+                        Il2CppClassPointerStore<PollingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_EKyKLiseXSGjlxyHkadwWSwoOIIu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "EKyKLiseXSGjlxyHkadwWSwoOIIu");
                     internal static IntPtr NativeFieldInfoPtr_SQlyAlUCYLIFfgBHpAGZDCwdTXHiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "SQlyAlUCYLIFfgBHpAGZDCwdTXHiA");
                     internal static IntPtr NativeFieldInfoPtr_XvWesIoqFSbIikiYOImWKlsUPuhfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "XvWesIoqFSbIikiYOImWKlsUPuhfA");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class PollingState2
                 {
+                    static PollingState2()
+                    {
+                        Il2CppClassPointerStore<PollingState2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState2");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_CXhMEbBkQZxQIxOIfucyCeLnjJVAA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "CXhMEbBkQZxQIxOIfucyCeLnjJVAA");
                     internal static IntPtr NativeFieldInfoPtr_IgawUzdnyCDUFEODdlmOniZVAJhT => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "IgawUzdnyCDUFEODdlmOniZVAJhT");
                     internal static IntPtr NativeFieldInfoPtr_qImIjlJlBPFaUZtXsdateSKqUidX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "qImIjlJlBPFaUZtXsdateSKqUidX");

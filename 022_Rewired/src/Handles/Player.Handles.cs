@@ -7,6 +7,11 @@ namespace Rewired
 {
     partial class Player
     {
+        static Player()
+        {
+            Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
+        }
+
         internal static IntPtr NativeFieldInfoPtr_JBrvNMrORFXbQfwylqrttGlaPHEj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "JBrvNMrORFXbQfwylqrttGlaPHEj");
         internal static IntPtr NativeFieldInfoPtr_QFUtqbyrbpfoAROuRGDvtLrHaIwBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "QFUtqbyrbpfoAROuRGDvtLrHaIwBA");
         internal static IntPtr NativeFieldInfoPtr_XrImNHNZTMqTStPAbrfokCUwVGKn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "XrImNHNZTMqTStPAbrfokCUwVGKn");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ConflictCheckingState
                 {
+                    static ConflictCheckingState()
+                    {
+                        Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingState");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EhMwLSzqEMzGsZsCojjaOckrtuTu");
                     internal static IntPtr NativeFieldInfoPtr_GibigRcCIDrhgreMYiLbwHefRBFu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "GibigRcCIDrhgreMYiLbwHefRBFu");
                     internal static IntPtr NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "NplLbgizINhbiorsMJxGKEenVAb");

@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ConflictInfoEnumerator
                 {
+                    static ConflictInfoEnumerator()
+                    {
+                        Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_GcxeHfkyrGqYCroQzgeQjpLTHlKiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "GcxeHfkyrGqYCroQzgeQjpLTHlKiA");
                     internal static IntPtr NativeFieldInfoPtr_QGLXmIRIGVWHNVamLIFymqFizcsA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "QGLXmIRIGVWHNVamLIFymqFizcsA");
                     internal static IntPtr NativeFieldInfoPtr_RDjWHuaVghqEcGjUyvChNVuIRznS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "RDjWHuaVghqEcGjUyvChNVuIRznS");

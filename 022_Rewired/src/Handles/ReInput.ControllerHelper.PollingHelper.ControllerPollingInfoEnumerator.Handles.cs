@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class ControllerPollingInfoEnumerator
                 {
+                    static ControllerPollingInfoEnumerator()
+                    {
+                        Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingInfoEnumerator");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_TaOAUeEwPHJfBnPArlhXjylUaKHE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "TaOAUeEwPHJfBnPArlhXjylUaKHE");
                     internal static IntPtr NativeFieldInfoPtr_irYgbNeTzCdHweitiJlaorkwCwKEA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "irYgbNeTzCdHweitiJlaorkwCwKEA");
                     internal static IntPtr NativeFieldInfoPtr_jCvURHNiMiEpcEozadndWXytAHI => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "jCvURHNiMiEpcEozadndWXytAHI");

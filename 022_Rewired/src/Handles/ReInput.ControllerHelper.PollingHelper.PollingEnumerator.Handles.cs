@@ -14,6 +14,11 @@ namespace Rewired
             {
                 partial class PollingEnumerator
                 {
+                    static PollingEnumerator()
+                    {
+                        Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumerator");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "AWsLPNldGaUIvWxmPhmwMpkrPhJG");
                     internal static IntPtr NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TbTteWDoQbYlzcqRZJfCDEDHtteg");
                     internal static IntPtr NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XhToCKsASvnuacHNNlBZcaFtsYTP");

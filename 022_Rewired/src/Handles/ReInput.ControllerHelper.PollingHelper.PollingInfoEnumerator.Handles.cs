@@ -14,6 +14,11 @@ namespace Rewired
             {
                 partial class PollingInfoEnumerator
                 {
+                    static PollingInfoEnumerator()
+                    {
+                        Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_CXMEeobOXyhdylixNdUFxpaxfKOJA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "CXMEeobOXyhdylixNdUFxpaxfKOJA");
                     internal static IntPtr NativeFieldInfoPtr_IZUifPAnkQWTYCQkGLAjKJekKqWw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "IZUifPAnkQWTYCQkGLAjKJekKqWw");
                     internal static IntPtr NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "eXpsghskTPajGaITTkoXDwfEtwkL");

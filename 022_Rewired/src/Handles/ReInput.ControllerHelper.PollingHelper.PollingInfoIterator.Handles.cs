@@ -13,6 +13,11 @@ namespace Rewired
             {
                 partial class PollingInfoIterator
                 {
+                    static PollingInfoIterator()
+                    {
+                        Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoIterator");
+                    }
+
                     internal static IntPtr NativeFieldInfoPtr_Slot => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "Slot");
                     internal static IntPtr NativeFieldInfoPtr_NWbArkdRrkijRjbfasmGbkXikIuf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "NWbArkdRrkijRjbfasmGbkXikIuf");
                     internal static IntPtr NativeFieldInfoPtr_jUtFLLdJnKkjBXGREtgCSFeHwxvY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "jUtFLLdJnKkjBXGREtgCSFeHwxvY");

@@ -10,6 +10,11 @@ namespace Rewired
     {
         partial class MappingHelper
         {
+            static MappingHelper()
+            {
+                Il2CppClassPointerStore<MappingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MappingHelper");
+            }
+
             internal static IntPtr NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionCategoriesWithTag", "");
             internal static IntPtr NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategoryId", "");
             internal static IntPtr NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategory", "");
