@@ -1,5 +1,4 @@
 // Player.ControllerHelper.PollingHelper.ControllerPollingIterator's class lookup (no other piece holds one): the usual lookup, by its name nested in PollingHelper.
-using System;
 using Il2CppInterop.Runtime;
 
 namespace Rewired
