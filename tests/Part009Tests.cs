@@ -61,4 +61,15 @@ public class Part009Tests
         Assert.Equal((ushort)3, h.Width);
         Assert.Equal((ushort)9, h.OffsetY);
     }
+
+    [Fact]
+    public void HardwareMappingTargetReadsBackWhatWasWrittenAndKeepsItsClass()
+    {
+        IntPtr cls = Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr;
+        var mapping = new WindowsPlatformInputManager.HardwareMapping(IL2CPP.il2cpp_object_new(cls));
+        var target = new Il2CppSystem.Object();
+        mapping.Target = target;
+        Assert.Equal(target.Pointer, mapping.Target.Pointer);
+        Assert.Equal(cls, IL2CPP.il2cpp_object_get_class(mapping.Pointer));
+    }
 }

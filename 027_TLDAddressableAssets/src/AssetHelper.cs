@@ -424,6 +424,46 @@ public static class AssetHelper
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    static AssetHelper()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper");
+        NativeFieldInfoPtr_s_LogFilter = IL2CPP.GetIl2CppField(classPtr, "s_LogFilter");
+        NativeFieldInfoPtr_m_DuplicateMap = IL2CPP.GetIl2CppField(classPtr, "m_DuplicateMap");
+        NativeFieldInfoPtr_m_ResourceLocationCache = IL2CPP.GetIl2CppField(classPtr, "m_ResourceLocationCache");
+        NativeFieldInfoPtr_s_GlobalAssetLoadHandlers = IL2CPP.GetIl2CppField(classPtr, "s_GlobalAssetLoadHandlers");
+        NativeMethodInfoPtr_add_s_GlobalAssetLoadHandlers_Private_Static_add_Void_Action_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_s_GlobalAssetLoadHandlers", "");
+        NativeMethodInfoPtr_remove_s_GlobalAssetLoadHandlers_Private_Static_rem_Void_Action_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_s_GlobalAssetLoadHandlers", "");
+        NativeMethodInfoPtr_FindAllAssetLocations_Private_Static_Void_Type_List_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindAllAssetLocations", "");
+        NativeMethodInfoPtr_FindAllAssetLocations_Public_Static_IList_1_IResourceLocation_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindAllAssetLocations", "");
+        NativeMethodInfoPtr_FindAllAssetLocations_Public_Static_Void_List_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindAllAssetLocations", "");
+        NativeMethodInfoPtr_FindAllAssetsLocations_Public_Static_IList_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindAllAssetsLocations", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_byref_T_Transform_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_InstantiationParameters_byref_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_String_byref_T_Transform_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_String_InstantiationParameters_byref_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_byref_T_Transform_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_InstantiationParameters_byref_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryInstantiateAsset", "");
+        NativeMethodInfoPtr_FinishTryInstantiateAsset_Private_Static_Boolean_AsyncOperationHandle_1_GameObject_byref_T_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FinishTryInstantiateAsset", "");
+        NativeMethodInfoPtr_InstantiateAssetAsync_Private_Static_AsyncOperationHandle_1_GameObject_IResourceLocation_InstantiationParameters_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InstantiateAssetAsync", "");
+        NativeMethodInfoPtr_FinishInstantiatingAsset_Private_Static_Void_AsyncOperationHandle_1_GameObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FinishInstantiatingAsset", "");
+        NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IKeyEvaluator_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetAsync", "");
+        NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_String_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetAsync", "");
+        NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IEnumerable_MergeMode_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetAsync", "");
+        NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IKeyEvaluator_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetsAsync", "");
+        NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_String_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetsAsync", "");
+        NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IEnumerable_MergeMode_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SafeLoadAssetsAsync", "");
+        NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_IKeyEvaluator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKey", "");
+        NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKey", "");
+        NativeMethodInfoPtr_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKeys", "");
+        NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_IKeyEvaluator_List_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKey", "");
+        NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_String_List_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKey", "");
+        NativeMethodInfoPtr_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_List_1_IResourceLocation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateKeys", "");
+        NativeMethodInfoPtr_AddGlobalAssetLoadHandler_Public_Static_Void_Action_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddGlobalAssetLoadHandler", "");
+        NativeMethodInfoPtr_RemoveGlobalAssetLoadHandler_Public_Static_Void_Action_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveGlobalAssetLoadHandler", "");
+        NativeMethodInfoPtr_HandleGlobalAsyncOperationComplete_Private_Static_Void_AsyncOperationHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HandleGlobalAsyncOperationComplete", "");
+        NativeMethodInfoPtr_HandleGlobalListAsyncOperationComplete_Private_Static_Void_AsyncOperationHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HandleGlobalListAsyncOperationComplete", "");
+    }
+
     /// <summary>
     /// Holder for FindAllAssetLocations&lt;T&gt;. Each closed type of this class gets its own
     /// static Pointer, so the holders for two different T never share a field, which lets one
@@ -432,9 +472,12 @@ public static class AssetHelper
     private sealed class MethodInfoStoreGeneric_FindAllAssetLocations_Public_Static_Void_List_1_IResourceLocation_0<T>
     {
         /// <summary>
-        /// Like any static IntPtr, it is zero for each new T until assigned.
+        /// Closed over T when each new T is first used.
         /// </summary>
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_FindAllAssetLocations_Public_Static_Void_List_1_IResourceLocation_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -442,7 +485,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_FindAllAssetsLocations_Public_Static_IList_1_IResourceLocation_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_FindAllAssetsLocations_Public_Static_IList_1_IResourceLocation_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -451,37 +497,58 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_byref_T_Transform_Boolean_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_byref_T_Transform_Boolean_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_InstantiationParameters_byref_T_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IKeyEvaluator_InstantiationParameters_byref_T_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_String_byref_T_Transform_Boolean_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_String_byref_T_Transform_Boolean_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_String_InstantiationParameters_byref_T_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_String_InstantiationParameters_byref_T_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_byref_T_Transform_Boolean_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_byref_T_Transform_Boolean_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_InstantiationParameters_byref_T_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_TryInstantiateAsset_Public_Static_Boolean_IEnumerable_MergeMode_InstantiationParameters_byref_T_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_FinishTryInstantiateAsset_Private_Static_Boolean_AsyncOperationHandle_1_GameObject_byref_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_FinishTryInstantiateAsset_Private_Static_Boolean_AsyncOperationHandle_1_GameObject_byref_T_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -490,32 +557,50 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IKeyEvaluator_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IKeyEvaluator_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_String_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_String_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IEnumerable_MergeMode_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetAsync_Public_Static_AsyncOperationHandle_1_T_IEnumerable_MergeMode_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IKeyEvaluator_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IKeyEvaluator_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_String_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_String_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     private sealed class MethodInfoStoreGeneric_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IEnumerable_MergeMode_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_SafeLoadAssetsAsync_Public_Static_AsyncOperationHandle_1_IList_1_T_IEnumerable_MergeMode_Boolean_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -523,7 +608,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKey_Public_Static_Boolean_IKeyEvaluator_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_IKeyEvaluator_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -531,7 +619,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKey_Public_Static_Boolean_String_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_String_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -539,7 +630,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -547,7 +641,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKey_Public_Static_Boolean_IKeyEvaluator_List_1_IResourceLocation_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_IKeyEvaluator_List_1_IResourceLocation_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -555,7 +652,10 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKey_Public_Static_Boolean_String_List_1_IResourceLocation_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKey_Public_Static_Boolean_String_List_1_IResourceLocation_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 
     /// <summary>
@@ -563,6 +663,9 @@ public static class AssetHelper
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_List_1_IResourceLocation_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AssetHelper.NativeMethodInfoPtr_ValidateKeys_Public_Static_Boolean_IEnumerable_MergeMode_List_1_IResourceLocation_0, IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 }

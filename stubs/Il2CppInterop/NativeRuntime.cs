@@ -163,8 +163,10 @@ public static unsafe class NativeRuntime
             for (NativeClass k = c; k != null; k = k.Parent)
                 if (k.Fields.TryGetValue(name, out NativeField found)) return found;
             NativeField f = new NativeField { Handle = Alloc(16), Class = c, Name = name, Size = 64 };
-            MemberInfo member = c.ManagedType?.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).FirstOrDefault()
-                ?? c.ManagedType?.GetMember("_" + name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).FirstOrDefault();
+            // A static class can't be bound through Il2CppClassPointerStore<T>; it is found by its name.
+            Type managed = c.ManagedType ?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(c.FullName)).FirstOrDefault(t => t != null && t.IsAbstract && t.IsSealed);
+            MemberInfo member = managed?.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).FirstOrDefault()
+                ?? managed?.GetMember("_" + name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).FirstOrDefault();
             Type ft = (member as PropertyInfo)?.PropertyType ?? (member as FieldInfo)?.FieldType;
             if (ft != null)
             {

@@ -10,6 +10,8 @@ partial class PlatformInputBridge
             static JoystickRecordEnumerator()
             {
                 Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet>.NativeClassPtr, "JoystickRecordEnumerator");
+                fallbackModeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "fallbackModeFieldPtr");
+                capacityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.JoystickRecordSet.JoystickRecordEnumerator>.NativeClassPtr, "capacityFieldPtr");
             }
         }
     }

@@ -92,9 +92,9 @@ partial class ControllerMapProxy
     internal static IntPtr nativeFieldPtr10 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Scale");
     internal static IntPtr nativeFieldPtr11 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Threshold");
     internal static IntPtr nativeFieldPtr12 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Mask");
-    internal static IntPtr nativeFieldPtr13;
+    internal static IntPtr nativeFieldPtr13 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Deadzone");
     internal static IntPtr nativeFieldPtr14 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Sensitivity");
-    internal static IntPtr nativeFieldPtr15;
+    internal static IntPtr nativeFieldPtr15 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Smoothing");
     internal static IntPtr nativeFieldPtr16 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "Gravity");
     internal static IntPtr nativeFieldPtr17 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "ButtonState");
     internal static IntPtr nativeFieldPtr18 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, "PreviousButtonState");

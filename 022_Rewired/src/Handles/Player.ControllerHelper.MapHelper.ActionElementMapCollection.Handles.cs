@@ -34,7 +34,7 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_owslnIAhLBDcqzoLzbzbtWfQaBOhA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "owslnIAhLBDcqzoLzbzbtWfQaBOhA");
                     internal static IntPtr NativeFieldInfoPtr_qKrcnXhdPqNHVYWDiTCbFAFIenfZA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "qKrcnXhdPqNHVYWDiTCbFAFIenfZA");
                     internal static IntPtr NativeFieldInfoPtr_yGMRSajhlpMNRshoNlYtxjEkGpUR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "yGMRSajhlpMNRshoNlYtxjEkGpUR");
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "");
                     internal static IntPtr nativeFieldLastElement => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapCollection>.NativeClassPtr, "FirstElementMap");
                 }
             }

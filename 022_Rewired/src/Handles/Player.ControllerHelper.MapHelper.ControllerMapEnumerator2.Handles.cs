@@ -28,12 +28,12 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_pOjbZcMUXsPOFQDBrQVzEoYIveNd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "pOjbZcMUXsPOFQDBrQVzEoYIveNd");
                     internal static IntPtr NativeFieldInfoPtr_swKxojCKoWoBeUAwsmUGYtBhhcse => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "swKxojCKoWoBeUAwsmUGYtBhhcse");
                     internal static IntPtr NativeFieldInfoPtr_ueKDyVxmEOuGBJRjVCYhhrIejMfR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "ueKDyVxmEOuGBJRjVCYhhrIejMfR");
-                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "MoveNext", "");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>.GetEnumerator", "");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Rewired.ControllerMap>.get_Current", "");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "");
+                    internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "");
                 }
             }
         }

@@ -16,6 +16,8 @@ namespace Rewired
                     static ControllerMapEnumerator5()
                     {
                         Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator5");
+                        nativeStateInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeStateInfo");
+                        nativeLengthEnumInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeLengthEnumInfo");
                     }
 
                     internal static IntPtr NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "XMyqgMYuCzKAAVFXjuDFtLvkHhoV");

@@ -16,6 +16,7 @@ namespace Rewired
                     static PollingEnumeratorHolder()
                     {
                         Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumeratorHolder");
+                        NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr, "DZbaxIDARgvWPknHyyTQiPaWGybAb");
                     }
 
                     internal static IntPtr NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb;

@@ -16,6 +16,10 @@ namespace Rewired
                     static ConflictCheckingState()
                     {
                         Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingState");
+                        clearOnAssignFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "clearOnAssignFieldPtr");
+                        isLockedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "isLockedFieldPtr");
+                        playersFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "playersFieldPtr");
+                        conflictInfosFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "conflictInfosFieldPtr");
                     }
 
                     internal static IntPtr NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EhMwLSzqEMzGsZsCojjaOckrtuTu");

@@ -16,6 +16,7 @@ namespace Rewired
                     static ConflictInfoEnumerator()
                     {
                         Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator");
+                        ResultsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "ResultsFieldPtr");
                     }
 
                     internal static IntPtr NativeFieldInfoPtr_GcxeHfkyrGqYCroQzgeQjpLTHlKiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "GcxeHfkyrGqYCroQzgeQjpLTHlKiA");

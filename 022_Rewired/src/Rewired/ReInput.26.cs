@@ -291,6 +291,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				RepeatsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, "bUepFPrsfVjdtFdciImUwWxKjTiJ");
 				BiasFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, "uacVVheppvbauKfDUfkaXxLVnMfK");
 				ScaleFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, "pPVyYClwlJdFhDfvRFNVlzJsGEYT");
+				NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, "X");
+				NativeFieldInfoPtr_Y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, "Y");
 				// Method handles are looked up by metadata token within the class. Each invoked
 				// member passes its handle to the runtime invoke call.
 				CurrentTimeMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputUpdateInfo>.NativeClassPtr, 100669359);

@@ -14,6 +14,13 @@ namespace TLD.Gameplay
         private static readonly IntPtr NativeFieldInfoPtr_NULL_INFLUENCE;
         private static readonly IntPtr NativeMethodInfoPtr_TryFindHighestInfluenceMapping_Public_Static_Boolean_List_1_DirectionalInfluenceMapping_1_T_Vector3_byref_DirectionalInfluenceMapping_1_T_0;
 
+        static DirectionalInfluenceExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Gameplay", "DirectionalInfluenceExtensions");
+            NativeFieldInfoPtr_NULL_INFLUENCE = IL2CPP.GetIl2CppField(classPtr, "NULL_INFLUENCE");
+            NativeMethodInfoPtr_TryFindHighestInfluenceMapping_Public_Static_Boolean_List_1_DirectionalInfluenceMapping_1_T_Vector3_byref_DirectionalInfluenceMapping_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryFindHighestInfluenceMapping", "");
+        }
+
         /// <summary>
         /// Copies the native static field into a local float and returns it, so each read goes back
         /// to native memory.
@@ -25,7 +32,7 @@ namespace TLD.Gameplay
             /// Because it is declared inside a generic class, this field exists once per closed
             /// type, so each T keeps its own method pointer.
             /// </summary>
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryFindHighestInfluenceMapping_Public_Static_Boolean_List_1_DirectionalInfluenceMapping_1_T_Vector3_byref_DirectionalInfluenceMapping_1_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Gameplay", "DirectionalInfluenceExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -36,6 +36,17 @@ public static class LiquidContainerExtensions
 
     private static readonly nint NativeMethodInfoPtr_GetLiquidNameSafe_Private_Static_String_LiquidType_0;
 
+    static LiquidContainerExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Gear", "LiquidContainerExtensions");
+        NativeFieldInfoPtr_LineSectionSeparator = IL2CPP.GetIl2CppField(classPtr, "LineSectionSeparator");
+        NativeFieldInfoPtr_s_ShowDebug = IL2CPP.GetIl2CppField(classPtr, "s_ShowDebug");
+        NativeMethodInfoPtr_GetDebugText_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDebugText", "");
+        NativeMethodInfoPtr_AppendDebugText_Public_Static_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AppendDebugText", "");
+        NativeMethodInfoPtr_AppendLiquidContainerGearFromList_Private_Static_Void_StringBuilder_List_1_GearItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AppendLiquidContainerGearFromList", "");
+        NativeMethodInfoPtr_GetLiquidNameSafe_Private_Static_String_LiquidType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLiquidNameSafe", "");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static string GetDebugText()

@@ -24,6 +24,13 @@ public static class PlaceMeshRulesExtensions
     private static readonly nint NativeMethodInfoPtr_AllowFloorPlacement_Public_Static_Boolean_PlaceMeshRules_0;
     private static readonly nint NativeMethodInfoPtr_ForceFloorPlacement_Public_Static_Boolean_PlaceMeshRules_0;
 
+    static PlaceMeshRulesExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Placement", "PlaceMeshRulesExtensions");
+        NativeFieldInfoPtr_FORCE_FLOOR_MASK = IL2CPP.GetIl2CppField(classPtr, "FORCE_FLOOR_MASK");
+        NativeFieldInfoPtr_FORCE_WALL_MASK = IL2CPP.GetIl2CppField(classPtr, "FORCE_WALL_MASK");
+    }
+
     public static unsafe PlaceMeshRules FORCE_FLOOR_MASK
     {
         get
