@@ -100,6 +100,13 @@ public class Part003Tests
     }
 
     [Fact]
+    public void LatinRunsKeepWholeCharactersAndTheirStyleTags()
+    {
+        Assert.Equal("باب <b>dc</b> ba باب", Bidi.ForRtlLayout("باب ab <b>cd</b> باب"));   // the closing tag pairs inside the run
+        Assert.Equal("باب dc \U0001F600 ba باب", Bidi.ForRtlLayout("باب ab \U0001F600 cd باب"));     // a surrogate pair stays in order
+    }
+
+    [Fact]
     public void WrapsAtTheMarginAndMirrorsQuads()
     {
         World.Value.ToString();

@@ -7,6 +7,7 @@
  * reverses each L run and keeps tag pairs well formed.
  */
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace TaribArabic;
@@ -74,7 +75,9 @@ public static class Bidi
             }
             else
             {
-                items.Add(new Item { v = s[i].ToString(), tag = false, d = Dir(s[i]) });
+                var el = StringInfo.GetNextTextElement(s, i);
+                items.Add(new Item { v = el, tag = false, d = Dir(s[i]) });
+                i += el.Length - 1;
             }
         }
         var n = items.Count;
@@ -146,9 +149,14 @@ public static class Bidi
             // A left-to-right run (tags inside it included) is reversed up to its last L.
             var endL = p;
             // Tags after the last L stay outside the run and are emitted afterwards in logical
-            // order.
+            // order, except closing tags that pair with an opening tag inside the run.
+            var open = 0;
             for (var a = p; a < n && (d[a] == 'L' || d[a] == 'T'); a++)
+            {
                 if (d[a] == 'L') endL = a;
+                else if (!items[a].v.StartsWith("</")) { if (!items[a].v.EndsWith("/>")) open++; }
+                else if (open > 0) { open--; endL = a; }
+            }
             // Example: the run ab 12 is emitted as 21 ba, which a right-to-left layout draws back
             // as ab 12.
             EmitReversed(sb, items, p, endL + 1);
