@@ -1,7 +1,7 @@
 /*
  * Mirrors a native value type holding one pointer-sized field, so managed code can read its
  * address and a validity flag in place. On first use, the static constructor binds the struct to
- * its native class and caches handles to its field and methods. All members overlay the same
+ * its native class and caches handles to its field and methods. All fields overlay the same
  * storage at offset zero.
  */
 using System;
@@ -27,15 +27,22 @@ public struct NativeHandle
 	}
 
 	/// <summary>
-	/// The backing field of IsValid sits at offset zero, so it reads the first byte of the same
-	/// memory as Pointer and Address.
+	/// IsValid calls the native getter, passing a copy of the same memory as Pointer and Address
+	/// as the instance.
 	/// </summary>
-	[field: FieldOffset(0)]
-	public bool IsValid
+	public unsafe bool IsValid
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 508729, RefRangeEnd = 508731, XrefRangeStart = 508729, XrefRangeEnd = 508731, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			NativeHandle self = this;
+			IntPtr* param = null;
+			IntPtr exc = default;
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsValid_Public_get_Boolean_0, (IntPtr)(&self), (void**)param, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		}
 	}
 
 	[field: FieldOffset(0)]
