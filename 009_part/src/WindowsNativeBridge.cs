@@ -34,6 +34,9 @@ public class WindowsNativeBridge : Il2CppSystem.Object
 		// field and method lookup below and every nested type lookup depends on it, so this line
 		// must stay first.
 		Il2CppClassPointerStore<WindowsNativeBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "VgeWXOWKtHAtHYvQawbKkivsGohCA");
+		// Runs the native class initializer so the static fields hold their initialized values
+		// before any property reads them.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsNativeBridge>.NativeClassPtr);
 		// Field handles are looked up by the native name string only; the managed property name
 		// plays no part, so changing the string changes which native field the property reads and
 		// writes.
