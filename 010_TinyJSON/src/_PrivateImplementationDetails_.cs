@@ -53,13 +53,14 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("TerrainFormer.Runtime.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// Fields are matched by exact name, so these strings must equal the native field names
 		// character for character.
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__49A6F937E59410042E9ABB23DC58081872D390DA12AB198D99FB918DEA62EBBD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "49A6F937E59410042E9ABB23DC58081872D390DA12AB198D99FB918DEA62EBBD");
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__4B21D3B3BEF578A994466257B54B6C6B3BDFBBCA3A251EFC221D8968631AE461 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "4B21D3B3BEF578A994466257B54B6C6B3BDFBBCA3A251EFC221D8968631AE461");
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 525)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=525")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -72,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 729)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=729")]
 	public struct ValueTypeNPrivateSealed1
 	{
