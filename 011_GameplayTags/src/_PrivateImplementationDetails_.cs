@@ -30,6 +30,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("TLD.GameplayTag.dll", "", "<PrivateImplementationDetails>");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr__18F43B65E137E96FC5A2F4D1DCDF43FEBBF7A4BAEA793BBB2AD9F4E0AA940EB6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "18F43B65E137E96FC5A2F4D1DCDF43FEBBF7A4BAEA793BBB2AD9F4E0AA940EB6");
 		NativeFieldInfoPtr_B4BBB982FEAEAB9673AE6B487C115C7A6D914C2476F3E42723F4916849395BC8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "B4BBB982FEAEAB9673AE6B487C115C7A6D914C2476F3E42723F4916849395BC8");
 	}
@@ -72,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with no declared fields. The static constructor ties this struct to its
 	/// runtime nested type by name.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 108)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=108")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -84,7 +85,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 270)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=270")]
 	public struct ValueTypeNPrivateSealed1
 	{
