@@ -34,7 +34,7 @@ public class UniumComponent : MonoBehaviour {
         if (!IsDebug) return;
         // Frame 1 is whoever called this helper, so a call from Start logs as "[Start] msg".
         System.Diagnostics.StackFrame frame = new System.Diagnostics.StackFrame(1);
-        Debug.Log("[" + frame.GetMethod().Name + "] " + msg);
+        Debug.unityLogger.Log(logType, "[" + frame.GetMethod().Name + "] " + msg);
     }
     public static void Warn(string msg) {
         if (!IsDebug) return;

@@ -317,6 +317,9 @@ public static class Debug
     /// <summary>The game runs as a release (non-development) player build.</summary>
     public static bool isDebugBuild => false;
 
+    /// <summary>The default logger, which writes each message at its log type's level.</summary>
+    public static Logger unityLogger { get; } = new Logger();
+
     public static void Log(object message) => Console.WriteLine(message);
 
     public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
@@ -327,5 +330,15 @@ public static class Debug
     public static void LogAssertion(object message)
     {
         if (isDebugBuild) Console.Error.WriteLine("Assertion: " + message);
+    }
+}
+
+public class Logger
+{
+    public void Log(LogType logType, object message)
+    {
+        if (logType == LogType.Log) Debug.Log(message);
+        else if (logType == LogType.Warning) Debug.LogWarning(message);
+        else Debug.LogError(message);
     }
 }
