@@ -145,7 +145,7 @@ public class LandingSpot : MonoBehaviour
             // The step is 10 units per second; at 60 fps that is about 0.167 per frame, so a child
             // 0.5 away arrives in 3 frames.
             landingChild.gameObject.transform.localPosition = Vector3.MoveTowards(landingChild.gameObject.transform.localPosition, Vector3.zero, 10f * Time.deltaTime);
-            landingChild.gameObject.transform.localEulerAngles = Vector3.MoveTowards(landingChild.gameObject.transform.localEulerAngles, Vector3.zero, 10f * Time.deltaTime);
+            landingChild.gameObject.transform.localRotation = Quaternion.RotateTowards(landingChild.gameObject.transform.localRotation, Quaternion.identity, 10f * Time.deltaTime);
             landingChild.gameObject.transform.SetParent(transform);
             // Exact equality works here because MoveTowards returns the target itself once it is
             // within one step.
@@ -162,6 +162,7 @@ public class LandingSpot : MonoBehaviour
                 }
                 // Clearing the reference ends LateUpdate's work on this child, which stays
                 // parented to the spot.
+                landingChild.gameObject.transform.localRotation = Quaternion.identity;
                 landingChild = null;
             }
         }
@@ -223,7 +224,7 @@ public class LandingSpot : MonoBehaviour
         if (!landingChild!.falling)
         {
             yield return new WaitForSeconds(UnityEngine.Random.Range(minDelay, maxDelay));
-            if (!landingChild!.falling)
+            if (landingChild != null && !landingChild.falling)
             {
                 // With this transform as the replacement and replacementDown false, the child gets
                 // a return point; clearing landingChild stops LateUpdate from pulling it back.
