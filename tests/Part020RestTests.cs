@@ -82,7 +82,7 @@ public unsafe class Part020RestTests
     }
 
     [Fact]
-    public void CableCar_CrankMovesOneStepThenTurnsAround_UnPauseTaskKeepsAResumeFromElsewhere()
+    public void CableCar_CrankMovesOneStepThenTurnsAround_UnPauseTaskKeepsAResumeFromElsewhere_AGrabWhileWaitingPausesUntilRelease()
     {
         NativeRuntime.RegisterBody("UnityEngine.Time", "get_deltaTime", (o, a) => NativeRuntime.Box(1f));
         var container = new GameObject("CableCarContainer").AddComponent<CableCarContainer>();
@@ -114,5 +114,16 @@ public unsafe class Part020RestTests
         playback.m_PlayState = TimelinePlayback.PlayState.Stopped;                // stopped elsewhere meanwhile
         unPause.OnExecute();
         Assert.Equal(TimelinePlayback.PlayState.Stopped, playback.m_PlayState);
+
+        // Grabbed while waiting for a crank, the car pauses; released, it resumes.
+        container.m_EnterTrigger = new GameObject("Enter").AddComponent<TriggerVolume>();
+        var player = new GameObject("Player").AddComponent<PlayerManager>();
+        player.m_BeingGrabbed = true;
+        playback.m_PlayState = TimelinePlayback.PlayState.Playing;
+        Run(car, "Update");
+        Assert.Equal(TimelinePlayback.PlayState.Paused, playback.m_PlayState);
+        player.m_BeingGrabbed = false;
+        Run(car, "Update");
+        Assert.Equal(TimelinePlayback.PlayState.Playing, playback.m_PlayState);
     }
 }

@@ -154,7 +154,8 @@ public partial class CableCar : MonoBehaviour
 	private Vector3 m_PositionOnExit;
 
 	/// <summary>
-	/// True only when PauseCableCar ran during Entering, Moving or Exiting; Update checks it with
+	/// True only when PauseCableCar ran during Entering, Moving, Exiting, IdleWaitForPlayerMove or
+	/// DirectionChangePositionSwap; Update checks it with
 	/// the timeline play state so it pauses and resumes once per grab.
 	/// </summary>
 	private bool m_MovementIsPaused;
@@ -318,11 +319,16 @@ public partial class CableCar : MonoBehaviour
 
 	private void Update()
 	{
-		// Boarding, exiting and finished states skip the grab handling; the default branch covers
+		// A waiting car boards the player once they stand ungrabbed in the enter trigger; boarding,
+		// exiting and finished states skip the grab handling; the default branch covers
 		// IdleWaitForPlayerMove, Moving and DirectionChangePositionSwap.
 		switch (m_State)
 		{
 			case State.WaitingForPlayerToEnterCableCar:
+				if (!GameManager.GetPlayerManagerComponent().m_BeingGrabbed && m_CableCarContainer.m_EnterTrigger.IsPlayerInTrigger)
+				{
+					MaybeSetState(State.Entering);
+				}
 				break;
 			case State.Entering:
 				break;
@@ -808,7 +814,7 @@ public partial class CableCar : MonoBehaviour
 		// it.
 		timelinePlayback.m_PreviousPlayState = timelinePlayback.m_PlayState;
 		timelinePlayback.m_PlayState = TimelinePlayback.PlayState.Paused;
-		if (m_State == State.Entering || m_State == State.Moving || m_State == State.Exiting)
+		if (m_State == State.Entering || m_State == State.Moving || m_State == State.Exiting || m_State == State.IdleWaitForPlayerMove || m_State == State.DirectionChangePositionSwap)
 		{
 			m_MovementIsPaused = true;
 		}
