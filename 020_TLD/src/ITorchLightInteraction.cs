@@ -23,9 +23,9 @@ public class ITorchLightInteraction : Il2CppObjectBase
 	public virtual unsafe bool CanLightTorch()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
+		IntPtr exc = IntPtr.Zero;
 		// Resolves the override for the object's runtime class, then invokes it with no arguments.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanLightTorch_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanLightTorch_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result arrives boxed, so it is unboxed and read as a bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
