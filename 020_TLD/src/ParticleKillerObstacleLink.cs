@@ -9,7 +9,8 @@ public class ParticleKillerObstacleLink : MonoBehaviour
 {
 	private void Start()
 	{
-		this.m_ParticleKillerVolume = GameObject.Find("parkour_containment_collider").GetComponent<MeshCollider>();
+		GameObject containment = GameObject.Find("parkour_containment_collider");
+		this.m_ParticleKillerVolume = (containment != null) ? containment.GetComponent<MeshCollider>() : null;
 		if (this.m_ParticleKillerVolume == null)
 		{
 			this.m_ParticleKillerVolume = GameObject.Find("particle_killer_volume").GetComponent<BoxCollider>();
