@@ -2,8 +2,9 @@
  * Exposes a native IL2CPP object of class ReactiveLiquid to managed code, and every call and field
  * access goes through pointers resolved once in the static constructor. Start and Update pass
  * control to the native methods with no arguments, and any exception the native code raises comes
- * back as a managed exception. Each property reads or writes this object's memory directly, at the
- * offset the runtime reports for the matching field. C# runs the static constructor before the
+ * back as a managed exception. Each instance field property reads or writes this object's memory directly, at the
+ * offset the runtime reports for the matching field, and each static field property goes through the
+ * runtime's static field accessors. C# runs the static constructor before the
  * class is first used, and every member depends on the class, field and method pointers it stores.
  */
 using System;
@@ -197,36 +198,38 @@ public class ReactiveLiquid : MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr_s_CutoffPosition;
 
     /// <summary>
-    /// Stored per object and read at this instance's field offset, like any other instance int.
+    /// Stored once for the native class and accessed through the runtime's static field accessors.
     /// </summary>
     public unsafe int s_CutoffPosition
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_CutoffPosition));
-            return *(int*)(void*)intPtr;
+            int num;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_CutoffPosition, (void*)(&num));
+            return num;
         }
         set
         {
-            *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_CutoffPosition))) = value;
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_CutoffPosition, (void*)(&value));
         }
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_s_Motion;
 
     /// <summary>
-    /// Same per-instance int access as s_CutoffPosition.
+    /// Same static int access as s_CutoffPosition.
     /// </summary>
     public unsafe int s_Motion
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_Motion));
-            return *(int*)(void*)intPtr;
+            int num;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Motion, (void*)(&num));
+            return num;
         }
         set
         {
-            *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_Motion))) = value;
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_Motion, (void*)(&value));
         }
     }
 
