@@ -29,10 +29,11 @@ public unsafe class Part020RestTests
     public void SevereLacerations_Update_DropsHealedWounds_KeepsShortestLeft_EscalatesOnCountdown()
     {
         SevereLacerations s = Lacerations(1f, 5f, 3f);
+        s.m_TimeActiveHours = 6f;
         s.m_CurrentState.m_TimeUntilNextWoundHours = 1f;
         Run(s, "Update");
-        // The 1-hour wound healed; the countdown ran out, so a bleeding 8-hour wound joined and the countdown restarted.
-        Assert.Equal(new[] { 4f, 2f, 8f }, s.m_CurrentState.m_WoundDatas.ConvertAll(w => w.m_TimeRemainingHours));
+        // The 1-hour wound healed; the countdown ran out, so a bleeding wound of m_TimeActiveHours joined and the countdown restarted.
+        Assert.Equal(new[] { 4f, 2f, 6f }, s.m_CurrentState.m_WoundDatas.ConvertAll(w => w.m_TimeRemainingHours));
         Assert.True(s.m_CurrentState.m_WoundDatas[2].m_DoesBleed);
         Assert.Equal(4f, s.m_CurrentState.m_TimeUntilNextWoundHours);
         // The shortest time left this frame was the healed wound's 0.

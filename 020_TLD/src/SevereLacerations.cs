@@ -99,12 +99,12 @@ public partial class SevereLacerations : MonoBehaviour
         {
             return;
         }
-        // A coin flip decides whether the new wound bleeds. Either way it lasts a fixed 8 hours,
-        // not m_TimeActiveHours.
+        // A coin flip decides whether the new wound bleeds. Either way it lasts
+        // m_TimeActiveHours.
         if (UnityEngine.Random.value > 0.5f) {
             this.m_CurrentState.Add(new SevereLacerationsSaveData.WoundData
             {
-                m_TimeRemainingHours = 8f,
+                m_TimeRemainingHours = this.m_TimeActiveHours,
                 m_BodyAreaType = this.GetRandomBodyAreaType(),
                 m_DoesBleed = true
             });
@@ -113,7 +113,7 @@ public partial class SevereLacerations : MonoBehaviour
         {
             this.m_CurrentState.Add(new SevereLacerationsSaveData.WoundData
             {
-                m_TimeRemainingHours = 8f,
+                m_TimeRemainingHours = this.m_TimeActiveHours,
                 m_BodyAreaType = this.GetRandomBodyAreaType(),
                 m_DoesBleed = false
             });
