@@ -83,8 +83,8 @@ namespace TLD.Interactions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe SimpleInteraction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleInteraction>.NativeClassPtr))
         {
-            nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            nint exception = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -116,10 +116,10 @@ namespace TLD.Interactions
 
         private static unsafe bool InvokeBoolean(nint methodInfo, nint self)
         {
-            nint exception;
+            nint exception = default;
             // No argument array is passed because all three invoked bool methods take no
             // parameters.
-            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the bool boxed. Unboxing gives a pointer to its payload, which
             // is only valid for bool-returning methods.
