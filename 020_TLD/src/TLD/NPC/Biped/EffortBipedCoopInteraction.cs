@@ -171,7 +171,7 @@ public class EffortBipedCoopInteraction : BaseBipedCoopInteraction
 			}
 			// The effort timeline plays only if its asset has already loaded; otherwise this step
 			// is skipped without a log.
-			if ((!string.IsNullOrEmpty(m_EffortTimelineReference.m_AssetPath) || m_EffortTimelineHandle.IsValid()) && m_EffortTimelineReference.m_AssetRef.asset != null)
+			if (m_EffortTimelineReference != null && (!string.IsNullOrEmpty(m_EffortTimelineReference.m_AssetPath) || m_EffortTimelineHandle.IsValid()) && m_EffortTimelineReference.m_AssetRef.asset != null)
 			{
 				TimelineAsset val2 = m_EffortTimelineReference.m_AssetRef.asset as TimelineAsset;
 				if (val2 != null)
@@ -218,7 +218,7 @@ public class EffortBipedCoopInteraction : BaseBipedCoopInteraction
 	/// </summary>
 	private void OnEffortComplete(bool success)
 	{
-		if (m_CompleteTimelineReference.m_AssetRef.asset != null)
+		if (m_CompleteTimelineReference != null && m_CompleteTimelineReference.m_AssetRef.asset != null)
 		{
 			TimelineAsset val = m_CompleteTimelineReference.m_AssetRef.asset as TimelineAsset;
 			if (val != null)
@@ -235,7 +235,7 @@ public class EffortBipedCoopInteraction : BaseBipedCoopInteraction
 	private void OnEffortTimelineComplete()
 	{
 		Debug.Log((object)"[EffortBipedCoopInteraction.OnEffortTimelineComplete] Effort timeline completed");
-		if (m_CompleteTimelineReference.m_AssetRef.asset != null)
+		if (m_CompleteTimelineReference != null && m_CompleteTimelineReference.m_AssetRef.asset != null)
 		{
 			TimelineAsset val = m_CompleteTimelineReference.m_AssetRef.asset as TimelineAsset;
 			if (val != null)
