@@ -54,11 +54,11 @@ public class TrainComponentStatusUI : MonoBehaviour
 	public unsafe void UpdateStatus(SteamTrainComponentStatusData statusData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
+		IntPtr exc = default(IntPtr);
 		// A single stack slot holds the one argument pointer expected by the native signature.
 		IntPtr* num = stackalloc IntPtr[1];
 		num[0] = IL2CPP.Il2CppObjectBaseToPtr(statusData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStatus_Public_Void_SteamTrainComponentStatusData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStatus_Public_Void_SteamTrainComponentStatusData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
 		// Turns an exception raised inside the native method into a managed throw. The method
 		// returns nothing, so there is no result to unbox.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,8 +73,8 @@ public class TrainComponentStatusUI : MonoBehaviour
 	public unsafe TrainComponentStatusUI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrainComponentStatusUI>.NativeClassPtr))
 	{
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
