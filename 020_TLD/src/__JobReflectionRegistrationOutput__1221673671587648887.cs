@@ -35,10 +35,10 @@ public class __JobReflectionRegistrationOutput__1221673671587648887 : Il2CppSyst
     [CachedScanResults(RefRangeStart=547021, RefRangeEnd=547022, XrefRangeStart=546981, XrefRangeEnd=547021, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     public static unsafe void CreateJobReflectionData()
     {
-        IntPtr exception;
+        IntPtr exception = IntPtr.Zero;
         // IntPtr.Zero stands for the missing instance and null for the empty argument list,
         // because the native method is static and takes no parameters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
         // Throws only when the native call reported an exception, otherwise returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -47,10 +47,10 @@ public class __JobReflectionRegistrationOutput__1221673671587648887 : Il2CppSyst
     [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=547022, XrefRangeEnd=547023, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     public static unsafe void EarlyInit()
     {
-        IntPtr exception;
+        IntPtr exception = IntPtr.Zero;
         // Invoked the same way as CreateJobReflectionData, with no instance and no arguments, but
         // through its own method pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
