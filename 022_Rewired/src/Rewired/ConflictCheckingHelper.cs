@@ -219,7 +219,7 @@ namespace Rewired
 
 					/// <summary>
 					/// Reads and writes the int stored at the offset of the field handle held in
-					/// nativeFieldInfoPtrState. The address is the object's native pointer plus the
+					/// nativeFieldInfoPtrIndex. The address is the object's native pointer plus the
 					/// runtime-reported offset, which counts from the start of the object including
 					/// its header: with an offset of 16, the four bytes at object+16 are used.
 					/// </summary>
@@ -227,13 +227,13 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.nativeFieldInfoPtrState));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.nativeFieldInfoPtrIndex));
 						}
 						// Writes straight into native memory without calling the runtime, so
 						// native code sees the new value the next time it reads the field.
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.nativeFieldInfoPtrState)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.nativeFieldInfoPtrIndex)) = value;
 						}
 					}
 
