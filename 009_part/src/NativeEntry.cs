@@ -1,9 +1,9 @@
 /*
- * Mirrors a native value type whose one pointer-sized field, Data, shares its storage with the
- * backing field of IsEnabled through explicit layout. On first use, the static constructor binds
- * the struct to its native class and initializes that class in the runtime. It then caches handles
- * to the data field and to the class's native methods. These include a constructor taking a
- * NativeHandle, Clear, ToIntPtr, two Equals overloads, GetHashCode and AreEqual.
+ * Mirrors a native value type whose one pointer-sized field is Data. On first use, the static
+ * constructor binds the struct to its native class and initializes that class in the runtime. It
+ * then caches handles to the data field and to the class's native methods. These include a
+ * constructor taking a NativeHandle, Clear, ToIntPtr, two Equals overloads, GetHashCode and
+ * AreEqual.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -38,15 +38,21 @@ public struct NativeEntry
 	}
 
 	/// <summary>
-	/// With a bool backing field at offset zero, IsEnabled reads the first byte of Data's storage
-	/// rather than a separate value.
+	/// IsEnabled calls the native getter, passing a copy of Data's storage as the instance.
 	/// </summary>
-	[field: FieldOffset(0)]
-	public bool IsEnabled
+	public unsafe bool IsEnabled
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 508729, RefRangeEnd = 508731, XrefRangeStart = 508729, XrefRangeEnd = 508731, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			NativeEntry self = this;
+			IntPtr* param = null;
+			IntPtr exc = default;
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsEnabled_Public_get_Boolean_0, (IntPtr)(&self), (void**)param, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		}
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetIsEnabled_Public_get_Boolean_0;
