@@ -57,6 +57,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("TLD.UserGeneratedContent.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__3CA402A19F67F1398BD20584E4DFDDDAD2496F9137A0A58B350E1A755ECE5EB3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "3CA402A19F67F1398BD20584E4DFDDDAD2496F9137A0A58B350E1A755ECE5EB3");
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__9DE711ECEFBF6F7C0790581C6BEAE03DC20AFB1C2F5C01972655A22FA3F4683C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9DE711ECEFBF6F7C0790581C6BEAE03DC20AFB1C2F5C01972655A22FA3F4683C");
 	}
@@ -66,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// for the nested type found by name under the outer class.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=38")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 38)]
 	public struct ValueTypeNPrivateSealed0
 	{
 		static ValueTypeNPrivateSealed0()
@@ -79,7 +80,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Same pattern as ValueTypeNPrivateSealed0, for the type of the other static field.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=56")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 56)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

@@ -46,6 +46,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MeshBaker.Runtime.dll", "", "<PrivateImplementationDetails>");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // The native field name has no leading underscore; the C# member adds one because an
         // identifier cannot begin with a digit.
         _PrivateImplementationDetails_.NativeFieldInfoPtr__009AC0621D641ABAB4A51D2817BF1640A03D86B1773F7BC19277DBC4E466EC0E = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "009AC0621D641ABAB4A51D2817BF1640A03D86B1773F7BC19277DBC4E466EC0E");
@@ -102,7 +103,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// static constructor registers that type's class pointer.
     /// </summary>
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 40)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -114,7 +115,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
     
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3947")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 3947)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
@@ -124,7 +125,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
     
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6600")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6600)]
     public struct ValueTypeNPrivateSealed2
     {
         static ValueTypeNPrivateSealed2()

@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// <summary>
 	/// Stands for the native nested type named for size 110; it has no managed fields of its own.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 110)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=110")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -31,7 +31,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 182)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=182")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -85,6 +85,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// The empty namespace string places the class in the module's global namespace.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("TLD.Logging.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr__5E4510BDC4DEB576580134AF35A9B4F6E3A738BDBF969E8C1AC0764D4DC6ED82 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5E4510BDC4DEB576580134AF35A9B4F6E3A738BDBF969E8C1AC0764D4DC6ED82");
 		NativeFieldInfoPtr__8E67D4DD0A8AB621B4612D2731172FA408220618AF3EEF0F104702D5D88B4381 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "8E67D4DD0A8AB621B4612D2731172FA408220618AF3EEF0F104702D5D88B4381");
 	}

@@ -63,6 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // The namespace is an empty string because the native class sits in the global namespace.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("SimpleLightProbePlacer.Runtime.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr__5ACEFD35BCDEC65CEE56FEAF52ACC4947DEEDFF875D6A30515FF2571092CC81F = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5ACEFD35BCDEC65CEE56FEAF52ACC4947DEEDFF875D6A30515FF2571092CC81F");
         NativeFieldInfoPtr_A067A279B14906E59D736AF8BC310F9E18085767AE25F910538FB7579C265ADF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "A067A279B14906E59D736AF8BC310F9E18085767AE25F910538FB7579C265ADF");
     }
@@ -74,7 +75,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 171)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=171")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -86,7 +87,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 287)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=287")]
     public struct ValueTypeNPrivateSealed1
     {

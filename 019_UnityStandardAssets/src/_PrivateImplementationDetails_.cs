@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 4547)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=4547")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -24,7 +24,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6756)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6756")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -66,6 +66,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr__7214380CC67F53D953C17E65DFC14C9C5F1BF886661AC07461EF2A194266A2BB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "7214380CC67F53D953C17E65DFC14C9C5F1BF886661AC07461EF2A194266A2BB");
 		NativeFieldInfoPtr__966F503CEBBF07DF385628AA0E1C41A7E0658D1514A3885AFCB53FE67BFC7AA6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "966F503CEBBF07DF385628AA0E1C41A7E0658D1514A3885AFCB53FE67BFC7AA6");
 	}

@@ -13,6 +13,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("TLD.IntBackedUnit.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr;
 		NativeFieldInfoPtr__1841309A2781D3CC7FB62F50389EE6196F2500775659A263F0995D5A9CB60A41 = IL2CPP.GetIl2CppField(classPtr, "1841309A2781D3CC7FB62F50389EE6196F2500775659A263F0995D5A9CB60A41");
 		NativeFieldInfoPtr_FB441C8A43B5D116F301A0D7C1DD4EFC52FB71D5B77738D3865C37477F1006AC = IL2CPP.GetIl2CppField(classPtr, "FB441C8A43B5D116F301A0D7C1DD4EFC52FB71D5B77738D3865C37477F1006AC");
