@@ -96,6 +96,7 @@ public class NativeWindowsInput : Il2CppSystem.Object {
         // Looks up the native class by assembly, an empty namespace and a class name, then stores
         // it in the generic pointer store keyed by this wrapper type.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeWindowsInput>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "yzOLrEqXjxiVftemhgkksfIwpmus");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeWindowsInput>.NativeClassPtr);
         // Fields are found by their native name strings. The handle variable that a string is
         // assigned to is the only link to the property that uses it, so a string and its variable
         // must stay paired.

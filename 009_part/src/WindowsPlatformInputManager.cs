@@ -191,6 +191,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 		// result is stored per wrapper type, so Il2CppInterop can map instances of this managed
 		// class to that native class.
 		Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TVocCDfxMinGIOCkmldqehsxNAxhb");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr);
 		// Field lookups use the exact native names shown; a name that differs from the native
 		// metadata would not resolve to that field.
 		FieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, "vEIwJUJiXsrOYbAmsRFqehQkvUsp");

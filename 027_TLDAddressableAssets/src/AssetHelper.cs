@@ -427,6 +427,7 @@ public static class AssetHelper
     static AssetHelper()
     {
         IntPtr classPtr = IL2CPP.GetIl2CppClass("TLD.Addressables.dll", "TLD.AddressableAssets", "AssetHelper");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_s_LogFilter = IL2CPP.GetIl2CppField(classPtr, "s_LogFilter");
         NativeFieldInfoPtr_m_DuplicateMap = IL2CPP.GetIl2CppField(classPtr, "m_DuplicateMap");
         NativeFieldInfoPtr_m_ResourceLocationCache = IL2CPP.GetIl2CppField(classPtr, "m_ResourceLocationCache");

@@ -9,6 +9,7 @@ partial class ControllerMapProxy
     static ControllerMapProxy()
     {
         Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerMapProxy");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr);
     }
 
     internal static IntPtr NativeMethodInfoPtr_DEkfVfoTkufJnSXSodctvAYanAfg_Public_Double_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapProxy>.NativeClassPtr, false, "DEkfVfoTkufJnSXSodctvAYanAfg", "");

@@ -10,6 +10,7 @@ namespace Rewired
         static Player()
         {
             Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player>.NativeClassPtr);
         }
 
         internal static IntPtr NativeFieldInfoPtr_JBrvNMrORFXbQfwylqrttGlaPHEj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "JBrvNMrORFXbQfwylqrttGlaPHEj");

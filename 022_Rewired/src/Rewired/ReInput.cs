@@ -35,6 +35,7 @@ namespace Rewired {
             // stay first; moving any lookup above it would search a class that has not been found
             // yet.
             Il2CppClassPointerStore<ReInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ReInput");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput>.NativeClassPtr);
             // Fields are found by name on the class stored above. The quoted string picks the
             // native field, and the managed field on the left only keeps the handle. Renaming the
             // managed field changes nothing native, while editing the string changes which field

@@ -17,6 +17,7 @@ namespace TLD.Gameplay
         static DirectionalInfluenceExtensions()
         {
             IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Gameplay", "DirectionalInfluenceExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_NULL_INFLUENCE = IL2CPP.GetIl2CppField(classPtr, "NULL_INFLUENCE");
             NativeMethodInfoPtr_TryFindHighestInfluenceMapping_Public_Static_Boolean_List_1_DirectionalInfluenceMapping_1_T_Vector3_byref_DirectionalInfluenceMapping_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryFindHighestInfluenceMapping", "");
         }

@@ -39,6 +39,7 @@ public static class LiquidContainerExtensions
     static LiquidContainerExtensions()
     {
         IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Gear", "LiquidContainerExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_LineSectionSeparator = IL2CPP.GetIl2CppField(classPtr, "LineSectionSeparator");
         NativeFieldInfoPtr_s_ShowDebug = IL2CPP.GetIl2CppField(classPtr, "s_ShowDebug");
         NativeMethodInfoPtr_GetDebugText_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDebugText", "");

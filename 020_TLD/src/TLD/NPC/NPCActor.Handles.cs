@@ -11,6 +11,7 @@ public partial class NPCActor
     static NPCActor()
     {
         Il2CppClassPointerStore<NPCActor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.NPC", "NPCActor");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NPCActor>.NativeClassPtr);
         NativeFieldInfoPtr_AUDIO_METER_HASH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPCActor>.NativeClassPtr, "AUDIO_METER_HASH");
         NativeFieldInfoPtr_AllowLipFlapWithControlTaken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPCActor>.NativeClassPtr, "AllowLipFlapWithControlTaken");
         NativeFieldInfoPtr_FORCE_WALK_HASH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPCActor>.NativeClassPtr, "FORCE_WALK_HASH");

@@ -27,6 +27,7 @@ public static class PlaceMeshRulesExtensions
     static PlaceMeshRulesExtensions()
     {
         IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "TLD.Placement", "PlaceMeshRulesExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_FORCE_FLOOR_MASK = IL2CPP.GetIl2CppField(classPtr, "FORCE_FLOOR_MASK");
         NativeFieldInfoPtr_FORCE_WALL_MASK = IL2CPP.GetIl2CppField(classPtr, "FORCE_WALL_MASK");
     }
