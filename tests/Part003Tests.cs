@@ -55,16 +55,16 @@ public class Part003Tests
     public void LoadRunsTheJobs()
     {
         var (label, table) = World.Value;
-        Assert.Equal(Shaper.Shape("خروج"), Localization.Get("menu.quit"));                 // 2: translated
+        Assert.Equal(Shaper.Shape("خروج"), Localization.Get("menu.quit"));                 // translated
         Assert.Equal("no.key", Localization.Get("no.key"));                                   //    original
-        Assert.True(Arabic.HasArabic(table.m_Entries[0].m_Languages[0]));                     // 3: table
+        Assert.True(Arabic.HasArabic(table.m_Entries[0].m_Languages[0]));                     // table
         Assert.Equal("x", table.m_Entries[1].m_Languages[0]);
-        Assert.True(Arabic.HasArabic(label.processedText));                                   // 4: label
+        Assert.True(Arabic.HasArabic(label.processedText));                                   // label
         Assert.Equal(Shaper.Shape("خروج").Length * 4, label.Fill().size);                     //    a quad a letter
-        Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text) && l.transform.localPosition.y == 40); // 6: at credit_dy
-        Assert.StartsWith("7 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // 8: bad steps logged, script goes on
+        Assert.Contains(Resources.FindObjectsOfTypeAll<UILabel>(), l => l.gameObject.name == "TaribCredit" && Arabic.HasArabic(l.text) && l.transform.localPosition.y == 40); // at credit_dy
+        Assert.StartsWith("7 ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_autotest.txt"))); // bad steps logged, script goes on
         Assert.Contains("menu.quit", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_labels_04.txt")));
-        var tmp = new GameObject("Tmp").AddComponent<TMPro.TMP_Text>();                     // 5: TMP setter
+        var tmp = new GameObject("Tmp").AddComponent<TMPro.TMP_Text>();                     // TMP setter
         tmp.text = "خروج";
         Assert.True(tmp.isRightToLeftText);
         Assert.Equal(Arabic.ForTmp("خروج"), tmp.text);
@@ -73,7 +73,7 @@ public class Part003Tests
     [Fact]
     public void FontsGoOntoLatinUiFontsAndTmpFallbacks()
     {
-        World.Value.ToString();                                                               // 7: bundle and TaribArabic.ttf beside the plug-in
+        World.Value.ToString();                                                               // bundle and TaribArabic.ttf beside the plug-in
         Assert.Equal("taribcreatinin", uiFont.dynamicFont.name);
         Assert.Equal("TaribArabic", gameTmp.fallbackFontAssetTable[0].name);
         Assert.Equal("TaribArabic", TMPro.TMP_Settings.fallbackFontAssets[0].name);
@@ -126,10 +126,10 @@ public class Part003Tests
     {
         World.Value.ToString();
         string log = Log.ToString();
-        Assert.Matches(@"\[Tarib\] patches: [1-9]\d* ok, 0 failed", log);                        // 1
-        Assert.Contains("[Tarib] autotest until=NoSuchPanel:0.5", log);                         // 8: timed out, went on
+        Assert.Matches(@"\[Tarib\] patches: [1-9]\d* ok, 0 failed", log);                        // start
+        Assert.Contains("[Tarib] autotest until=NoSuchPanel:0.5", log);                         // timed out, went on
         Assert.Contains("[Tarib] autotest bogus", log);
         Assert.Contains("[Tarib] autotest click=menu.quit", log);
-        Assert.Contains("label ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_trace.txt")));  // 10
+        Assert.Contains("label ", File.ReadAllText(Path.Combine(Plugin.Dir, "tarib_trace.txt")));  // trace
     }
 }

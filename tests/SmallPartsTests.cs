@@ -1,5 +1,5 @@
 // Tests of the small parts (001, 002, 008, 010, 012, 015, 017, 023, 025, 028): one proxy class of each
-// through the runtime stand-in, plus the stand-in's promises (issue 4) that no part's test covers.
+// through the runtime stand-in, plus the stand-in's promises that no part's test covers.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
