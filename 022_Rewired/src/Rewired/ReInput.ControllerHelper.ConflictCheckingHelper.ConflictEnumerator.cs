@@ -32,7 +32,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				/// <summary>
 				/// Handle resolved once in the static constructor by metadata token. The field handles
-				/// and the other method handles it assigns are declared in ReInput.22.cs.
+				/// and the other method handles it assigns are declared in
+				/// ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.cs.
 				/// </summary>
 				private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
 
