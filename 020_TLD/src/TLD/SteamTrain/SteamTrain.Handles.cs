@@ -1,4 +1,4 @@
-// Handles of SteamTrain that its static constructor (SteamTrain.cs) fills and the pieces SteamTrain.2.cs to .7.cs call,
+// Handles of SteamTrain that its static constructor (SteamTrain.cs) fills and the pieces SteamTrain.NativeMethods.cs, .Audio.cs, .Tuning.cs, .CameraAndLurch.cs, .CockpitGauges.cs and .RuntimeState.cs call,
 // declared here because no piece declares them.
 using System;
 
