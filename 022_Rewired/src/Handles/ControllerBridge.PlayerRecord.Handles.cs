@@ -1,4 +1,4 @@
-// ControllerBridge.PlayerRecord, the nested class that ControllerBridge.3.cs names (as the values of PlayerMap) and no piece
+// ControllerBridge.PlayerRecord, the nested class that ControllerBridge.ReferenceFields.cs names (as the values of PlayerMap) and no piece
 // holds, written from that caller: the usual class lookup, by its name nested in ControllerBridge, and pointer constructor.
 using System;
 using Il2CppInterop.Runtime;

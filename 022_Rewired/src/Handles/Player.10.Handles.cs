@@ -1,6 +1,6 @@
 // Handles that Player.10.cs (a piece of Player.ControllerHelper.MapHelper) calls and no piece declares: each is looked up,
 // on first use, by the native name its call site carries (a field by name, a method by name); the generic methods' stores
-// close the looked-up method over their type argument, as the generated stores of ControllerBridge.6.cs do.
+// close the looked-up method over their type argument, as the generated stores of ControllerBridge.EnumeratorFieldsAndMethodStores.cs do.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
