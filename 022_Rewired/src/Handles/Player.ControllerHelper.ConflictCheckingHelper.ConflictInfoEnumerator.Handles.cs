@@ -1,4 +1,4 @@
-// ConflictInfoEnumerator<_>, the nested generic class that Player.ControllerHelper.ConflictCheckingHelper.2.cs holds and no
+// ConflictInfoEnumerator<_>, the nested generic class that Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.cs holds and no
 // other piece does: the usual class lookup, by its name nested in ConflictCheckingHelper, closed over _; its handles look up,
 // on first use, the native field or method name the call site carries, or (friendly names) the field the calling property is named after.
 using System;
