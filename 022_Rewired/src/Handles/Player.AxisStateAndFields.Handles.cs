@@ -1,4 +1,4 @@
-// Handles that Player.3.cs calls and no piece declares: each is looked up, on first use, by the native name its
+// Handles that Player.AxisStateAndFields.cs calls and no piece declares: each is looked up, on first use, by the native name its
 // call sites carry (a field by name, a method by name); FieldPointerThird and FieldPointerSixth, friendly names,
 // look up the field that the property calling them is named after.
 using System;
