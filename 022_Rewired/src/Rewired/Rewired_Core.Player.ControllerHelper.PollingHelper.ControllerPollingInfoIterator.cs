@@ -4,7 +4,7 @@
  * enumerator and enumerable calls to native methods and reads or writes its own fields at offsets
  * the runtime reports. DelegateCache resolves its native class, three static fields and three
  * methods when the type is first used, then exposes a static instance and two Action<Exception>
- * handlers. ControllerEnumerator's static handles, the table Player.31.cs holds under other
+ * handlers. ControllerEnumerator's static handles, the table Player.ControllerHelper.ControllerEnumerator.cs holds under other
  * names, are not repeated here. The static handles must be resolved before any member that uses them runs; otherwise
  * the native lookups receive zero handles.
  */

@@ -1,4 +1,4 @@
-// Handles that Player.5.cs calls and no piece declares: each is looked up, on first use, by the native name its
+// Handles that Player.ControllerHelper.Fields.cs calls and no piece declares: each is looked up, on first use, by the native name its
 // call sites carry (a field by name, a method by name).
 using System;
 using Il2CppInterop.Runtime;

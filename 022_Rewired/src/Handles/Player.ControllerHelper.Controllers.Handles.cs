@@ -1,4 +1,4 @@
-// Handles that Player.4.cs calls and no piece declares: each is looked up, on first use, by the native name its
+// Handles that Player.ControllerHelper.Controllers.cs calls and no piece declares: each is looked up, on first use, by the native name its
 // call sites carry (a method by name).
 using System;
 using Il2CppInterop.Runtime;
