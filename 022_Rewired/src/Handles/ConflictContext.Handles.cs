@@ -1,5 +1,5 @@
 // Handles that ConflictContext.cs calls under the native field names and no piece declares: the static constructor of
-// ConflictContext<_> (Player.7.cs) looks these fields up and stores them under the property names, so each reads the
+// ConflictContext<_> (Player.ControllerHelper.ConflictCheckingHelper.ConflictContext.Methods.cs) looks these fields up and stores them under the property names, so each reads the
 // stored handle.
 using System;
 using Il2CppInterop.Runtime;

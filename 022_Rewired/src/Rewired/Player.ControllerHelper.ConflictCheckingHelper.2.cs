@@ -5,7 +5,7 @@
  * bools, structs) are copied straight in and out. Reference fields are wrapped through
  * Il2CppObjectPool on read and stored through the GC write barrier on write. The one method
  * forwards to the native enumerator factory through il2cpp_runtime_invoke. ConflictCheckState's
- * static handles, the table Player.8.cs holds under other names, are not repeated here.
+ * static handles, the table Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.Methods.cs holds under other names, are not repeated here.
  */
 using System;
 using Il2CppInterop.Common.Attributes;

@@ -5,7 +5,7 @@
  * added to the object's native address. Plain values (ints, bools, enums and a struct) are then
  * read or written through a typed pointer. Object fields are wrapped as managed objects on read
  * and stored through the garbage collector's write barrier on write. The two map properties can
- * only be read. ConflictContext's static handles, the table Player.7.cs holds under other names,
+ * only be read. ConflictContext's static handles, the table Player.ControllerHelper.ConflictCheckingHelper.ConflictContext.Methods.cs holds under other names,
  * are not repeated here.
  */
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Handles that Player.6.cs calls under the native field names and no piece declares: the static constructor of
+// Handles that Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.Fields.cs calls under the native field names and no piece declares: the static constructor of
 // ConflictInfoEnumerator2<_> (Player_ControllerHelper_ConflictCheckingHelper_ConflictInfoEnumerator2_.cs) looks these
 // fields up and stores them under the property names, so each reads the stored handle.
 using System;
