@@ -35,7 +35,7 @@ namespace Rewired
                     internal static IntPtr NativeLimitFieldPtr;
                     internal static IntPtr NativeFieldInfoPtr_Field11;
                     internal static IntPtr NativeFieldInfoPtr_Field12;
-                    // Player.ControllerHelper.MapHelper.ControllerMapEnumerator6.cs calls the fields that Player.21.cs's static constructor
+                    // Player.ControllerHelper.MapHelper.ControllerMapEnumerator6.cs calls the fields that Player.ControllerHelper.MapHelper.ControllerMapEnumerator6.Methods.cs's static constructor
                     // stores as Field6..Field13 under their native names, so each reads the stored handle; its friendly-named
                     // nativeBufferFieldInfoPtr looks up the field of the property calling it (BufferIndex).
                     internal static IntPtr NativeFieldInfoPtr_ekbcfQJdnsvBuWaaCRCQOddxrEEEA => NativeFieldInfoPtr_Field6;

@@ -1,5 +1,5 @@
-// Handles that Player.19.cs calls under the native field names and no piece declares: the static constructor of
-// ActionElementMapEnumerator3 (Player.18.cs) looks these fields up and stores them under the property names, so each
+// Handles that Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.Fields.cs calls under the native field names and no piece declares: the static constructor of
+// ActionElementMapEnumerator3 (Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.Methods.cs) looks these fields up and stores them under the property names, so each
 // reads the stored handle.
 using System;
 using Il2CppInterop.Runtime;

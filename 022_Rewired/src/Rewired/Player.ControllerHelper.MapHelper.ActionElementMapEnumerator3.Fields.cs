@@ -6,7 +6,7 @@
  * barrier. The int and bool fields are read and written directly through pointers. The one struct
  * field is returned as a boxed copy and has no setter. No property caches anything: every access
  * looks up the offset again and touches native memory at once. The handle table of
- * ControllerMapEnumerator4, held by Player.20.cs under other names, is not repeated here.
+ * ControllerMapEnumerator4, held by Player.ControllerHelper.MapHelper.ControllerMapEnumerator4.cs under other names, is not repeated here.
  */
 using System;
 

@@ -1,4 +1,4 @@
-// Handles that Player.17.cs calls under friendly names and no piece declares: each looks up, on first use, the field
+// Handles that Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.Members.cs calls under friendly names and no piece declares: each looks up, on first use, the field
 // that the property calling it is named after.
 using System;
 using Il2CppInterop.Runtime;

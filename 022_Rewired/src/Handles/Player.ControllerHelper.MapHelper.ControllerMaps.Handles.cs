@@ -1,4 +1,4 @@
-// Handles that Player.10.cs (a piece of Player.ControllerHelper.MapHelper) calls and no piece declares: each is looked up,
+// Handles that Player.ControllerHelper.MapHelper.ControllerMaps.cs (a piece of Player.ControllerHelper.MapHelper) calls and no piece declares: each is looked up,
 // on first use, by the native name its call site carries (a field by name, a method by name); the generic methods' stores
 // close the looked-up method over their type argument, as the generated stores of ControllerBridge.6.cs do.
 using System;
