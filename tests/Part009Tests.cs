@@ -34,7 +34,7 @@ public class Part009Tests
     [Fact]
     public void PiecesOfOneNestedTypeShareItsHandles()
     {
-        // MixedFieldLayout: .4 resolves the handles, .5 reads them under the native names.
+        // MixedFieldLayout: BaseInteropObject.MixedFieldLayout.cs resolves the handles, BaseInteropObject.MixedFieldLayoutProperties.cs reads them under the native names.
         var m = new BaseInteropObject.MixedFieldLayout();
         m.FirstWord = 7;
         m.Width = 640;
@@ -45,7 +45,7 @@ public class Part009Tests
         Assert.Equal((ushort)480, m.Height);
         Assert.True(m.IsLocked);
 
-        // ShortFieldLayout: .4's five shorts are the fields 12..16 that .3 resolves, apart from .3's own.
+        // ShortFieldLayout: BaseInteropObject.MixedFieldLayout.cs's five shorts are the fields 12..16 that BaseInteropObject.ShortFieldLayout.cs resolves, apart from that file's own.
         var s = new BaseInteropObject.ShortFieldLayout();
         s.BlockField11 = 11;
         s.FirstShort = -1;
@@ -54,7 +54,7 @@ public class Part009Tests
         Assert.Equal((short)-1, s.FirstShort);
         Assert.Equal((short)4, s.FourthShort);
 
-        // HeaderBlock: .6 reads through the slots .5 declares.
+        // HeaderBlock: BaseInteropObject.HeaderBlock.cs reads through the slots BaseInteropObject.MixedFieldLayoutProperties.cs declares.
         var h = new BaseInteropObject.HeaderBlock();
         h.Width = 3;
         h.OffsetY = 9;
