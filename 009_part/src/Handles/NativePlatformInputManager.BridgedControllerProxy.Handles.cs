@@ -12,7 +12,7 @@ partial class NativePlatformInputManager
         internal static IntPtr hardwareMapResolverFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HardwareMapResolver");
         internal static IntPtr useCachedMapFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "UseCachedMap");
         internal static IntPtr isBridgedFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsBridged");
-        // NativePlatformInputManager.2.cs declares the handles below and no piece has a static constructor to assign them (nor the class lookup, by the class's own name):
+        // NativePlatformInputManager.Fields.cs declares the handles below and no piece has a static constructor to assign them (nor the class lookup, by the class's own name):
         static BridgedControllerProxy()
         {
             Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "BridgedControllerProxy");
