@@ -34,7 +34,7 @@ public abstract partial class BaseInteropObject : Object
             // The instance pointer is zero because the target method is static, and the argument
             // array is null because the getter takes no arguments. The result comes back as a
             // pointer to a boxed native object.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_nvCfHSVlzLBKEGFSQGOYJiHMbBEu_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_MaxDeviceCount_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exception);
             // The check comes before unboxing, so a failed call throws a managed exception instead
             // of the code reading through a result that wasn't produced.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,7 +57,7 @@ public abstract partial class BaseInteropObject : Object
             IntPtr exception = IntPtr.Zero;
             // The handle must match an int-returning method, because the unbox below assumes the
             // boxed value is an Int32.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_yBvPGaDxuYNostNGMxwDVwPPMXGI_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_DefaultBufferSize_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -74,7 +74,7 @@ public abstract partial class BaseInteropObject : Object
             IntPtr exception = IntPtr.Zero;
             // Here the handle must refer to a method that returns a Guid, because the unbox below
             // reads the full Guid struct size from the box.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_GLEWQfmOsxtAATrTRUqoOcjxUNrk_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_ClassGuid_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reinterpreting the unboxed pointer as an Il2CppSystem.Guid copies the whole struct
             // by value, so the returned Guid is independent of the native object.
@@ -91,7 +91,7 @@ public abstract partial class BaseInteropObject : Object
         get
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_pzDdoHbsAbJTQBjELUonlfKtyrcx_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(BaseInteropObject.NativeMethodInfoPtr_InterfaceGuid_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -105,12 +105,12 @@ public abstract partial class BaseInteropObject : Object
     }
 
 
-    private static readonly IntPtr NativeFieldInfoPtr_ZVvdrviZinLLtjrshwCCaNSCQxvY;
-    private static readonly IntPtr NativeFieldInfoPtr_sXSafLaSoydwzoXSWQQauZEAOzUN;
-    private static readonly IntPtr NativeMethodInfoPtr_nvCfHSVlzLBKEGFSQGOYJiHMbBEu_Internal_Static_get_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_yBvPGaDxuYNostNGMxwDVwPPMXGI_Internal_Static_get_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GLEWQfmOsxtAATrTRUqoOcjxUNrk_Internal_Static_get_Guid_0;
-    private static readonly IntPtr NativeMethodInfoPtr_pzDdoHbsAbJTQBjELUonlfKtyrcx_Internal_Static_get_Guid_0;
+    private static readonly IntPtr NativeFieldInfoPtr_NativeHandle;
+    private static readonly IntPtr NativeFieldInfoPtr_CurrentState;
+    private static readonly IntPtr NativeMethodInfoPtr_MaxDeviceCount_Internal_Static_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DefaultBufferSize_Internal_Static_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClassGuid_Internal_Static_get_Guid_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InterfaceGuid_Internal_Static_get_Guid_0;
     private static readonly IntPtr NativeMethodInfoPtr_sirbloDmNDjksQLBTSRpemJYEnxEA_Internal_Static_Boolean_IntPtr_0;
     private static readonly IntPtr NativeMethodInfoPtr_KpQGbAmCoKmDaPuvcmyowknjjDKH_Internal_Static_Boolean_IntPtr_IntPtr_0;
     private static readonly IntPtr NativeMethodInfoPtr_feKFvcKsUSCkUfNbqnROsWvWLrmX_Internal_Static_Boolean_IntPtr_0;
@@ -170,17 +170,17 @@ public abstract partial class BaseInteropObject : Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr);
         // This field handle is the one NativeHandle reads. Renaming the string would make the
         // lookup target a different native field.
-        BaseInteropObject.NativeFieldInfoPtr_ZVvdrviZinLLtjrshwCCaNSCQxvY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, "ZVvdrviZinLLtjrshwCCaNSCQxvY");
+        BaseInteropObject.NativeFieldInfoPtr_NativeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, "ZVvdrviZinLLtjrshwCCaNSCQxvY");
         // This field handle is the one CurrentState reads, so the native field's layout must match
         // DeviceState byte for byte.
-        BaseInteropObject.NativeFieldInfoPtr_sXSafLaSoydwzoXSWQQauZEAOzUN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, "sXSafLaSoydwzoXSWQQauZEAOzUN");
+        BaseInteropObject.NativeFieldInfoPtr_CurrentState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, "sXSafLaSoydwzoXSWQQauZEAOzUN");
         // Methods are resolved by metadata token rather than by name. This token's handle backs
         // MaxDeviceCount, and the next three back DefaultBufferSize, ClassGuid and InterfaceGuid
         // in that order.
-        BaseInteropObject.NativeMethodInfoPtr_nvCfHSVlzLBKEGFSQGOYJiHMbBEu_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665465);
-        BaseInteropObject.NativeMethodInfoPtr_yBvPGaDxuYNostNGMxwDVwPPMXGI_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665466);
-        BaseInteropObject.NativeMethodInfoPtr_GLEWQfmOsxtAATrTRUqoOcjxUNrk_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665467);
-        BaseInteropObject.NativeMethodInfoPtr_pzDdoHbsAbJTQBjELUonlfKtyrcx_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665468);
+        BaseInteropObject.NativeMethodInfoPtr_MaxDeviceCount_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665465);
+        BaseInteropObject.NativeMethodInfoPtr_DefaultBufferSize_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665466);
+        BaseInteropObject.NativeMethodInfoPtr_ClassGuid_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665467);
+        BaseInteropObject.NativeMethodInfoPtr_InterfaceGuid_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseInteropObject>.NativeClassPtr, 100665468);
         // The remaining lookups follow the same pattern: one token, one static handle field, all
         // scoped to the class pointer resolved above. Their relative order does not matter,
         // because none depends on another.
@@ -247,7 +247,7 @@ public abstract partial class BaseInteropObject : Object
 			// il2cpp_field_static_get_value copies the field's current value into the local's
 			// address, so later changes on the native side are not reflected in the returned
 			// IntPtr.
-			IL2CPP.il2cpp_field_static_get_value(BaseInteropObject.NativeFieldInfoPtr_ZVvdrviZinLLtjrshwCCaNSCQxvY, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(BaseInteropObject.NativeFieldInfoPtr_NativeHandle, (void*)(&result));
 			return result;
 		}
 	}
@@ -264,7 +264,7 @@ public abstract partial class BaseInteropObject : Object
 			DeviceState result;
 			// The runtime copies the whole DeviceState struct into the local. Two reads made at
 			// different times can differ if the native side updates the field in between.
-			IL2CPP.il2cpp_field_static_get_value(BaseInteropObject.NativeFieldInfoPtr_sXSafLaSoydwzoXSWQQauZEAOzUN, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(BaseInteropObject.NativeFieldInfoPtr_CurrentState, (void*)(&result));
 			return result;
 		}
 	}
