@@ -34,7 +34,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         nint exception = 0;
         // The native method takes no parameters, so the argument array is null, and the void
         // method's return value is ignored.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EsZJlXJnwijMOkmJmjYIoSAlvmto_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNativeStepA_Private_Void_0, self, null, ref exception);
         // Turns a non-zero exception pointer into a managed exception, so a native failure
         // surfaces at this call site instead of being silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -49,7 +49,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         // Same call pattern as InvokeNativeStepA but aimed at a different native method; the two
         // share no managed-side state, so calling either one does not require calling the other
         // first.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zmLFRQgzQXEgRuSIgqMaGeybOVriA_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNativeStepB_Private_Void_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -66,7 +66,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         // being rejected here.
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)items);
         // The native bool comes back boxed inside a runtime object, not as the value itself.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZOfiGTSpvcsQSgxCjAuhrwvSfytJ_Private_Boolean_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, self, (void**)arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckItems_Private_Boolean_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, self, (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Reached only after the exception check, so result is a real box; unboxing yields a
         // pointer to the bool inside it, which is then read.
@@ -80,7 +80,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
         // Same invoke-and-unbox pattern as CheckItems, with no arguments.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xItqiygUZZBKCWepLqUlexKmhWCO_Private_Boolean_0, self, null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNativeState_Private_Boolean_0, self, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }
@@ -94,7 +94,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         nint* arguments = stackalloc nint[1];
         // A null proxy becomes a zero pointer in the argument slot.
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(proxy);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WjXOkuFYEYMTBbeTxZTkiYSepeNu_Private_Void_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, self, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyProxy_Private_Void_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, self, (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,7 +114,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw object pointer stored at the field's offset from the start of the
             // native object.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JaCMyZasfyDRcNCkePbOFEJMpRIs));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveSource));
             CacheHost result;
             // A zero pointer means the native field is empty, so null is returned instead of a
             // wrapper around address zero.
@@ -136,7 +136,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             // Stores through the write barrier so the garbage collector sees the new reference; a
             // plain pointer write could let it miss the object. A null value stores zero and
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JaCMyZasfyDRcNCkePbOFEJMpRIs), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveSource), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -174,13 +174,13 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             // An int field is stored inline in the object, so it is read straight from its address
             // with no pool lookup or null check.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quCOYogNGCoKTRyJjYArxyflxCqB);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
             return *(int*)num;
         }
         set
         {
             // Plain write with no write barrier, because no object reference is stored.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quCOYogNGCoKTRyJjYArxyflxCqB);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
             *(int*)num = value;
         }
     }
@@ -192,7 +192,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same nullable object read as the other reference fields, here returning the
             // JoystickRecords wrapper.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jTJexdyZMVjIKEKwatcPAoRlKcqS));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings));
             BridgedPlatformInputManager.JoystickRecords result;
             if (intPtr != 0)
             {
@@ -207,7 +207,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jTJexdyZMVjIKEKwatcPAoRlKcqS), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -216,14 +216,14 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             // Read as a single byte at the field offset, matching the native bool layout.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WgoAOOCjEBpExflXlogOovhuanjZ);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
             return *(bool*)num;
         }
         set
         {
             // Written in place like Priority; the flag takes effect in the native object
             // immediately.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WgoAOOCjEBpExflXlogOovhuanjZ);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
             *(bool*)num = value;
         }
     }
@@ -235,7 +235,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Returns the native timer object itself, so calls made on the returned wrapper act on
             // the manager's own timer.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vQuqAkVexDBTCgzitMjBIRwVQQzVA));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RealTimeTimer));
             Rewired.Utils.Classes.Utility.TimerRealTime result;
             if (intPtr != 0)
             {
@@ -250,7 +250,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vQuqAkVexDBTCgzitMjBIRwVQQzVA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RealTimeTimer), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -287,7 +287,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same holder type as PendingFlag but read through its own field handle, so the two
             // are read and written independently here.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jyfcyjxQLvCxGERUmiZGFsVAKDRIb));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveFlag));
             ObjectReference<bool> result;
             if (intPtr != 0)
             {
@@ -302,7 +302,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jyfcyjxQLvCxGERUmiZGFsVAKDRIb), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveFlag), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -312,12 +312,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             // Kept apart from InputEntries: setting this does not touch the list, and changing the
             // list does not update it, since this wrapper keeps no link between the two.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fJaodxcaFSZTSCjdOeDtIhGxKdXY);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceCount);
             return *(int*)num;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fJaodxcaFSZTSCjdOeDtIhGxKdXY);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceCount);
             *(int*)num = value;
         }
     }
@@ -328,12 +328,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             // Any int is accepted on write, negatives included; no range check happens on this
             // side.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftGWwIBfmWOyygYRTPUErslsyuUl);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount);
             return *(int*)num;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftGWwIBfmWOyygYRTPUErslsyuUl);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount);
             *(int*)num = value;
         }
     }
@@ -371,7 +371,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same pattern as the other object fields; null when the native field holds no
             // NativeDeviceQuery.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ytAMSILErDcsJgMLUVwVBTboKSutA));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultMap));
             NativeDeviceQuery result;
             if (intPtr != 0)
             {
@@ -386,7 +386,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ytAMSILErDcsJgMLUVwVBTboKSutA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultMap), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -425,7 +425,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Typed as the base Rewired.PlatformInputManager, so the pool builds a wrapper of that
             // base type whatever the native object's actual class.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RNEsAapNgFgKizyAZboyUkTlxiRU));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentManager));
             Rewired.PlatformInputManager result;
             if (intPtr != 0)
             {
@@ -440,7 +440,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RNEsAapNgFgKizyAZboyUkTlxiRU), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentManager), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -451,7 +451,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Returns null when no device is stored in the field, so callers must check before
             // use.
-            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IodKrouyOIdWOfUxyLLjmlVtEcuw));
+            nint intPtr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedDevice));
             InputDevice3 result;
             if (intPtr != 0)
             {
@@ -468,7 +468,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores the device reference through the write barrier like the other object fields;
             // null clears the selection.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IodKrouyOIdWOfUxyLLjmlVtEcuw), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedDevice), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

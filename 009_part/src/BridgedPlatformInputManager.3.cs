@@ -22,13 +22,13 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         public partial class JoystickRecord : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_BnkyUIWVDlhHjhQGmuAQGRDLELTo;
-            private static readonly IntPtr NativeFieldInfoPtr_HFTRRaKPhpwJfCfGkcyBhJHEzWny;
-            private static readonly IntPtr NativeFieldInfoPtr_dKFoUuqovuSRRvdrWeHXfzUMGHeBA;
-            private static readonly IntPtr NativeFieldInfoPtr_KuFEEofnVaOkuESeEhHBmhtIUyzjb;
-            private static readonly IntPtr NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP;
-            private static readonly IntPtr NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA;
-            private static readonly IntPtr NativeMethodInfoPtr_nUFmksNCjPlAPFdVrLoKgHfJnERm_Public_Virtual_String_0;
+            private static readonly IntPtr NativeFieldInfoPtr_DeviceId;
+            private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
+            private static readonly IntPtr NativeFieldInfoPtr_VendorId;
+            private static readonly IntPtr NativeFieldInfoPtr_ProductId;
+            private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Runs once, before the type is first used. The class pointer must be stored before
@@ -46,20 +46,20 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr);
                 // Only opaque field handles are cached here. Each property asks for the byte
                 // offset again on every access instead of storing it.
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_BnkyUIWVDlhHjhQGmuAQGRDLELTo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "BnkyUIWVDlhHjhQGmuAQGRDLELTo");
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_HFTRRaKPhpwJfCfGkcyBhJHEzWny = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "HFTRRaKPhpwJfCfGkcyBhJHEzWny");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_DeviceId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "BnkyUIWVDlhHjhQGmuAQGRDLELTo");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_InstanceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "HFTRRaKPhpwJfCfGkcyBhJHEzWny");
                 JoystickRecords.JoystickRecord.nativeEntryFieldPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "gmHjVzKaEZVxhvjjhRcdPgjCdEhj");
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_dKFoUuqovuSRRvdrWeHXfzUMGHeBA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "dKFoUuqovuSRRvdrWeHXfzUMGHeBA");
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_KuFEEofnVaOkuESeEhHBmhtIUyzjb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "KuFEEofnVaOkuESeEhHBmhtIUyzjb");
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "yUCdgQVimjDClBkWLFtHCgpPNKoP");
-                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "pJRojZBGwAjLByogiSvwVlXkucUA");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_VendorId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "dKFoUuqovuSRRvdrWeHXfzUMGHeBA");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_ProductId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "KuFEEofnVaOkuESeEhHBmhtIUyzjb");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_AxisCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "yUCdgQVimjDClBkWLFtHCgpPNKoP");
+                JoystickRecords.JoystickRecord.NativeFieldInfoPtr_ButtonCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "pJRojZBGwAjLByogiSvwVlXkucUA");
                 JoystickRecords.JoystickRecord.nativeEntryFieldPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "DcfwtVuQpUSrtmTQrGqYUBbpBpqK");
                 JoystickRecords.JoystickRecord.nativeEntryFieldPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "mdCsDMhfmJZJQWMKUiOIiUrrbmte");
                 JoystickRecords.JoystickRecord.nativeEntryFieldPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, "KIUqkrLPLsDmqdzDZbuCDUoRblBbb");
                 JoystickRecords.JoystickRecord.nativeIsCompatibleWithPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, 100663578);
                 // Handle to the base ToString slot. ToString below resolves it against the
                 // object's actual class before invoking.
-                JoystickRecords.JoystickRecord.NativeMethodInfoPtr_nUFmksNCjPlAPFdVrLoKgHfJnERm_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, 100663579);
+                JoystickRecords.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, 100663579);
                 JoystickRecords.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.JoystickRecords.JoystickRecord>.NativeClassPtr, 100663580);
             }
 
@@ -79,7 +79,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 nint* ptr = null;
                 // The virtual lookup uses the object's real class, so an override in a native
                 // subclass runs instead of only this class's method.
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), JoystickRecord.NativeMethodInfoPtr_nUFmksNCjPlAPFdVrLoKgHfJnERm_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
                 // Turns a captured native exception into a managed throw before the result pointer
                 // is used.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -122,14 +122,14 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_BnkyUIWVDlhHjhQGmuAQGRDLELTo));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_DeviceId));
                     return *(int*)(void*)intPtr;
                 }
                 // Writes straight into native memory. No native setter or notification runs, so
                 // readers on the native side only see the new value on their next read.
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_BnkyUIWVDlhHjhQGmuAQGRDLELTo)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_DeviceId)) = value;
                 }
             }
 
@@ -141,12 +141,12 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_HFTRRaKPhpwJfCfGkcyBhJHEzWny));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_InstanceGuid));
                     return *(Il2CppSystem.Guid*)(void*)intPtr;
                 }
                 set
                 {
-                    *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_HFTRRaKPhpwJfCfGkcyBhJHEzWny)) = value;
+                    *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_InstanceGuid)) = value;
                 }
             }
 
@@ -174,12 +174,12 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_dKFoUuqovuSRRvdrWeHXfzUMGHeBA));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_VendorId));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_dKFoUuqovuSRRvdrWeHXfzUMGHeBA)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_VendorId)) = value;
                 }
             }
 
@@ -190,12 +190,12 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_KuFEEofnVaOkuESeEhHBmhtIUyzjb));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_ProductId));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_KuFEEofnVaOkuESeEhHBmhtIUyzjb)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_ProductId)) = value;
                 }
             }
 
@@ -207,12 +207,12 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_AxisCount));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_yUCdgQVimjDClBkWLFtHCgpPNKoP)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_AxisCount)) = value;
                 }
             }
 
@@ -224,12 +224,12 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA));
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_ButtonCount));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_pJRojZBGwAjLByogiSvwVlXkucUA)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickRecord.NativeFieldInfoPtr_ButtonCount)) = value;
                 }
             }
 

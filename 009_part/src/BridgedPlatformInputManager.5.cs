@@ -27,11 +27,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 		{
-		    private static IntPtr NativeFieldInfoPtr_kEsCRTxrCszaBxjnGiYJDxtPuNim => fallbackModeFieldPtr;
-		    private static IntPtr NativeFieldInfoPtr_JQIwuNhEQFGvIengtXzlDeyxZklFA => timeoutFieldPtr;
-		    private static IntPtr NativeFieldInfoPtr_oiFmDuzCrjBoGvhWimeWBOKBukUh => parentConfigFieldPtr;
-		    private static IntPtr NativeFieldInfoPtr_CTxIPzWRbqnRhMHytIBRckWGopDy => primaryMappingFieldPtr;
-		    private static IntPtr NativeFieldInfoPtr_cnsvGouExZJQkTOkpttFjVjwgtBD => secondaryMappingFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_FallbackMode => fallbackModeFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_Timeout => timeoutFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_ParentConfig => parentConfigFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_PrimaryMapping => primaryMappingFieldPtr;
+		    private static IntPtr NativeFieldInfoPtr_SecondaryMapping => secondaryMappingFieldPtr;
 			public unsafe int Priority
 			{
 				get
@@ -53,14 +53,14 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				{
 					// A zero pointer is returned as null rather than wrapped, so callers must
 					// handle an unset collection.
-					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oiFmDuzCrjBoGvhWimeWBOKBukUh));
+					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentConfig));
 					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<BridgedPlatformInputManager.JoystickRecords>(val) : null;
 				}
 				set
 				{
 					// Stores through the write barrier instead of a raw pointer write so the
 					// collector sees the new reference; a null value stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oiFmDuzCrjBoGvhWimeWBOKBukUh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -70,12 +70,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the pointer the same way as ParentConfig, so an unset mapping comes
 					// back as null.
-					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CTxIPzWRbqnRhMHytIBRckWGopDy));
+					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMapping));
 					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<BridgedPlatformInputManager.ControllerProxy>(val) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CTxIPzWRbqnRhMHytIBRckWGopDy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMapping)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -83,12 +83,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cnsvGouExZJQkTOkpttFjVjwgtBD));
+					IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryMapping));
 					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<BridgedPlatformInputManager.ControllerProxy>(val) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cnsvGouExZJQkTOkpttFjVjwgtBD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryMapping)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -111,11 +111,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				get
 				{
 					// Kept separate from Mode, so the two modes can differ.
-					return *(BridgedPlatformInputManager.JoystickRecords.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kEsCRTxrCszaBxjnGiYJDxtPuNim));
+					return *(BridgedPlatformInputManager.JoystickRecords.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FallbackMode));
 				}
 				set
 				{
-					*(BridgedPlatformInputManager.JoystickRecords.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kEsCRTxrCszaBxjnGiYJDxtPuNim)) = value;
+					*(BridgedPlatformInputManager.JoystickRecords.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FallbackMode)) = value;
 				}
 			}
 
@@ -138,11 +138,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				get
 				{
 					// Like Deadzone, this is a raw int with no bounds applied.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JQIwuNhEQFGvIengtXzlDeyxZklFA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timeout));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JQIwuNhEQFGvIengtXzlDeyxZklFA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timeout)) = value;
 				}
 			}
 		}

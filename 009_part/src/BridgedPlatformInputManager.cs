@@ -30,7 +30,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 			// The runtime writes a native exception pointer here only if the call throws; it stays
 			// zero on success.
 			nint exception = default;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RihzarcSwLLXenhiCHlUteMcBtQe_Public_Virtual_Final_New_get_DDWjNWYAVnuAprLJBexwaxtfkBnQA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveInputManager_Public_Virtual_Final_New_get_DDWjNWYAVnuAprLJBexwaxtfkBnQA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Must run before the result is read, because after a native throw the returned
 			// pointer is not a valid result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,7 +54,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter has no result, so only the exception pointer is checked afterwards.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OxHxjHkMmwoLDQebjSIjRQsirFAb_Public_Virtual_Final_New_set_Void_DDWjNWYAVnuAprLJBexwaxtfkBnQA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveInputManager_Public_Virtual_Final_New_set_Void_DDWjNWYAVnuAprLJBexwaxtfkBnQA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -252,7 +252,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YyVMogqwFjtyJUyeMxYqMRSNESjC_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -265,7 +265,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zsDkudiDYCAxcijjLkFketaiQjCnA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -283,7 +283,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 		// list is passed as a zero pointer.
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)items);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vfLkauHkgHdzxYKVHjPXqfTzKiwJ_Private_Void_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllerList_Private_Void_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -297,7 +297,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VpZlGFLgAfvefsZJMVbDEmxWEyBCA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -310,7 +310,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnZGLQkmLfXXOOWZEZQlknvIfjBe_Private_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerList_Private_IList_1_JIDPHXmbYMSkzPnbLXOMHLCjPskd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		if (!(ptr == 0))
 		{
@@ -332,7 +332,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 		// A null controllers list is passed as a zero pointer, not rejected on the managed side.
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JfQeaSPHDnyVXNefxkDtJZSUiDpS_Private_Int32_List_1_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountMatchingControllers_Private_Int32_List_1_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -347,7 +347,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zKJbECJwcUuKneNptPMZBfpflMQIA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeInputBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -27,7 +27,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 // Il2CppObjectBaseToPtrNotNull requires a live native object behind this wrapper.
                 // The offset from il2cpp_field_get_offset is a byte count from the start of the
                 // object, which is why the address is cast to byte* before the offset is added.
-                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_lHpDiTTCrmkXPhWrjQUsFkQSALbp));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_FloatBuffer));
                 // Dereferencing the slot yields the stored native reference itself, and zero here
                 // means the field holds no array.
                 nint num2 = *(nint*)num;
@@ -54,7 +54,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 // il2cpp_gc_wbarrier_set_field stores the pointer through the runtime's write
                 // barrier so the native garbage collector learns of the new reference. A plain
                 // store, as the bool setters use, would bypass that for a reference field.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_lHpDiTTCrmkXPhWrjQUsFkQSALbp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_FloatBuffer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> BoolFlags
@@ -90,7 +90,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             // none is set.
             get
             {
-                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_FObUmlaHPpIaGAIwrbCGcZTaTAHh));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_JoystickMap));
                 nint num2 = *(nint*)num;
                 Rewired.HardwareJoystickMap_InputManager result;
                 if (num2 == IntPtr.Zero)
@@ -108,7 +108,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 // Replacing the map only swaps the reference in this slot. Nothing in this setter
                 // rebuilds or notifies any other part of the controller.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_FObUmlaHPpIaGAIwrbCGcZTaTAHh)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_JoystickMap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public NativeObjectWrapper CurrentMapping
@@ -117,7 +117,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             // class is.
             get
             {
-                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_vBHFnkHGTRBUValjumsbtLKWPPWIA));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_CurrentMapping));
                 nint num2 = *(nint*)num;
                 NativeObjectWrapper result;
                 if (num2 == IntPtr.Zero)
@@ -134,7 +134,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             {
                 nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 // Null clears the mapping slot, and the getter then returns null.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_vBHFnkHGTRBUValjumsbtLKWPPWIA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_CurrentMapping)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> MapFactory
@@ -168,7 +168,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         {
             get
             {
-                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_lqZPNguEZjLlsYDnyWcTqMiHaIgU));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_IsEnabled2));
                 // The field is read as one signed byte, and any nonzero value counts as true. A
                 // stored 1 and a stored byte of 255 (read as -1) both give true, and only 0 gives
                 // false.
@@ -178,7 +178,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             // barrier. A C# bool stores true as 1 and false as 0.
             set
             {
-                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_lqZPNguEZjLlsYDnyWcTqMiHaIgU)) = value;
+                *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_IsEnabled2)) = value;
             }
         }
         public bool IsPolling
@@ -200,7 +200,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             // Yields the extension wrapper, or null when the native controller has none stored.
             get
             {
-                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_ZuuLKFdfpsNMUQQpoOcQDRsbdae));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_ControllerExtension));
                 nint num2 = *(nint*)num;
                 Rewired.Controller.Extension result;
                 if (num2 == IntPtr.Zero)
@@ -218,7 +218,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
                 nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 // The extension reference is swapped through the write barrier like the other
                 // reference slots. Passing null detaches it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_ZuuLKFdfpsNMUQQpoOcQDRsbdae)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.ControllerProxy.NativeFieldInfoPtr_ControllerExtension)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public bool IsCalibrated

@@ -20,23 +20,23 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager {
     public unsafe partial class ControllerProxy : Il2CppSystem.Object {
-        private static System.IntPtr NativeMethodInfoPtr_qovnsJvFykxpIUlSbzMXHgmrIKTJA_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "qovnsJvFykxpIUlSbzMXHgmrIKTJA", "");
-        private static System.IntPtr NativeMethodInfoPtr_BeXwTeFxMvGeFDVupZXaFqbCQlHJ_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "BeXwTeFxMvGeFDVupZXaFqbCQlHJ", "");
-        private static System.IntPtr NativeMethodInfoPtr_XvTxAHgidKWgMhDSXgjZwjPgcRtp_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "XvTxAHgidKWgMhDSXgjZwjPgcRtp", "");
-        private static System.IntPtr NativeMethodInfoPtr_DOiKETLPPXFhpyCKmEmauiAzVlom_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "DOiKETLPPXFhpyCKmEmauiAzVlom", "");
-        private static System.IntPtr NativeMethodInfoPtr_udCNRVtPUVOFiSNwcDFMdTrdtBRL_Private_Void_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "udCNRVtPUVOFiSNwcDFMdTrdtBRL", "");
-        private static System.IntPtr NativeMethodInfoPtr_lIujdrNmMXSUnpANZanvHTmQHfwe_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "lIujdrNmMXSUnpANZanvHTmQHfwe", "");
-        private static System.IntPtr NativeMethodInfoPtr_MFibjLCKTnfpnByhFgFlHBPtAcdPc_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "MFibjLCKTnfpnByhFgFlHBPtAcdPc", "");
-        private static System.IntPtr NativeMethodInfoPtr_zVCzgtFYiOaXdzRCQpIGMmhxgMWY_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "zVCzgtFYiOaXdzRCQpIGMmhxgMWY", "");
-        private static System.IntPtr NativeMethodInfoPtr_XypxRKmhqOJDBMqRSDDntvJNgpfv_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "XypxRKmhqOJDBMqRSDDntvJNgpfv", "");
-        private static System.IntPtr NativeMethodInfoPtr_UHxnclEPdAfilgRfhPhnhzsbJoQLb_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "UHxnclEPdAfilgRfhPhnhzsbJoQLb", "");
-        private static System.IntPtr NativeMethodInfoPtr_TgwBckwVPTQrFSamDOBOXmOUSIaP_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "TgwBckwVPTQrFSamDOBOXmOUSIaP", "");
-        private static System.IntPtr NativeFieldInfoPtr_sSzrszycPOlKlaWMmGVQNbduVkTP => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "sSzrszycPOlKlaWMmGVQNbduVkTP");
-        private static System.IntPtr NativeFieldInfoPtr_QlWFrLHgojFQBiRHAaBxVmnTKkvW => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "QlWFrLHgojFQBiRHAaBxVmnTKkvW");
-        private static System.IntPtr NativeFieldInfoPtr_DLimkmRsoQHzrNFaPQMFiFhLChxeA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "DLimkmRsoQHzrNFaPQMFiFhLChxeA");
-        private static System.IntPtr NativeMethodInfoPtr_GQxeilZGwaAVNcHJjnGazPDRMGpyA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "GQxeilZGwaAVNcHJjnGazPDRMGpyA", "");
-        private static System.IntPtr NativeMethodInfoPtr_IpzyAseSAsQVPIKBnjuRcJEDGnZm_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "IpzyAseSAsQVPIKBnjuRcJEDGnZm", "");
-        private static System.IntPtr NativeMethodInfoPtr_YXiUipTSskLFJULYVPcLTNzyXJW_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "YXiUipTSskLFJULYVPcLTNzyXJW", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetInternalAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "qovnsJvFykxpIUlSbzMXHgmrIKTJA", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetInternalButtonValue_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "BeXwTeFxMvGeFDVupZXaFqbCQlHJ", "");
+        private static System.IntPtr NativeMethodInfoPtr_RefreshInputState_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "XvTxAHgidKWgMhDSXgjZwjPgcRtp", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "DOiKETLPPXFhpyCKmEmauiAzVlom", "");
+        private static System.IntPtr NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "udCNRVtPUVOFiSNwcDFMdTrdtBRL", "");
+        private static System.IntPtr NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "lIujdrNmMXSUnpANZanvHTmQHfwe", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetUnknownControllerHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "MFibjLCKTnfpnByhFgFlHBPtAcdPc", "");
+        private static System.IntPtr NativeMethodInfoPtr_UpdateInput_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "zVCzgtFYiOaXdzRCQpIGMmhxgMWY", "");
+        private static System.IntPtr NativeMethodInfoPtr_OnPollingUpdate_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "XypxRKmhqOJDBMqRSDDntvJNgpfv", "");
+        private static System.IntPtr NativeMethodInfoPtr_CompareObjects_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "UHxnclEPdAfilgRfhPhnhzsbJoQLb", "");
+        private static System.IntPtr NativeMethodInfoPtr_CompareObjectOrder_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "TgwBckwVPTQrFSamDOBOXmOUSIaP", "");
+        private static System.IntPtr NativeFieldInfoPtr_DeviceIndex => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "sSzrszycPOlKlaWMmGVQNbduVkTP");
+        private static System.IntPtr NativeFieldInfoPtr_SlotCount => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "QlWFrLHgojFQBiRHAaBxVmnTKkvW");
+        private static System.IntPtr NativeFieldInfoPtr_InstanceGuid => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "DLimkmRsoQHzrNFaPQMFiFhLChxeA");
+        private static System.IntPtr NativeMethodInfoPtr_ApplyBoolAndIntArrays_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "GQxeilZGwaAVNcHJjnGazPDRMGpyA", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetRawAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "IpzyAseSAsQVPIKBnjuRcJEDGnZm", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetRawButtonValue_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, false, "YXiUipTSskLFJULYVPcLTNzyXJW", "");
         /// <summary>
         /// Hands a boolean array and an integer array to the native object in that order, with no
         /// return value. Either array may be null; it then reaches the native side as a zero
@@ -56,7 +56,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
             // The native method fills exception by reference if it throws. The result is unused
             // because the method returns void.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GQxeilZGwaAVNcHJjnGazPDRMGpyA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBoolAndIntArrays_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Rethrows any native exception as a managed one. Running this check before any result
             // handling keeps a failed call from being treated as a success.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -79,7 +79,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)2u) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
             // The float comes back boxed inside a native object, because runtime invoke returns
             // every value type boxed.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IpzyAseSAsQVPIKBnjuRcJEDGnZm_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing gives a pointer to the float stored in the box, and dereferencing it copies
             // the value out. This is only valid after the exception check above, since a failed
@@ -100,7 +100,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *args = IL2CPP.Il2CppObjectBaseToPtr(button);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)2u) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YXiUipTSskLFJULYVPcLTNzyXJW_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawButtonValue_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is unboxed only after RaiseExceptionIfNecessary has passed.
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -119,7 +119,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *args = IL2CPP.Il2CppObjectBaseToPtr(axis);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)2u) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qovnsJvFykxpIUlSbzMXHgmrIKTJA_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInternalAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -137,7 +137,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *args = IL2CPP.Il2CppObjectBaseToPtr(button);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)2u) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeXwTeFxMvGeFDVupZXaFqbCQlHJ_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInternalButtonValue_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -153,7 +153,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             System.IntPtr exception = default;
             // A null argument pointer is passed because the native method takes no parameters.
             IntPtr* args = null;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XvTxAHgidKWgMhDSXgjZwjPgcRtp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -166,7 +166,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             IntPtr* args = null;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DOiKETLPPXFhpyCKmEmauiAzVlom_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDisplayName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the native string into a managed one. A zero result pointer yields null
             // rather than an empty string.
@@ -184,7 +184,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             System.IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udCNRVtPUVOFiSNwcDFMdTrdtBRL_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -199,7 +199,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             System.IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lIujdrNmMXSUnpANZanvHTmQHfwe_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -213,7 +213,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             IntPtr* args = null;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MFibjLCKTnfpnByhFgFlHBPtAcdPc_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnknownControllerHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr arrayPointer = result;
             Il2CppReferenceArray<Rewired.UnknownControllerHat> hats;
@@ -238,7 +238,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             IntPtr* args = null;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zVCzgtFYiOaXdzRCQpIGMmhxgMWY_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -255,7 +255,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             // The method is looked up through the object's own runtime class before invoking. If
             // the native object is a subclass, its override runs instead of the base
             // implementation.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_XypxRKmhqOJDBMqRSDDntvJNgpfv_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPollingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -271,7 +271,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(right);
             // The instance pointer is zero because the native method is static. The int result
             // arrives boxed and is unboxed after the exception check.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UHxnclEPdAfilgRfhPhnhzsbJoQLb_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareObjects_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, System.IntPtr.Zero, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -288,7 +288,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
             *(IntPtr*)((ulong)(nint)args + (ulong)sizeof(IntPtr) * (ulong)1u) = IL2CPP.Il2CppObjectBaseToPtr(right);
             // Static call again, so the receiver is a zero pointer. The int comes back boxed, the
             // same way as in CompareObjects.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TgwBckwVPTQrFSamDOBOXmOUSIaP_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareObjectOrder_Public_Static_Int32_mgmlbBRQFaeoqiMIcNTspgMYlddBb_mgmlbBRQFaeoqiMIcNTspgMYlddBb_0, System.IntPtr.Zero, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -302,11 +302,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
                 // The address is the object pointer plus the field's byte offset, which is queried
                 // from the runtime on every access. For example, an object at 0x1000 with an
                 // offset of 0x18 gives a read at 0x1018.
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sSzrszycPOlKlaWMmGVQNbduVkTP);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceIndex);
                 return *(int*)fieldAddress;
             }
             set {
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sSzrszycPOlKlaWMmGVQNbduVkTP);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceIndex);
                 *(int*) fieldAddress = value;
             }
         }
@@ -317,11 +317,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
         /// </summary>
         public int SlotCount {
             get {
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QlWFrLHgojFQBiRHAaBxVmnTKkvW);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotCount);
                 return *(int*)fieldAddress;
             }
             set {
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QlWFrLHgojFQBiRHAaBxVmnTKkvW);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotCount);
                 *(int*) fieldAddress = value;
             }
         }
@@ -332,12 +332,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager 
         /// </summary>
         public Il2CppSystem.Guid InstanceGuid {
             get {
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DLimkmRsoQHzrNFaPQMFiFhLChxeA);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid);
                 // Dereferencing the typed pointer copies the whole struct out of native memory.
                 return *(Il2CppSystem.Guid*)fieldAddress;
             }
             set {
-                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DLimkmRsoQHzrNFaPQMFiFhLChxeA);
+                System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid);
                 *(Il2CppSystem.Guid*) fieldAddress = value;
             }
         }

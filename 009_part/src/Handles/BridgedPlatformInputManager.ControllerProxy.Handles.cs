@@ -13,14 +13,14 @@ partial class BridgedPlatformInputManager
         {
             Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "ControllerProxy");
         }
-        internal static IntPtr NativeFieldInfoPtr_FObUmlaHPpIaGAIwrbCGcZTaTAHh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "FObUmlaHPpIaGAIwrbCGcZTaTAHh");
-        internal static IntPtr NativeFieldInfoPtr_vBHFnkHGTRBUValjumsbtLKWPPWIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "vBHFnkHGTRBUValjumsbtLKWPPWIA");
+        internal static IntPtr NativeFieldInfoPtr_JoystickMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "FObUmlaHPpIaGAIwrbCGcZTaTAHh");
+        internal static IntPtr NativeFieldInfoPtr_CurrentMapping => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "vBHFnkHGTRBUValjumsbtLKWPPWIA");
         internal static IntPtr nativeMapFactoryFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "MapFactory");
-        internal static IntPtr NativeFieldInfoPtr_lqZPNguEZjLlsYDnyWcTqMiHaIgU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lqZPNguEZjLlsYDnyWcTqMiHaIgU");
+        internal static IntPtr NativeFieldInfoPtr_IsEnabled2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lqZPNguEZjLlsYDnyWcTqMiHaIgU");
         internal static IntPtr nativeIsPollingFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "IsPolling");
-        internal static IntPtr NativeFieldInfoPtr_ZuuLKFdfpsNMUQQpoOcQDRsbdae => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "ZuuLKFdfpsNMUQQpoOcQDRsbdae");
+        internal static IntPtr NativeFieldInfoPtr_ControllerExtension => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "ZuuLKFdfpsNMUQQpoOcQDRsbdae");
         internal static IntPtr nativeIsCalibratedFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "IsCalibrated");
-        internal static IntPtr NativeFieldInfoPtr_lHpDiTTCrmkXPhWrjQUsFkQSALbp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lHpDiTTCrmkXPhWrjQUsFkQSALbp");
+        internal static IntPtr NativeFieldInfoPtr_FloatBuffer => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "lHpDiTTCrmkXPhWrjQUsFkQSALbp");
         internal static IntPtr nativeBoolFlagsFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.ControllerProxy>.NativeClassPtr, "BoolFlags");
     }
 }
