@@ -15,24 +15,24 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class CacheHost : Il2CppSystem.Object
 {
-    private static System.IntPtr NativeFieldInfoPtr_nOUaXYzHFIWpsMueCHBPsYOPJPfR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "nOUaXYzHFIWpsMueCHBPsYOPJPfR");
-    private static System.IntPtr NativeFieldInfoPtr_ZeoevZjzmdcHnFtszlWtHyMUyDzE => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ZeoevZjzmdcHnFtszlWtHyMUyDzE");
-    private static System.IntPtr NativeFieldInfoPtr_GZppQyTYyjTLDdqzeRbsZZVkASiD => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "GZppQyTYyjTLDdqzeRbsZZVkASiD");
-    private static System.IntPtr NativeFieldInfoPtr_waToqvfIuJdohevTpoEYKgBVMmBaA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "waToqvfIuJdohevTpoEYKgBVMmBaA");
-    private static System.IntPtr NativeFieldInfoPtr_dTOAtkDuDLkCQVobbKggqBFVceyT => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "dTOAtkDuDLkCQVobbKggqBFVceyT");
-    private static System.IntPtr NativeFieldInfoPtr_FFEDSuHTBiMlSeDQTlobNMWhfVGb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FFEDSuHTBiMlSeDQTlobNMWhfVGb");
-    private static System.IntPtr NativeFieldInfoPtr_eGvuClpInEKOMLIwZozOusvqKezW => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "eGvuClpInEKOMLIwZozOusvqKezW");
-    private static System.IntPtr NativeFieldInfoPtr_ArLMZMYTeoCxNYQBijtgLPmZasSBA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ArLMZMYTeoCxNYQBijtgLPmZasSBA");
-    private static System.IntPtr NativeFieldInfoPtr_yCvCBOcgQVoLqBEaGgopGazfdJdsC => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "yCvCBOcgQVoLqBEaGgopGazfdJdsC");
-    private static System.IntPtr NativeFieldInfoPtr_pejKWoUlAWTZcWLVxknTVRMLTCEU => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "pejKWoUlAWTZcWLVxknTVRMLTCEU");
-    private static System.IntPtr NativeFieldInfoPtr_FxTlmBgpJMEgRoHubgmnJJNlyTlK => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FxTlmBgpJMEgRoHubgmnJJNlyTlK");
-    private static System.IntPtr NativeFieldInfoPtr_FpEyEukqqhjOhMbuMXsTOVHTXTfc => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FpEyEukqqhjOhMbuMXsTOVHTXTfc");
-    private static System.IntPtr NativeFieldInfoPtr_CNitzIfIUzEaIYDOjfGZaTnivzDR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "CNitzIfIUzEaIYDOjfGZaTnivzDR");
-    private static System.IntPtr NativeFieldInfoPtr_UjsnpBuCeffPYNSshnxpvdbfVTpf => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "UjsnpBuCeffPYNSshnxpvdbfVTpf");
-    private static System.IntPtr NativeFieldInfoPtr_IUvfllduXGOKXfPMwlSQfKPsLtbNA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IUvfllduXGOKXfPMwlSQfKPsLtbNA");
-    private static System.IntPtr NativeFieldInfoPtr_IWOZvdSfuRxbiRCOXCAJOYohavWT => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IWOZvdSfuRxbiRCOXCAJOYohavWT");
-    private static System.IntPtr NativeFieldInfoPtr_PrJYVdkjfUgHTYUQFkpAzMANvMqN => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "PrJYVdkjfUgHTYUQFkpAzMANvMqN");
-    private static System.IntPtr NativeFieldInfoPtr_RybhgsXEVpAjAJweokminbPJyjIW => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "RybhgsXEVpAjAJweokminbPJyjIW");
+    private static System.IntPtr NativeFieldInfoPtr_UpdateLoopMode => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "nOUaXYzHFIWpsMueCHBPsYOPJPfR");
+    private static System.IntPtr NativeFieldInfoPtr_IsEnabled2 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ZeoevZjzmdcHnFtszlWtHyMUyDzE");
+    private static System.IntPtr NativeFieldInfoPtr_IsVisible => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "GZppQyTYyjTLDdqzeRbsZZVkASiD");
+    private static System.IntPtr NativeFieldInfoPtr_IsPaused => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "waToqvfIuJdohevTpoEYKgBVMmBaA");
+    private static System.IntPtr NativeFieldInfoPtr_IsReady => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "dTOAtkDuDLkCQVobbKggqBFVceyT");
+    private static System.IntPtr NativeFieldInfoPtr_DeviceTypeList => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FFEDSuHTBiMlSeDQTlobNMWhfVGb");
+    private static System.IntPtr NativeFieldInfoPtr_IsHidden => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "eGvuClpInEKOMLIwZozOusvqKezW");
+    private static System.IntPtr NativeFieldInfoPtr_PrimaryObject => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ArLMZMYTeoCxNYQBijtgLPmZasSBA");
+    private static System.IntPtr NativeFieldInfoPtr_IsMuted => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "yCvCBOcgQVoLqBEaGgopGazfdJdsC");
+    private static System.IntPtr NativeFieldInfoPtr_IsFrozen => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "pejKWoUlAWTZcWLVxknTVRMLTCEU");
+    private static System.IntPtr NativeFieldInfoPtr_IsDirty => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FxTlmBgpJMEgRoHubgmnJJNlyTlK");
+    private static System.IntPtr NativeFieldInfoPtr_TagObject => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "FpEyEukqqhjOhMbuMXsTOVHTXTfc");
+    private static System.IntPtr NativeFieldInfoPtr_AnchorPoint => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "CNitzIfIUzEaIYDOjfGZaTnivzDR");
+    private static System.IntPtr NativeFieldInfoPtr_IsCollapsed => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "UjsnpBuCeffPYNSshnxpvdbfVTpf");
+    private static System.IntPtr NativeFieldInfoPtr_IsExpanded => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IUvfllduXGOKXfPMwlSQfKPsLtbNA");
+    private static System.IntPtr NativeFieldInfoPtr_TertiaryObject => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "IWOZvdSfuRxbiRCOXCAJOYohavWT");
+    private static System.IntPtr NativeFieldInfoPtr_NativeHandle => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "PrJYVdkjfUgHTYUQFkpAzMANvMqN");
+    private static System.IntPtr NativeFieldInfoPtr_ConfigVariables => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "RybhgsXEVpAjAJweokminbPJyjIW");
     private static System.IntPtr NativeMethodInfoPtr_IsAvailable_Public_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, false, "IsAvailable", "");
     private static System.IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, false, "IsInitialized", "");
     private static System.IntPtr NativeMethodInfoPtr_CanUseDevices_Public_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, false, "CanUseDevices", "");
@@ -57,11 +57,11 @@ public partial class CacheHost : Il2CppSystem.Object
     private static System.IntPtr NativeMethodInfoPtr_Shutdown_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost>.NativeClassPtr, false, "Shutdown", "");
 	public sealed partial class FilterSet : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_ATjfFBWzrkgOlCgKSDchDdNgkNVMA;
-		private static readonly IntPtr NativeFieldInfoPtr_esoDaDgHATtVAFLPWaGubkrOecHR;
-		private static readonly IntPtr NativeFieldInfoPtr_UplIAfXkdRXbRnekAhuIPxGjccnQ;
+		private static readonly IntPtr NativeFieldInfoPtr_Items;
+		private static readonly IntPtr NativeFieldInfoPtr_Count;
+		private static readonly IntPtr NativeFieldInfoPtr_Filter;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_NDbhUOAmYhZrccTEkegLgUJhNplec_Internal_Boolean_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Matches_Internal_Boolean_String_0;
 		/// <summary>
 		/// Runs once, before any member of `FilterSet` is used. The order matters: the nested-type
 		/// lookup needs `CacheHost`'s class pointer, and the field and method lookups need the
@@ -75,13 +75,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr);
 			// Field handles are found by their native names. Offsets are not stored here; each
 			// property asks for its field's offset through its handle on every access.
-			NativeFieldInfoPtr_ATjfFBWzrkgOlCgKSDchDdNgkNVMA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "ATjfFBWzrkgOlCgKSDchDdNgkNVMA");
-			NativeFieldInfoPtr_esoDaDgHATtVAFLPWaGubkrOecHR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "esoDaDgHATtVAFLPWaGubkrOecHR");
-			NativeFieldInfoPtr_UplIAfXkdRXbRnekAhuIPxGjccnQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "UplIAfXkdRXbRnekAhuIPxGjccnQ");
+			NativeFieldInfoPtr_Items = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "ATjfFBWzrkgOlCgKSDchDdNgkNVMA");
+			NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "esoDaDgHATtVAFLPWaGubkrOecHR");
+			NativeFieldInfoPtr_Filter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, "UplIAfXkdRXbRnekAhuIPxGjccnQ");
 			// Method handles are found by metadata token, not by name, so each token has to match
 			// the loaded library's metadata, or the lookup fails.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, 100664186);
-			NativeMethodInfoPtr_NDbhUOAmYhZrccTEkegLgUJhNplec_Internal_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, 100664187);
+			NativeMethodInfoPtr_Matches_Internal_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.FilterSet>.NativeClassPtr, 100664187);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ public partial class CacheHost : Il2CppSystem.Object
 			// enough because the native invoke reads it synchronously.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NDbhUOAmYhZrccTEkegLgUJhNplec_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native result is a boxed bool. Unboxing yields a pointer to its value, which is
 			// read directly.
@@ -148,7 +148,7 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				// The field's address is the object's base address plus the offset looked up from
 				// the cached field handle.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_ATjfFBWzrkgOlCgKSDchDdNgkNVMA));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Items));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.IList<WindowsNativeBridge.DeviceDescriptor> result;
 				// A zero pointer means the native field is null, so null is returned and no
@@ -170,7 +170,7 @@ public partial class CacheHost : Il2CppSystem.Object
 				// The write goes through the GC write barrier, because a plain pointer store could
 				// leave the collector unaware of the new reference. The non-throwing conversion is
 				// used for `value`, so passing null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_ATjfFBWzrkgOlCgKSDchDdNgkNVMA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Items)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 
@@ -182,12 +182,12 @@ public partial class CacheHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_esoDaDgHATtVAFLPWaGubkrOecHR));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Count));
 				return *(int*)(void*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_esoDaDgHATtVAFLPWaGubkrOecHR)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Count)) = value;
 			}
 		}
 
@@ -199,7 +199,7 @@ public partial class CacheHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_UplIAfXkdRXbRnekAhuIPxGjccnQ));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Filter));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Predicate<string> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -215,7 +215,7 @@ public partial class CacheHost : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_UplIAfXkdRXbRnekAhuIPxGjccnQ)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CacheHost.FilterSet.NativeFieldInfoPtr_Filter)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 	}
@@ -433,10 +433,10 @@ public partial class CacheHost : Il2CppSystem.Object
 		/// Static handle slots for one field, the native constructor and one further method, laid
 		/// out like the handle fields of the other nested classes.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_sxaGKanGoeMUtNQwbWpAJUvlMlEc;
+		private static readonly IntPtr NativeFieldInfoPtr_Enabled;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_mUrvokheYNesFtPDNTzHpLWzPofU_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Apply_Internal_Void_0;
 	}
 }

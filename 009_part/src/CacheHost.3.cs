@@ -32,14 +32,14 @@ public partial class CacheHost : Il2CppSystem.Object
 					// The offset is added to the object's base address and the result is
 					// dereferenced as a bool, so with an offset of 16 the byte at base plus 16 is
 					// read.
-					return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sxaGKanGoeMUtNQwbWpAJUvlMlEc));
+					return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled));
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sxaGKanGoeMUtNQwbWpAJUvlMlEc)) = value;
+					*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled)) = value;
 				}
 			}
 		}
@@ -69,7 +69,7 @@ public partial class CacheHost : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mUrvokheYNesFtPDNTzHpLWzPofU_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -89,11 +89,11 @@ public partial class CacheHost : Il2CppSystem.Object
 		{
 			Il2CppClassPointerStore<PendingTracker>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "XMIWgDKZPwfXddbHeIJWIIUboONIA");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr);
-			NativeFieldInfoPtr_sxaGKanGoeMUtNQwbWpAJUvlMlEc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr, "sxaGKanGoeMUtNQwbWpAJUvlMlEc");
+			NativeFieldInfoPtr_Enabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr, "sxaGKanGoeMUtNQwbWpAJUvlMlEc");
 			// Methods are resolved by metadata token, while the field above is resolved by its
 			// native name.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr, 100664192);
-			NativeMethodInfoPtr_mUrvokheYNesFtPDNTzHpLWzPofU_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr, 100664193);
+			NativeMethodInfoPtr_Apply_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PendingTracker>.NativeClassPtr, 100664193);
 		}
 	}
 	public sealed class FlagState : Il2CppSystem.Object

@@ -20,7 +20,7 @@ public partial class CacheHost : Il2CppSystem.Object
 {
 	public sealed partial class JoystickNode : Il2CppSystem.Object
 	{
-	    private static IntPtr NativeFieldInfoPtr_gSRgbtfKyojAIagpbGKYpufEjPdKe => holderFieldPtr;
+	    private static IntPtr NativeFieldInfoPtr_Holder => holderFieldPtr;
 		// Properties
 		public unsafe CacheHost Holder
 		{
@@ -29,7 +29,7 @@ public partial class CacheHost : Il2CppSystem.Object
 				// The field's address is the native object's base pointer plus the offset taken
 				// from its field handle; with a base of 0x1000 and an offset of 0x18, the pointer
 				// is read from 0x1018.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gSRgbtfKyojAIagpbGKYpufEjPdKe));
+				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Holder));
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				CacheHost result;
 				// A zero pointer stored in the field is a null native reference, so null is
@@ -50,7 +50,7 @@ public partial class CacheHost : Il2CppSystem.Object
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference; the value is converted with Il2CppObjectBaseToPtr rather than the
 				// NotNull variant, so assigning null stores a null reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gSRgbtfKyojAIagpbGKYpufEjPdKe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Holder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -28,7 +28,7 @@ public partial class CacheHost : Il2CppSystem.Object
             // Adds the field's byte offset, fetched from the runtime on each access, to this
             // object's native address. Il2CppObjectBaseToPtrNotNull raises an exception rather
             // than returning zero, so the offset is never added to a zero base.
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ArLMZMYTeoCxNYQBijtgLPmZasSBA));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_PrimaryObject));
             // The field holds a pointer to another native object, so one pointer-sized read gets
             // the whole reference.
             nint storedPointer = *(nint*)fieldAddress;
@@ -51,7 +51,7 @@ public partial class CacheHost : Il2CppSystem.Object
             // Writes through il2cpp_gc_wbarrier_set_field instead of a plain pointer store so the
             // IL2CPP collector records the new reference. Il2CppObjectBaseToPtr turns a null value
             // into 0, which the getter reads back as null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ArLMZMYTeoCxNYQBijtgLPmZasSBA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_PrimaryObject)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -64,7 +64,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_RybhgsXEVpAjAJweokminbPJyjIW));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ConfigVariables));
             // Reads through System.IntPtr* where some getters use nint*. Both are the same
             // pointer-sized type at run time, so the value is identical.
             nint storedPointer = *(System.IntPtr*)(void*)fieldAddress;
@@ -84,7 +84,7 @@ public partial class CacheHost : Il2CppSystem.Object
             // same way as in the getter.
             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             // Assigning null stores 0 through the barrier, and the next read returns null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_RybhgsXEVpAjAJweokminbPJyjIW)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ConfigVariables)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -131,7 +131,7 @@ public partial class CacheHost : Il2CppSystem.Object
         {
             // The address is computed the same way as for reference fields; only the way the
             // memory is used differs.
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_nOUaXYzHFIWpsMueCHBPsYOPJPfR));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_UpdateLoopMode));
             // Reads as many bytes as the enum's underlying type. A number matching no named member
             // is returned unchanged, since nothing here checks it, and the setter likewise stores
             // any value it is given.
@@ -140,7 +140,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(Rewired.Config.UpdateLoopSetting*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_nOUaXYzHFIWpsMueCHBPsYOPJPfR)) = value;
+            *(Rewired.Config.UpdateLoopSetting*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_UpdateLoopMode)) = value;
         }
     }
 
@@ -152,7 +152,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ZeoevZjzmdcHnFtszlWtHyMUyDzE));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsEnabled2));
             // Any nonzero byte reads as true. For example, a stored 2 gives true, and writing true
             // back stores 1.
             return *(byte*)(void*)fieldAddress != 0;
@@ -160,7 +160,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_ZeoevZjzmdcHnFtszlWtHyMUyDzE)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsEnabled2)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -173,7 +173,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_GZppQyTYyjTLDdqzeRbsZZVkASiD));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsVisible));
             // The byte is compared with zero rather than with 1, so values other than 0 and 1
             // still read as true.
             return *(byte*)(void*)fieldAddress != 0;
@@ -181,7 +181,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_GZppQyTYyjTLDdqzeRbsZZVkASiD)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsVisible)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -232,7 +232,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_waToqvfIuJdohevTpoEYKgBVMmBaA));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsPaused));
             // The read reflects whatever native code last stored, since no copy is kept on the C#
             // side.
             return *(byte*)(void*)fieldAddress != 0;
@@ -240,7 +240,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_waToqvfIuJdohevTpoEYKgBVMmBaA)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsPaused)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -252,14 +252,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_dTOAtkDuDLkCQVobbKggqBFVceyT));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsReady));
             // A fresh native object whose byte is still zero reads as false.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_dTOAtkDuDLkCQVobbKggqBFVceyT)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsReady)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -274,7 +274,7 @@ public partial class CacheHost : Il2CppSystem.Object
         get
         {
             // Locates the slot holding the list reference, not the list's items.
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FFEDSuHTBiMlSeDQTlobNMWhfVGb));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_DeviceTypeList));
             // One pointer-sized read gets the list reference, and zero means no list is assigned.
             nint storedPointer = *(System.IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Rewired.Config.EnhancedDeviceSupportDeviceType> @object;
@@ -293,7 +293,7 @@ public partial class CacheHost : Il2CppSystem.Object
             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             // Assigning a list replaces only the reference, through the write barrier. The
             // previous list is not cleared, and other holders of it still see its items.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FFEDSuHTBiMlSeDQTlobNMWhfVGb)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_DeviceTypeList)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -305,14 +305,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_eGvuClpInEKOMLIwZozOusvqKezW));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsHidden));
             // Returns true for any nonzero byte.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_eGvuClpInEKOMLIwZozOusvqKezW)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsHidden)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -324,14 +324,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_yCvCBOcgQVoLqBEaGgopGazfdJdsC));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsMuted));
             // Reading does not reset the flag; only the setter changes it.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_yCvCBOcgQVoLqBEaGgopGazfdJdsC)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsMuted)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -343,14 +343,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_pejKWoUlAWTZcWLVxknTVRMLTCEU));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsFrozen));
             // Nonzero reads as true.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_pejKWoUlAWTZcWLVxknTVRMLTCEU)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsFrozen)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -362,7 +362,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FxTlmBgpJMEgRoHubgmnJJNlyTlK));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsDirty));
             // The getter only reports the stored byte; clearing the flag is up to whoever writes
             // false.
             return *(byte*)(void*)fieldAddress != 0;
@@ -370,7 +370,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FxTlmBgpJMEgRoHubgmnJJNlyTlK)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsDirty)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -405,7 +405,7 @@ public partial class CacheHost : Il2CppSystem.Object
         get
         {
             // The field offset is looked up the same way as for every other field.
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FpEyEukqqhjOhMbuMXsTOVHTXTfc));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_TagObject));
             // Reads the stored object reference, where zero means nothing is attached.
             nint storedPointer = *(nint*)fieldAddress;
             Il2CppSystem.Object @object;
@@ -423,7 +423,7 @@ public partial class CacheHost : Il2CppSystem.Object
             // This object must be live, while the assigned value may be null.
             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             // Storing any object goes through the write barrier, and null stores 0.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_FpEyEukqqhjOhMbuMXsTOVHTXTfc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_TagObject)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -436,7 +436,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_CNitzIfIUzEaIYDOjfGZaTnivzDR));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_AnchorPoint));
             // Returns a copy, so changing the returned value does not change the field until it is
             // assigned back through the setter.
             return *(AnchorValue*)fieldAddress;
@@ -444,7 +444,7 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field setter
         set
         {
-            *(AnchorValue*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_CNitzIfIUzEaIYDOjfGZaTnivzDR)) = value;
+            *(AnchorValue*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_AnchorPoint)) = value;
         }
     }
 
@@ -476,14 +476,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_UjsnpBuCeffPYNSshnxpvdbfVTpf));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsCollapsed));
             // Any nonzero byte reads as true.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_UjsnpBuCeffPYNSshnxpvdbfVTpf)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsCollapsed)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -495,14 +495,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IUvfllduXGOKXfPMwlSQfKPsLtbNA));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsExpanded));
             // Nonzero reads as true.
             return *(byte*)(void*)fieldAddress != 0;
         }
         // Field setter
         set
         {
-            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IUvfllduXGOKXfPMwlSQfKPsLtbNA)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IsExpanded)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -517,7 +517,7 @@ public partial class CacheHost : Il2CppSystem.Object
         {
             // Finds the slot holding the reference from this object's address plus the runtime
             // offset.
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IWOZvdSfuRxbiRCOXCAJOYohavWT));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_TertiaryObject));
             // One pointer-sized read of the stored reference.
             nint storedPointer = *(nint*)fieldAddress;
             TertiaryEntry @object;
@@ -534,7 +534,7 @@ public partial class CacheHost : Il2CppSystem.Object
             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             // The barrier store keeps the collector aware of the new TertiaryEntry, and null is
             // written as 0.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_IWOZvdSfuRxbiRCOXCAJOYohavWT)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_TertiaryObject)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -547,14 +547,14 @@ public partial class CacheHost : Il2CppSystem.Object
         // Field getter
         get
         {
-            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_PrJYVdkjfUgHTYUQFkpAzMANvMqN));
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_NativeHandle));
             // Returns the raw stored value, which is never wrapped or checked.
             return *(System.IntPtr*)(void*)fieldAddress;
         }
         // Field setter
         set
         {
-            *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_PrJYVdkjfUgHTYUQFkpAzMANvMqN)) = value;
+            *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(@NativeFieldInfoPtr_NativeHandle)) = value;
         }
     }
 

@@ -32,13 +32,13 @@ public partial class CacheHost : Il2CppSystem.Object
 				// The offset counts bytes from the object's start, which is why the pointer is
 				// cast to byte* before the addition and only then reinterpreted as IntPtr*; for a
 				// field at offset 24, the read happens 24 bytes past the object's start.
-				return *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzrdrsbpxtPgodQCOoGeCEaIcZtJb));
+				return *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzrdrsbpxtPgodQCOoGeCEaIcZtJb)) = value;
+				*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle)) = value;
 			}
 		}
 
@@ -52,7 +52,7 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LCvPtsdMERjSMcoOUTtskComitFf));
+				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Block));
 				// A zero pointer means the field is unset and maps to null; any other pointer goes
 				// through the object pool, which returns a managed wrapper for that native object.
 				return ((val != IntPtr.Zero) ? Il2CppObjectPool.Get<ShortValueBlock>(val) : null);
@@ -63,7 +63,7 @@ public partial class CacheHost : Il2CppSystem.Object
 				// Stores through il2cpp_gc_wbarrier_set_field so the native garbage collector
 				// records the new reference; the plain conversion of value lets a null argument
 				// clear the field to a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LCvPtsdMERjSMcoOUTtskComitFf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Block)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -95,12 +95,12 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vcraOkbOwSDlocxaSiYtTINBzPHEA)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title2)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vcraOkbOwSDlocxaSiYtTINBzPHEA)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title2)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -113,12 +113,12 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dWESEWdzcMevvjnuixgUHxnlRPL)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dWESEWdzcMevvjnuixgUHxnlRPL)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -131,12 +131,12 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vFoNLqLkjFCbQGshbgdxMPQuinamA)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key2)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vFoNLqLkjFCbQGshbgdxMPQuinamA)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key2)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -149,13 +149,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsBTnsMWkfKPWrBSjaqKULPhGgAX));
+				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
 				return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<DocumentNode>(val) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsBTnsMWkfKPWrBSjaqKULPhGgAX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -169,12 +169,12 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWontzyAlLXAKVitwKRpadaEYYzP)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWontzyAlLXAKVitwKRpadaEYYzP)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -188,13 +188,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return *(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XoByqonhiMSCiPjoWmPqJSPSuCcg));
+				return *(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				*(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XoByqonhiMSCiPjoWmPqJSPSuCcg)) = value;
+				*(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2)) = value;
 			}
 		}
 
@@ -207,13 +207,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return *(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvpBczCtldyQNBsAiSuZcfcsYukuA));
+				return *(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				*(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvpBczCtldyQNBsAiSuZcfcsYukuA)) = value;
+				*(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 			}
 		}
 
@@ -227,13 +227,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return *(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXIpbfZpDkVVyfLkIprWFbjaeLsiA));
+				return *(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				*(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXIpbfZpDkVVyfLkIprWFbjaeLsiA)) = value;
+				*(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 			}
 		}
 
@@ -246,12 +246,12 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eMrAlIKIpYZnMOQViPSPkzMffTUg)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eMrAlIKIpYZnMOQViPSPkzMffTUg)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -284,13 +284,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GWrzAmOgsFLrSbKnqlmCmCtggBNH));
+				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 				return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<ShortValueBlock>(val) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GWrzAmOgsFLrSbKnqlmCmCtggBNH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -324,13 +324,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hoEDZTFdBAfhznSfTaBCEFQrcpBfA));
+				IntPtr val = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children));
 				return ((val != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerState2>>(val) : null);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hoEDZTFdBAfhznSfTaBCEFQrcpBfA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -385,13 +385,13 @@ public partial class CacheHost : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				return *(BoundsRect*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lPrjPaxCZrVpYmeakBwExbMnftS));
+				return *(BoundsRect*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* num = (void*)intPtr;
-				*(BoundsRect*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lPrjPaxCZrVpYmeakBwExbMnftS)) = value;
+				*(BoundsRect*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds)) = value;
 			}
 		}
 

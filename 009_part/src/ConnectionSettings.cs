@@ -2,28 +2,28 @@ public partial class CacheHost : global::Il2CppSystem.Object
 {
 	public partial class ConnectionSettings : global::Il2CppSystem.Object
 	{
-	    private static System.IntPtr NativeMethodInfoPtr_nQkMEAMRNbYfPRKsPtkrWYKTErDd_Public_Virtual_Final_New_get_vAwsrwgJNhaPWhruAighAlUJnAEsB_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "nQkMEAMRNbYfPRKsPtkrWYKTErDd", "");
-	    private static System.IntPtr NativeMethodInfoPtr_rQJmvSgaXtuBaBIajtUstnJbhOPz_Public_Virtual_Final_New_get_ZBWqsvdDGnwzfsdioguScRuqfGpbb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "rQJmvSgaXtuBaBIajtUstnJbhOPz", "");
-	    private static System.IntPtr NativeMethodInfoPtr_gkCdugGOMoLthADjeswqEgfyXVdJ_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "gkCdugGOMoLthADjeswqEgfyXVdJ", "");
-	    private static System.IntPtr NativeMethodInfoPtr_KIEpavfgoVweHYHwAXWBsHrTlilo_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "KIEpavfgoVweHYHwAXWBsHrTlilo", "");
-	    private static System.IntPtr NativeMethodInfoPtr_BzlZrPobYirnFHgKVgdcMqaXcxnl_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "BzlZrPobYirnFHgKVgdcMqaXcxnl", "");
-	    private static System.IntPtr NativeMethodInfoPtr_MWKVmqEoanAuMHawvKTGbjTSHYRxA_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "MWKVmqEoanAuMHawvKTGbjTSHYRxA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_ZZXqBQAZEsUuXZaFLWoSDiKlMEoc_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ZZXqBQAZEsUuXZaFLWoSDiKlMEoc", "");
-	    private static System.IntPtr NativeMethodInfoPtr_kRtiAEbGEDfjlcrGtEyGxTYGPBlAb_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "kRtiAEbGEDfjlcrGtEyGxTYGPBlAb", "");
-	    private static System.IntPtr NativeMethodInfoPtr_ONAiiJKjsRnGlWnXCLSTlOyVjghS_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ElKOSZKszyJIOMjmBhRqsneVGDRDA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ONAiiJKjsRnGlWnXCLSTlOyVjghS", "");
-	    private static System.IntPtr NativeMethodInfoPtr_BApMKxYqcNmDowhnCsrWXdVTXOuM_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_vpMtTamsKlyUvPLYvJWxeZTeUxkL_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "BApMKxYqcNmDowhnCsrWXdVTXOuM", "");
-	    private static System.IntPtr NativeMethodInfoPtr_TdsgcQbPBCVDbgzVyIAhGAJCkADL_Public_Virtual_Final_New_get_IntPtr_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "TdsgcQbPBCVDbgzVyIAhGAJCkADL", "");
-	    private static System.IntPtr NativeMethodInfoPtr_mgoZBqfGhNAXNJDKHZfgHOOpaTeH_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "mgoZBqfGhNAXNJDKHZfgHOOpaTeH", "");
-	    private static System.IntPtr NativeMethodInfoPtr_AKADLiXXKGZGpKqLSfcSBCadTOCDA_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "AKADLiXXKGZGpKqLSfcSBCadTOCDA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_gZxcqwwxHbGWHhgYYffVLzyLAMabb_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "gZxcqwwxHbGWHhgYYffVLzyLAMabb", "");
-	    private static System.IntPtr NativeMethodInfoPtr_GLgEzEuDCyvkduOdvkWWPtHLLvl_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "GLgEzEuDCyvkduOdvkWWPtHLLvl", "");
-	    private static System.IntPtr NativeMethodInfoPtr_IMjjnWHIeugMhZZCxcCTLcWNIeeW_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "IMjjnWHIeugMhZZCxcCTLcWNIeeW", "");
-	    private static System.IntPtr NativeMethodInfoPtr_JJPFvvIuIaBGAqoqAAGbBhfUuFjf_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "JJPFvvIuIaBGAqoqAAGbBhfUuFjf", "");
-	    private static System.IntPtr NativeMethodInfoPtr_HeaEHwAfifdGsIjkhHWWAOQvIrWgc_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "HeaEHwAfifdGsIjkhHWWAOQvIrWgc", "");
+	    private static System.IntPtr NativeMethodInfoPtr_FirstItem_Public_Virtual_Final_New_get_vAwsrwgJNhaPWhruAighAlUJnAEsB_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "nQkMEAMRNbYfPRKsPtkrWYKTErDd", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CurrentState_Public_Virtual_Final_New_get_ZBWqsvdDGnwzfsdioguScRuqfGpbb_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "rQJmvSgaXtuBaBIajtUstnJbhOPz", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Title_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "gkCdugGOMoLthADjeswqEgfyXVdJ", "");
+	    private static System.IntPtr NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "KIEpavfgoVweHYHwAXWBsHrTlilo", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "BzlZrPobYirnFHgKVgdcMqaXcxnl", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetDescription_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "MWKVmqEoanAuMHawvKTGbjTSHYRxA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetLabel_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ZZXqBQAZEsUuXZaFLWoSDiKlMEoc", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "kRtiAEbGEDfjlcrGtEyGxTYGPBlAb", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Elements_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ElKOSZKszyJIOMjmBhRqsneVGDRDA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ONAiiJKjsRnGlWnXCLSTlOyVjghS", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Entries_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_vpMtTamsKlyUvPLYvJWxeZTeUxkL_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "BApMKxYqcNmDowhnCsrWXdVTXOuM", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Address_Public_Virtual_Final_New_get_IntPtr_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "TdsgcQbPBCVDbgzVyIAhGAJCkADL", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Tag_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "mgoZBqfGhNAXNJDKHZfgHOOpaTeH", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Key_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "AKADLiXXKGZGpKqLSfcSBCadTOCDA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Count_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "gZxcqwwxHbGWHhgYYffVLzyLAMabb", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Priority_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "GLgEzEuDCyvkduOdvkWWPtHLLvl", "");
+	    private static System.IntPtr NativeMethodInfoPtr_IsVisible_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "IMjjnWHIeugMhZZCxcCTLcWNIeeW", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Message_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "JJPFvvIuIaBGAqoqAAGbBhfUuFjf", "");
+	    private static System.IntPtr NativeMethodInfoPtr_IsDirty_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "HeaEHwAfifdGsIjkhHWWAOQvIrWgc", "");
 	    private static System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "Dispose", "");
-	    private static System.IntPtr NativeFieldInfoPtr_VmdzmbJKbvxntOLpPskipeLYgJghA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "VmdzmbJKbvxntOLpPskipeLYgJghA");
-	    private static System.IntPtr NativeMethodInfoPtr_ujWEYZDMLrPKbojmvrtOghGKswlRA_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ujWEYZDMLrPKbojmvrtOghGKswlRA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_fTqZjcWNTOgbHfEpyBPdKUnBvdjVA_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "fTqZjcWNTOgbHfEpyBPdKUnBvdjVA", "");
+	    private static System.IntPtr NativeFieldInfoPtr_Data => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "VmdzmbJKbvxntOLpPskipeLYgJghA");
+	    private static System.IntPtr NativeMethodInfoPtr_IsActive2_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "ujWEYZDMLrPKbojmvrtOghGKswlRA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, false, "fTqZjcWNTOgbHfEpyBPdKUnBvdjVA", "");
 		/// <summary>
 		/// Reads a pointer-sized value by calling the native getter on the wrapped object. Every
 		/// member below, apart from Data and the constructor, repeats the same invoke, check and
@@ -50,7 +50,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					// Calls the native method through its stored method info. For a value-type
 					// result the runtime returns a boxed object rather than the raw value, which
 					// is why the next step unboxes.
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_TdsgcQbPBCVDbgzVyIAhGAJCkADL_Public_Virtual_Final_New_get_IntPtr_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Address_Public_Virtual_Final_New_get_IntPtr_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					// Turns a non-zero exception pointer into a managed exception before the
 					// result is touched. After a native throw, the returned pointer is not a
 					// usable box.
@@ -76,7 +76,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr arg = default(global::System.IntPtr);
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_ujWEYZDMLrPKbojmvrtOghGKswlRA_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IsActive2_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -97,7 +97,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_fTqZjcWNTOgbHfEpyBPdKUnBvdjVA_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -119,7 +119,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_nQkMEAMRNbYfPRKsPtkrWYKTErDd_Public_Virtual_Final_New_get_vAwsrwgJNhaPWhruAighAlUJnAEsB_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_FirstItem_Public_Virtual_Final_New_get_vAwsrwgJNhaPWhruAighAlUJnAEsB_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					// A zero pointer maps to null; any other pointer is handed to the object pool,
 					// which returns a managed wrapper for that native object.
@@ -142,7 +142,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_rQJmvSgaXtuBaBIajtUstnJbhOPz_Public_Virtual_Final_New_get_ZBWqsvdDGnwzfsdioguScRuqfGpbb_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_CurrentState_Public_Virtual_Final_New_get_ZBWqsvdDGnwzfsdioguScRuqfGpbb_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DocumentNode>(intPtr);
 				}
@@ -164,7 +164,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_gkCdugGOMoLthADjeswqEgfyXVdJ_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Title_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					// Converts the native string object to a managed string. A zero pointer from
 					// the native side yields null here, not an empty string.
@@ -187,7 +187,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_KIEpavfgoVweHYHwAXWBsHrTlilo_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -209,7 +209,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				global::System.IntPtr* ptr = null;
 				// The invoke's return value is dropped because the native method returns void;
 				// only the exception slot matters here.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_BzlZrPobYirnFHgKVgdcMqaXcxnl_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 		}
@@ -228,7 +228,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr arg = default(global::System.IntPtr);
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_MWKVmqEoanAuMHawvKTGbjTSHYRxA_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_GetDescription_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -247,7 +247,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr arg = default(global::System.IntPtr);
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_ZZXqBQAZEsUuXZaFLWoSDiKlMEoc_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_GetLabel_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -266,7 +266,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr arg = default(global::System.IntPtr);
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_kRtiAEbGEDfjlcrGtEyGxTYGPBlAb_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -286,7 +286,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_ONAiiJKjsRnGlWnXCLSTlOyVjghS_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ElKOSZKszyJIOMjmBhRqsneVGDRDA_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Elements_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ElKOSZKszyJIOMjmBhRqsneVGDRDA_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					// The pool wraps the whole native array in one wrapper. Its elements are
 					// reached through that wrapper, not copied into a managed array.
@@ -310,7 +310,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_BApMKxYqcNmDowhnCsrWXdVTXOuM_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_vpMtTamsKlyUvPLYvJWxeZTeUxkL_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Entries_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_vpMtTamsKlyUvPLYvJWxeZTeUxkL_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					// Zero becomes null; otherwise the pool returns an array wrapper typed for
 					// ControllerState2 over the native array.
@@ -334,7 +334,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_mgoZBqfGhNAXNJDKHZfgHOOpaTeH_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Tag_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -356,7 +356,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_AKADLiXXKGZGpKqLSfcSBCadTOCDA_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Key_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -378,7 +378,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_gZxcqwwxHbGWHhgYYffVLzyLAMabb_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Count_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					// Reads four bytes at the unboxed address as a signed 32-bit int. A native
 					// return of -1 arrives as -1, not as a large unsigned number.
@@ -401,7 +401,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_GLgEzEuDCyvkduOdvkWWPtHLLvl_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Priority_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -421,7 +421,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IMjjnWHIeugMhZZCxcCTLcWNIeeW_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IsVisible_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -442,7 +442,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_JJPFvvIuIaBGAqoqAAGbBhfUuFjf_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_Message_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -463,7 +463,7 @@ public partial class CacheHost : global::Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr arg = default(global::System.IntPtr);
 					global::System.IntPtr* ptr = null;
-					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_HeaEHwAfifdGsIjkhHWWAOQvIrWgc_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CacheHost.ConnectionSettings.NativeMethodInfoPtr_IsDirty_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 					return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -503,14 +503,14 @@ public partial class CacheHost : global::Il2CppSystem.Object
 				// The address is the native object pointer plus the field offset, looked up from
 				// the field info on each access. For example, an object at 0x1000 with a field
 				// offset of 0x10 is read at 0x1010, as one pointer-sized value.
-				return *(global::System.IntPtr*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::CacheHost.ConnectionSettings.NativeFieldInfoPtr_VmdzmbJKbvxntOLpPskipeLYgJghA));
+				return *(global::System.IntPtr*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::CacheHost.ConnectionSettings.NativeFieldInfoPtr_Data));
 			}
 			// Stores the value straight into the native field at the same computed address.
 			// Nothing checks the value, so whatever is written is exactly what native code will
 			// later read from that field.
 			set
 			{
-				*(global::System.IntPtr*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::CacheHost.ConnectionSettings.NativeFieldInfoPtr_VmdzmbJKbvxntOLpPskipeLYgJghA)) = value;
+				*(global::System.IntPtr*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::CacheHost.ConnectionSettings.NativeFieldInfoPtr_Data)) = value;
 			}
 		}
 

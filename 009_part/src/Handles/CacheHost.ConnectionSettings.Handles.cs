@@ -13,25 +13,25 @@ partial class CacheHost
         {
             Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CacheHost>.NativeClassPtr, "ConnectionSettings");
         }
-        internal static IntPtr NativeFieldInfoPtr_vcraOkbOwSDlocxaSiYtTINBzPHEA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vcraOkbOwSDlocxaSiYtTINBzPHEA");
-        internal static IntPtr NativeFieldInfoPtr_dWESEWdzcMevvjnuixgUHxnlRPL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "dWESEWdzcMevvjnuixgUHxnlRPL");
-        internal static IntPtr NativeFieldInfoPtr_vFoNLqLkjFCbQGshbgdxMPQuinamA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vFoNLqLkjFCbQGshbgdxMPQuinamA");
-        internal static IntPtr NativeFieldInfoPtr_RsBTnsMWkfKPWrBSjaqKULPhGgAX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "RsBTnsMWkfKPWrBSjaqKULPhGgAX");
-        internal static IntPtr NativeFieldInfoPtr_wWontzyAlLXAKVitwKRpadaEYYzP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "wWontzyAlLXAKVitwKRpadaEYYzP");
-        internal static IntPtr NativeFieldInfoPtr_XoByqonhiMSCiPjoWmPqJSPSuCcg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "XoByqonhiMSCiPjoWmPqJSPSuCcg");
-        internal static IntPtr NativeFieldInfoPtr_LvpBczCtldyQNBsAiSuZcfcsYukuA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "LvpBczCtldyQNBsAiSuZcfcsYukuA");
-        internal static IntPtr NativeFieldInfoPtr_QXIpbfZpDkVVyfLkIprWFbjaeLsiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "QXIpbfZpDkVVyfLkIprWFbjaeLsiA");
-        internal static IntPtr NativeFieldInfoPtr_eMrAlIKIpYZnMOQViPSPkzMffTUg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "eMrAlIKIpYZnMOQViPSPkzMffTUg");
+        internal static IntPtr NativeFieldInfoPtr_Title2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vcraOkbOwSDlocxaSiYtTINBzPHEA");
+        internal static IntPtr NativeFieldInfoPtr_Description => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "dWESEWdzcMevvjnuixgUHxnlRPL");
+        internal static IntPtr NativeFieldInfoPtr_Key2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "vFoNLqLkjFCbQGshbgdxMPQuinamA");
+        internal static IntPtr NativeFieldInfoPtr_Source => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "RsBTnsMWkfKPWrBSjaqKULPhGgAX");
+        internal static IntPtr NativeFieldInfoPtr_Path => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "wWontzyAlLXAKVitwKRpadaEYYzP");
+        internal static IntPtr NativeFieldInfoPtr_Count2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "XoByqonhiMSCiPjoWmPqJSPSuCcg");
+        internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "LvpBczCtldyQNBsAiSuZcfcsYukuA");
+        internal static IntPtr NativeFieldInfoPtr_IsEnabled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "QXIpbfZpDkVVyfLkIprWFbjaeLsiA");
+        internal static IntPtr NativeFieldInfoPtr_Name => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "eMrAlIKIpYZnMOQViPSPkzMffTUg");
         internal static IntPtr ProxyUserField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "IsVisible2");
-        internal static IntPtr NativeFieldInfoPtr_GWrzAmOgsFLrSbKnqlmCmCtggBNH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "GWrzAmOgsFLrSbKnqlmCmCtggBNH");
+        internal static IntPtr NativeFieldInfoPtr_Target => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "GWrzAmOgsFLrSbKnqlmCmCtggBNH");
         internal static IntPtr LogPathField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "Items");
-        internal static IntPtr NativeFieldInfoPtr_hoEDZTFdBAfhznSfTaBCEFQrcpBfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "hoEDZTFdBAfhznSfTaBCEFQrcpBfA");
+        internal static IntPtr NativeFieldInfoPtr_Children => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "hoEDZTFdBAfhznSfTaBCEFQrcpBfA");
         internal static IntPtr EncodingField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "Position");
-        internal static IntPtr NativeFieldInfoPtr_fzrdrsbpxtPgodQCOoGeCEaIcZtJb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "fzrdrsbpxtPgodQCOoGeCEaIcZtJb");
+        internal static IntPtr NativeFieldInfoPtr_Handle => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "fzrdrsbpxtPgodQCOoGeCEaIcZtJb");
         internal static IntPtr CompressedField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "Size");
-        internal static IntPtr NativeFieldInfoPtr_lPrjPaxCZrVpYmeakBwExbMnftS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "lPrjPaxCZrVpYmeakBwExbMnftS");
+        internal static IntPtr NativeFieldInfoPtr_Bounds => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "lPrjPaxCZrVpYmeakBwExbMnftS");
         internal static IntPtr TokenField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "IsActive");
-        internal static IntPtr NativeFieldInfoPtr_LCvPtsdMERjSMcoOUTtskComitFf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "LCvPtsdMERjSMcoOUTtskComitFf");
+        internal static IntPtr NativeFieldInfoPtr_Block => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "LCvPtsdMERjSMcoOUTtskComitFf");
         internal static IntPtr UserNameField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CacheHost.ConnectionSettings>.NativeClassPtr, "Label");
     }
 }
