@@ -17,14 +17,14 @@ using Il2CppObjectPool = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool;
 
 #nullable enable
 public partial class ControllerPlatformInputManager : PlatformInputManager {
-    private static System.IntPtr NativeMethodInfoPtr_yIsHoRNIgKxGhPfFSkbSVhUHaVLT_Protected_get_mZoUefHoHQZMVPydZmJcbUbNJKUP_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "yIsHoRNIgKxGhPfFSkbSVhUHaVLT", "");
-    private static System.IntPtr NativeMethodInfoPtr_kGiBHjrSVefoSzXfOGIjIAEodKlW_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kGiBHjrSVefoSzXfOGIjIAEodKlW", "");
-    private static System.IntPtr NativeMethodInfoPtr_cdYLAQmIcueKfOlttHFlAzmuJvGy_Private_Void_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "cdYLAQmIcueKfOlttHFlAzmuJvGy", "");
-    private static System.IntPtr NativeMethodInfoPtr_kJYeXqPxFFfgJgcMuUJAuFCJwzLE_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kJYeXqPxFFfgJgcMuUJAuFCJwzLE", "");
-    private static System.IntPtr NativeMethodInfoPtr_enaznzKSUEkienWVhmPrkSsYcYrn_Private_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "enaznzKSUEkienWVhmPrkSsYcYrn", "");
-    private static System.IntPtr NativeMethodInfoPtr_uVcMAFzSnjLabKMHpiWrExtSHyiEA_Private_Int32_List_1_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "uVcMAFzSnjLabKMHpiWrExtSHyiEA", "");
-    private static System.IntPtr NativeMethodInfoPtr_dkvCSIhNufBwxMDamcskrnIPcxQIA_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "dkvCSIhNufBwxMDamcskrnIPcxQIA", "");
-    private static System.IntPtr NativeMethodInfoPtr_zaUxbGGOKkizHdgobratBPzxTFuW_Private_Boolean_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "zaUxbGGOKkizHdgobratBPzxTFuW", "");
+    private static System.IntPtr NativeMethodInfoPtr_ActiveHandle_Protected_get_mZoUefHoHQZMVPydZmJcbUbNJKUP_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "yIsHoRNIgKxGhPfFSkbSVhUHaVLT", "");
+    private static System.IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kGiBHjrSVefoSzXfOGIjIAEodKlW", "");
+    private static System.IntPtr NativeMethodInfoPtr_RegisterDevices_Private_Void_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "cdYLAQmIcueKfOlttHFlAzmuJvGy", "");
+    private static System.IntPtr NativeMethodInfoPtr_UnregisterAll_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "kJYeXqPxFFfgJgcMuUJAuFCJwzLE", "");
+    private static System.IntPtr NativeMethodInfoPtr_GetDeviceList_Private_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "enaznzKSUEkienWVhmPrkSsYcYrn", "");
+    private static System.IntPtr NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "uVcMAFzSnjLabKMHpiWrExtSHyiEA", "");
+    private static System.IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_1 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "dkvCSIhNufBwxMDamcskrnIPcxQIA", "");
+    private static System.IntPtr NativeMethodInfoPtr_ContainsDevices_Private_Boolean_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager>.NativeClassPtr, false, "zaUxbGGOKkizHdgobratBPzxTFuW", "");
     /// <summary>
     /// Count of devices, read by calling the native getter through a virtual lookup so that a
     /// native subclass override is the one that runs.
@@ -317,7 +317,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
             // The stored method pointer is passed straight to the invoke as the method to run.
             IntPtr IL_00DC =
                 IL2CPP.il2cpp_runtime_invoke(
-                    ControllerPlatformInputManager.NativeMethodInfoPtr_yIsHoRNIgKxGhPfFSkbSVhUHaVLT_Protected_get_mZoUefHoHQZMVPydZmJcbUbNJKUP_0,
+                    ControllerPlatformInputManager.NativeMethodInfoPtr_ActiveHandle_Protected_get_mZoUefHoHQZMVPydZmJcbUbNJKUP_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**) IL_00D7,
                     ref IL_00D3
@@ -339,7 +339,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         IntPtr IL_0036 = default; IntPtr* IL_003A = null;
         IntPtr IL_003F =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_kGiBHjrSVefoSzXfOGIjIAEodKlW_Private_Void_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_ResetState_Private_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_003A,
                 ref IL_0036
@@ -361,7 +361,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         *IL_009F = IL2CPP.Il2CppObjectBaseToPtr(devices);
         IntPtr IL_0096 =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_cdYLAQmIcueKfOlttHFlAzmuJvGy_Private_Void_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_RegisterDevices_Private_Void_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_009F,
                 ref IL_009B
@@ -380,7 +380,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         IntPtr IL_003C = default; IntPtr* IL_0040 = null;
         IntPtr IL_0045 =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_kJYeXqPxFFfgJgcMuUJAuFCJwzLE_Private_Void_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_UnregisterAll_Private_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_0040,
                 ref IL_003C
@@ -399,7 +399,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         IntPtr IL_0066 = default; IntPtr* IL_006A = null;
         IntPtr IL_006F =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_enaznzKSUEkienWVhmPrkSsYcYrn_Private_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_GetDeviceList_Private_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_006A,
                 ref IL_0066
@@ -423,7 +423,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         *IL_007E = IL2CPP.Il2CppObjectBaseToPtr(bridges);
         IntPtr IL_0071 =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_uVcMAFzSnjLabKMHpiWrExtSHyiEA_Private_Int32_List_1_ZLNaniVinNHUoanvGBczlsNkFqSi_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ZLNaniVinNHUoanvGBczlsNkFqSi_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_007E,
                 ref IL_007A
@@ -444,7 +444,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         IntPtr IL_0053 = default; IntPtr* IL_0057 = null;
         IntPtr IL_005C =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_dkvCSIhNufBwxMDamcskrnIPcxQIA_Private_Void_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_1,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_0057,
                 ref IL_0053  
@@ -464,7 +464,7 @@ public partial class ControllerPlatformInputManager : PlatformInputManager {
         *IL_007E = IL2CPP.Il2CppObjectBaseToPtr(devices);
         IntPtr IL_0071 =
             IL2CPP.il2cpp_runtime_invoke(
-                ControllerPlatformInputManager.NativeMethodInfoPtr_zaUxbGGOKkizHdgobratBPzxTFuW_Private_Boolean_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
+                ControllerPlatformInputManager.NativeMethodInfoPtr_ContainsDevices_Private_Boolean_IList_1_MeGehmGvtoXRlfGQhxxMoBPtYUNiA_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**) IL_007E,
                 ref IL_007A 

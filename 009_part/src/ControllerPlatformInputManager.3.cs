@@ -13,13 +13,13 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ControllerPlatformInputManager : Rewired.PlatformInputManager
 {
-    private static IntPtr NativeFieldInfoPtr_UtZaaQiWztKbIOoSaDmNeTijdXEmA => configFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_LfAyEzmgbLcKFfrYoMnTJbiFfWdOA => controllerDataUpdatedFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_tJzGRdBEdbuKwNjorYHksuIIqseCA => platformManagerFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_BmQdPXVOuCzbaCIDGiCFXiFstwFq => hardwareMapFactoryFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_mMRsNjaHJdzNivnYUaxGHUZlfcbGA => idProviderFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_sXvYxOlYOZUGWEzqaGQXoyUSiopJ => deviceFilterFieldPtr;
-    private static IntPtr NativeFieldInfoPtr_uDKjuVPKduUzEsLjxSlPakSflMqV => controllerRecordsFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_Config => configFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_ControllerDataUpdated => controllerDataUpdatedFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_PlatformManager => platformManagerFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_HardwareMapFactory => hardwareMapFactoryFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_IdProvider => idProviderFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_DeviceFilter => deviceFilterFieldPtr;
+    private static IntPtr NativeFieldInfoPtr_ControllerRecords => controllerRecordsFieldPtr;
         /// <summary>
         /// List of bridge records held by the native object, or null when the native field holds no
         /// list. The getter wraps the native list's pointer, so changes made through the returned
@@ -33,7 +33,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 				// reports for this field handle; for instance, a base P with offset 16 gives P+16.
 				// The NotNull conversion throws when this wrapper has no native object, so the
 				// read never dereferences a zero base.
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_uDKjuVPKduUzEsLjxSlPakSflMqV)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_ControllerRecords)));
 				// Reads the stored reference as a raw native object pointer, where zero means the
 				// field is unset.
 				IntPtr value = *(IntPtr*)(void*)intPtr;
@@ -61,7 +61,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 				// write so the native garbage collector records the new reference. A plain write
 				// could let an incremental collection free the assigned object while the field
 				// still points to it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_uDKjuVPKduUzEsLjxSlPakSflMqV))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_ControllerRecords))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -142,7 +142,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_UtZaaQiWztKbIOoSaDmNeTijdXEmA)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_Config)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Rewired.Data.ConfigVars result;
 				if (value == (IntPtr)0)
@@ -158,7 +158,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_UtZaaQiWztKbIOoSaDmNeTijdXEmA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_Config))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -171,7 +171,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_LfAyEzmgbLcKFfrYoMnTJbiFfWdOA)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_ControllerDataUpdated)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> result;
 				if (value == (IntPtr)0)
@@ -187,7 +187,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_LfAyEzmgbLcKFfrYoMnTJbiFfWdOA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_ControllerDataUpdated))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -199,7 +199,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_tJzGRdBEdbuKwNjorYHksuIIqseCA)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_PlatformManager)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Rewired.PlatformInputManager result;
 				if (value == (IntPtr)0)
@@ -215,7 +215,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_tJzGRdBEdbuKwNjorYHksuIIqseCA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_PlatformManager))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -227,7 +227,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_BmQdPXVOuCzbaCIDGiCFXiFstwFq)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_HardwareMapFactory)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> result;
 				if (value == (IntPtr)0)
@@ -243,7 +243,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_BmQdPXVOuCzbaCIDGiCFXiFstwFq))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_HardwareMapFactory))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -255,7 +255,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_mMRsNjaHJdzNivnYUaxGHUZlfcbGA)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_IdProvider)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Func<int> result;
 				if (value == (IntPtr)0)
@@ -271,7 +271,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_mMRsNjaHJdzNivnYUaxGHUZlfcbGA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_IdProvider))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -283,7 +283,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_sXvYxOlYOZUGWEzqaGQXoyUSiopJ)));
+				IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_DeviceFilter)));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Func<Rewired.PidVid, bool> result;
 				if (value == (IntPtr)0)
@@ -299,37 +299,37 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_sXvYxOlYOZUGWEzqaGQXoyUSiopJ))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformInputManager.NativeFieldInfoPtr_DeviceFilter))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
     public partial class ControllerBridge : Il2CppSystem.Object
 	{
-	    private static System.IntPtr NativeMethodInfoPtr_comWoeDEyhTBLjggcEJFCSAkczzZ_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "comWoeDEyhTBLjggcEJFCSAkczzZ", "");
-	    private static System.IntPtr NativeMethodInfoPtr_rftNTEiaqRcMovSDtsigYYVOwfqj_Public_Void_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "rftNTEiaqRcMovSDtsigYYVOwfqj", "");
-	    private static System.IntPtr NativeMethodInfoPtr_jEWApEeFNXdKSxTjCmxQdtzBvatNA_Public_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "jEWApEeFNXdKSxTjCmxQdtzBvatNA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_mufIiaHdTJGXPWzCSZjRXxLbrhPE_Private_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "mufIiaHdTJGXPWzCSZjRXxLbrhPE", "");
-	    private static System.IntPtr NativeMethodInfoPtr_torzCEqKSkAUUBuHYjOsAUYOhGfi_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "torzCEqKSkAUUBuHYjOsAUYOhGfi", "");
-	    private static System.IntPtr NativeMethodInfoPtr_lhdcLuHDBRVUBciVQaZDGGRFNCJq_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "lhdcLuHDBRVUBciVQaZDGGRFNCJq", "");
-	    private static System.IntPtr NativeFieldInfoPtr_LGYOCvtIlreYITJNoUEcEWhVeuws => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "LGYOCvtIlreYITJNoUEcEWhVeuws");
-	    private static System.IntPtr NativeFieldInfoPtr_VSwXSUgqUOIAbYQKKiaGMHdlLKyq => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "VSwXSUgqUOIAbYQKKiaGMHdlLKyq");
-	    private static System.IntPtr NativeFieldInfoPtr_stXRfKdMISKtaFdVjcUSAFGRBWiPA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "stXRfKdMISKtaFdVjcUSAFGRBWiPA");
-	    private static System.IntPtr NativeFieldInfoPtr_TIwztxvGbEHynbFiHqnBSFYFFOpV => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "TIwztxvGbEHynbFiHqnBSFYFFOpV");
-	    private static System.IntPtr NativeFieldInfoPtr_aeYjfBwZssytKWfWYfLmmhGPaLZd => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "aeYjfBwZssytKWfWYfLmmhGPaLZd");
-	    private static System.IntPtr NativeMethodInfoPtr_wrMKhxEWRrugtyPHdJKzayvxjPmq_Private_Single_Axis_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "wrMKhxEWRrugtyPHdJKzayvxjPmq", "");
-	    private static System.IntPtr NativeMethodInfoPtr_oAYtjVAIDJHsWljUdWgXqwMOUrYM_Private_Single_Button_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "oAYtjVAIDJHsWljUdWgXqwMOUrYM", "");
-	    private static System.IntPtr NativeMethodInfoPtr_LVAUhmvytjsDDEXhsjCiLjxHKbUx_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "LVAUhmvytjsDDEXhsjCiLjxHKbUx", "");
-	    private static System.IntPtr NativeMethodInfoPtr_FDsKCkmDuUFwgHuYzhnTQNzpIjGEb_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "FDsKCkmDuUFwgHuYzhnTQNzpIjGEb", "");
-	    private static System.IntPtr NativeMethodInfoPtr_wgxeDZEqXljrqaLNlcpvFldLowNu_Private_Void_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "wgxeDZEqXljrqaLNlcpvFldLowNu", "");
-	    private static System.IntPtr NativeMethodInfoPtr_NyPAcHhiHpEPQluFyYvAxnkmBEXbA_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "NyPAcHhiHpEPQluFyYvAxnkmBEXbA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_mHIQaJHLRFAATIhcJSTFEAdOjEWh_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "mHIQaJHLRFAATIhcJSTFEAdOjEWh", "");
-	    private static System.IntPtr NativeMethodInfoPtr_SBhAAEahcnutiMxrBAuIIoKmvhsmA_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "SBhAAEahcnutiMxrBAuIIoKmvhsmA", "");
-	    private static System.IntPtr NativeMethodInfoPtr_fMkbGAOKNKDKxWDBaACWpnaAemcI_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "fMkbGAOKNKDKxWDBaACWpnaAemcI", "");
-	    private static System.IntPtr NativeMethodInfoPtr_YXznaDpNacfcMoIrrgTjWpNDagwM_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "YXznaDpNacfcMoIrrgTjWpNDagwM", "");
-	    private static System.IntPtr NativeFieldInfoPtr_JBZQyInHLYdWEJGXqFgpsSChnwHR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "JBZQyInHLYdWEJGXqFgpsSChnwHR");
-	    private static System.IntPtr NativeFieldInfoPtr_FNTPYdzWtAKBadZblICAMNvrrTju => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "FNTPYdzWtAKBadZblICAMNvrrTju");
-	    private static System.IntPtr NativeFieldInfoPtr_BnqBmbkUjfRnQqIVVtvPyJXxVURS => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "BnqBmbkUjfRnQqIVVtvPyJXxVURS");
-	    private static System.IntPtr NativeFieldInfoPtr_YWBrKErSwYZNBpoQHCAIFAMzHvVf => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "YWBrKErSwYZNBpoQHCAIFAMzHvVf");
+	    private static System.IntPtr NativeMethodInfoPtr_Initialize6_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "comWoeDEyhTBLjggcEJFCSAkczzZ", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "rftNTEiaqRcMovSDtsigYYVOwfqj", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CompareWith_Public_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "jEWApEeFNXdKSxTjCmxQdtzBvatNA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_1 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "mufIiaHdTJGXPWzCSZjRXxLbrhPE", "");
+	    private static System.IntPtr NativeMethodInfoPtr_ClearHandlers_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "torzCEqKSkAUUBuHYjOsAUYOhGfi", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "lhdcLuHDBRVUBciVQaZDGGRFNCJq", "");
+	    private static System.IntPtr NativeFieldInfoPtr_AttachedDevice => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "LGYOCvtIlreYITJNoUEcEWhVeuws");
+	    private static System.IntPtr NativeFieldInfoPtr_SerialNumber => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "VSwXSUgqUOIAbYQKKiaGMHdlLKyq");
+	    private static System.IntPtr NativeFieldInfoPtr_ProductName => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "stXRfKdMISKtaFdVjcUSAFGRBWiPA");
+	    private static System.IntPtr NativeFieldInfoPtr_DeviceGuid => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "TIwztxvGbEHynbFiHqnBSFYFFOpV");
+	    private static System.IntPtr NativeFieldInfoPtr_VidPid => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "aeYjfBwZssytKWfWYfLmmhGPaLZd");
+	    private static System.IntPtr NativeMethodInfoPtr_ReadAxis_Private_Single_Axis_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "wrMKhxEWRrugtyPHdJKzayvxjPmq", "");
+	    private static System.IntPtr NativeMethodInfoPtr_ReadButton_Private_Single_Button_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "oAYtjVAIDJHsWljUdWgXqwMOUrYM", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Poll_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "LVAUhmvytjsDDEXhsjCiLjxHKbUx", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "FDsKCkmDuUFwgHuYzhnTQNzpIjGEb", "");
+	    private static System.IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_1 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "wgxeDZEqXljrqaLNlcpvFldLowNu", "");
+	    private static System.IntPtr NativeMethodInfoPtr_AttachController_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "NyPAcHhiHpEPQluFyYvAxnkmBEXbA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "mHIQaJHLRFAATIhcJSTFEAdOjEWh", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "SBhAAEahcnutiMxrBAuIIoKmvhsmA", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CompareControllers_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "fMkbGAOKNKDKxWDBaACWpnaAemcI", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CompareControllerOrder_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, false, "YXznaDpNacfcMoIrrgTjWpNDagwM", "");
+	    private static System.IntPtr NativeFieldInfoPtr_Priority => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "JBZQyInHLYdWEJGXqFgpsSChnwHR");
+	    private static System.IntPtr NativeFieldInfoPtr_Revision => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "FNTPYdzWtAKBadZblICAMNvrrTju");
+	    private static System.IntPtr NativeFieldInfoPtr_InstanceGuid => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "BnqBmbkUjfRnQqIVVtvPyJXxVURS");
+	    private static System.IntPtr NativeFieldInfoPtr_DisplayName => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "YWBrKErSwYZNBpoQHCAIFAMzHvVf");
 	    private static System.IntPtr NativeFieldInfoPtr_AxisCalibration => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "AxisCalibration");
 	    private static System.IntPtr NativeFieldInfoPtr_ButtonStates => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "ButtonStates");
 	    private static System.IntPtr NativeFieldInfoPtr_HardwareMap => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformInputManager.ControllerBridge>.NativeClassPtr, "HardwareMap");

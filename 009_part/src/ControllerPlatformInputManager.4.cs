@@ -229,7 +229,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_comWoeDEyhTBLjggcEJFCSAkczzZ_Public_Void_0, this.Pointer, (void**)null, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize6_Public_Void_0, this.Pointer, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -245,7 +245,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			void** ___args = stackalloc void*[1];
 			// A null am is passed as a zero pointer, so any null check is left to the native side.
 			___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(am);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rftNTEiaqRcMovSDtsigYYVOwfqj_Public_Void_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -289,7 +289,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 			nint exception = default;
 			void** ___args = stackalloc void*[1];
 			___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(am);
-			var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jEWApEeFNXdKSxTjCmxQdtzBvatNA_Public_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
+			var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareWith_Public_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_0, this.Pointer, (void**)___args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int result is unboxed the same way as the id getters, so a boxed -1, for
 			// example, comes back as -1.
@@ -305,7 +305,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mufIiaHdTJGXPWzCSZjRXxLbrhPE_Private_BridgedControllerHWInfo_0, this.Pointer, null, ref exception);
+			var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_1, this.Pointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer gives null, and any other pointer gives a pooled wrapper around the
 			// native hardware-info object.
@@ -355,7 +355,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_torzCEqKSkAUUBuHYjOsAUYOhGfi_Private_Void_0, this.Pointer, (void**)null, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearHandlers_Private_Void_0, this.Pointer, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -369,7 +369,7 @@ partial class ControllerPlatformInputManager : global::Rewired.PlatformInputMana
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lhdcLuHDBRVUBciVQaZDGGRFNCJq_Private_Void_0, this.Pointer, (void**)null, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, this.Pointer, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -34,14 +34,14 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
             {
                 // The offset is in bytes, so the base pointer is cast to byte* before adding. For
                 // example, a base of 0x1000 and an offset of 0x18 gives the address 0x1018.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JBZQyInHLYdWEJGXqFgpsSChnwHR));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
 				return *(int*)(void*)intPtr;
             }
             // The int is written straight into native memory without a GC write barrier, because
             // the field holds no object reference.
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JBZQyInHLYdWEJGXqFgpsSChnwHR)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
             }
         }
 
@@ -49,12 +49,12 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNTPYdzWtAKBadZblICAMNvrrTju));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
 				return *(int*)(void*)intPtr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNTPYdzWtAKBadZblICAMNvrrTju)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) = value;
             }
         }
 
@@ -66,12 +66,12 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BnqBmbkUjfRnQqIVVtvPyJXxVURS));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
 				return *(Il2CppSystem.Guid*)(void*)intPtr;
             }
             set
             {
-                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BnqBmbkUjfRnQqIVVtvPyJXxVURS)) = value;
+                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid)) = value;
             }
         }
 
@@ -83,7 +83,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YWBrKErSwYZNBpoQHCAIFAMzHvVf));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName));
 				return IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
             }
             // A new native string is created from the value and stored through the GC write
@@ -93,7 +93,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr to = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YWBrKErSwYZNBpoQHCAIFAMzHvVf)), to);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)), to);
             }
         }
 
@@ -105,7 +105,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LGYOCvtIlreYITJNoUEcEWhVeuws));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachedDevice));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<DeviceHandle>(intPtr2) : null;
             }
@@ -115,7 +115,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 				// The nullable conversion is used here, so assigning null stores a zero pointer
 				// and clears the field instead of failing.
 				global::System.IntPtr to = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LGYOCvtIlreYITJNoUEcEWhVeuws)), to);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachedDevice)), to);
             }
         }
 
@@ -127,14 +127,14 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VSwXSUgqUOIAbYQKKiaGMHdlLKyq));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SerialNumber));
 				return IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr to = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VSwXSUgqUOIAbYQKKiaGMHdlLKyq)), to);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SerialNumber)), to);
             }
         }
 
@@ -142,14 +142,14 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stXRfKdMISKtaFdVjcUSAFGRBWiPA));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
 				return IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr to = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stXRfKdMISKtaFdVjcUSAFGRBWiPA)), to);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName)), to);
             }
         }
 
@@ -157,12 +157,12 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TIwztxvGbEHynbFiHqnBSFYFFOpV));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid));
 				return *(Il2CppSystem.Guid*)(void*)intPtr;
             }
             set
             {
-                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TIwztxvGbEHynbFiHqnBSFYFFOpV)) = value;
+                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid)) = value;
             }
         }
 
@@ -174,12 +174,12 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aeYjfBwZssytKWfWYfLmmhGPaLZd));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VidPid));
 				return *(Rewired.PidVid*)(void*)intPtr;
             }
             set
             {
-                *(Rewired.PidVid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aeYjfBwZssytKWfWYfLmmhGPaLZd)) = value;
+                *(Rewired.PidVid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VidPid)) = value;
             }
         }
 
@@ -199,7 +199,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			// axis object. A null axis becomes a zero pointer.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wrMKhxEWRrugtyPHdJKzayvxjPmq_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAxis_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			// This must run before the unbox below, because after a native exception the result
 			// pointer cannot be trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -220,7 +220,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oAYtjVAIDJHsWljUdWgXqwMOUrYM_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadButton_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -234,7 +234,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LVAUhmvytjsDDEXhsjCiLjxHKbUx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -247,7 +247,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FDsKCkmDuUFwgHuYzhnTQNzpIjGEb_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -264,7 +264,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wgxeDZEqXljrqaLNlcpvFldLowNu_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -279,7 +279,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NyPAcHhiHpEPQluFyYvAxnkmBEXbA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -293,7 +293,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mHIQaJHLRFAATIhcJSTFEAdOjEWh_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = ptr;
 			return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<UnknownControllerHat>>(intPtr) : null;
@@ -323,7 +323,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SBhAAEahcnutiMxrBAuIIoKmvhsmA_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -341,7 +341,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
 			*(IntPtr*)((byte*)intPtr + checked((nint)unchecked((ulong)1u * (ulong)(global::System.IntPtr.Size)))) = IL2CPP.Il2CppObjectBaseToPtr(an);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fMkbGAOKNKDKxWDBaACWpnaAemcI_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0, global::System.IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareControllers_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0, global::System.IntPtr.Zero, (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -358,7 +358,7 @@ public partial class ControllerPlatformInputManager : Rewired.PlatformInputManag
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(am);
 			*(IntPtr*)((byte*)intPtr + checked((nint)unchecked((ulong)1u * (ulong)(global::System.IntPtr.Size)))) = IL2CPP.Il2CppObjectBaseToPtr(an);
 			// The boxed int result is unboxed only after the exception check above has passed.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YXznaDpNacfcMoIrrgTjWpNDagwM_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0, global::System.IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareControllerOrder_Public_Static_Int32_ZLNaniVinNHUoanvGBczlsNkFqSi_ZLNaniVinNHUoanvGBczlsNkFqSi_0, global::System.IntPtr.Zero, (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
