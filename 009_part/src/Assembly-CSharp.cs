@@ -12,12 +12,12 @@ using Rewired.Utils.Classes.Data;
 
 public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 {
-    private static System.IntPtr NativeFieldInfoPtr_SWQmXYSsAyfZheXpHBYZeFTdlYRG => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "SWQmXYSsAyfZheXpHBYZeFTdlYRG");
-    private static System.IntPtr NativeFieldInfoPtr_enLJuAssMDXfGkofUdLfHlJnbRdGb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "enLJuAssMDXfGkofUdLfHlJnbRdGb");
-    private static System.IntPtr NativeFieldInfoPtr_ByswoqywIaEzVUcEHPRxQAzWHukl => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ByswoqywIaEzVUcEHPRxQAzWHukl");
-    private static System.IntPtr NativeFieldInfoPtr_VXWzfoVpMrJIhclKMiXWQdUoNmAR => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VXWzfoVpMrJIhclKMiXWQdUoNmAR");
-    private static System.IntPtr NativeFieldInfoPtr_jlhOiQLjNtOoJiouKhjsxUPPxiM => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "jlhOiQLjNtOoJiouKhjsxUPPxiM");
-    private static System.IntPtr NativeFieldInfoPtr_outyTplJGZxsIkLeZSZlzTAcPdhp => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "outyTplJGZxsIkLeZSZlzTAcPdhp");
+    private static System.IntPtr NativeFieldInfoPtr_UserData => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "SWQmXYSsAyfZheXpHBYZeFTdlYRG");
+    private static System.IntPtr NativeFieldInfoPtr_HardwareMapFactory => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "enLJuAssMDXfGkofUdLfHlJnbRdGb");
+    private static System.IntPtr NativeFieldInfoPtr_ActiveFlag => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ByswoqywIaEzVUcEHPRxQAzWHukl");
+    private static System.IntPtr NativeFieldInfoPtr_Controller => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VXWzfoVpMrJIhclKMiXWQdUoNmAR");
+    private static System.IntPtr NativeFieldInfoPtr_SlotIndex => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "jlhOiQLjNtOoJiouKhjsxUPPxiM");
+    private static System.IntPtr NativeFieldInfoPtr_MaxSlots => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "outyTplJGZxsIkLeZSZlzTAcPdhp");
 	public partial class ControllerHandle : Il2CppSystem.Object
 	{
 		public unsafe NativeInputDevice.DeviceState Source
@@ -26,14 +26,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				// The field's address is the object's native base address plus the offset resolved
 				// for this field.
-				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG));
+				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
 				// Returns a copy of the struct, so changing the result does not change the field;
 				// use the setter to write it back.
 				return *(NativeInputDevice.DeviceState*)val;
 			}
 			set
 			{
-				*(NativeInputDevice.DeviceState*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG)) = value;
+				*(NativeInputDevice.DeviceState*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source)) = value;
 			}
 		}
 
@@ -41,7 +41,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LrCZRoNqAUYDfOSYyEbNgdZpHZYS));
+				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Snapshot));
 				// il2cpp_value_box copies the field into a new boxed native object, so the
 				// returned wrapper does not refer to the field itself. There is no setter.
 				return new DeviceSnapshot(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DeviceSnapshot>.NativeClassPtr, val));
@@ -84,22 +84,22 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MfOGoXIqBEGuSSeFqSTivdOINecIb));
+				var val = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity));
 				// Reads a plain 32-bit integer stored inline at the field's offset.
 				return *(int*)val;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MfOGoXIqBEGuSSeFqSTivdOINecIb)) = value;
+				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity)) = value;
 			}
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_LrCZRoNqAUYDfOSYyEbNgdZpHZYS;
-		private static readonly IntPtr NativeFieldInfoPtr_MfOGoXIqBEGuSSeFqSTivdOINecIb;
-		private static readonly IntPtr NativeMethodInfoPtr_pObeUeyzdLkifYPHThxdIaIEbkWx_Public_Boolean_0;
+		private static readonly IntPtr NativeFieldInfoPtr_Snapshot;
+		private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+		private static readonly IntPtr NativeMethodInfoPtr_IsReady_Public_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_byyLYVluTuvqvnFChvrdZdZTBnOj_Public_Void_Int32_0;
-		private static readonly IntPtr NativeMethodInfoPtr_QUXEpiQVqgkuIqmCQNvdkSkkHwcW_Private_Int32_0;
-		private static readonly IntPtr NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadState_Private_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_Source;
 		static ControllerHandle()
 		{
 			// Finds the nested native type by name inside the outer class. The class pointer must
@@ -108,15 +108,15 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Runs the native class initializer so static native state exists before any field is
 			// read or method is called.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr);
-			NativeFieldInfoPtr_ZQcTrVgSascGglljrWAvycmLnagG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "ZQcTrVgSascGglljrWAvycmLnagG");
-			NativeFieldInfoPtr_LrCZRoNqAUYDfOSYyEbNgdZpHZYS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "LrCZRoNqAUYDfOSYyEbNgdZpHZYS");
+			NativeFieldInfoPtr_Source = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "ZQcTrVgSascGglljrWAvycmLnagG");
+			NativeFieldInfoPtr_Snapshot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "LrCZRoNqAUYDfOSYyEbNgdZpHZYS");
 			nativeBufferFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "jAQCMqKlEQbCMtKXEpMidLtJrGvsA");
-			NativeFieldInfoPtr_MfOGoXIqBEGuSSeFqSTivdOINecIb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "MfOGoXIqBEGuSSeFqSTivdOINecIb");
+			NativeFieldInfoPtr_Capacity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, "MfOGoXIqBEGuSSeFqSTivdOINecIb");
 			// Method handles are looked up by metadata token, not by name.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663476);
-			NativeMethodInfoPtr_pObeUeyzdLkifYPHThxdIaIEbkWx_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663477);
+			NativeMethodInfoPtr_IsReady_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663477);
 			NativeMethodInfoPtr_byyLYVluTuvqvnFChvrdZdZTBnOj_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663478);
-			NativeMethodInfoPtr_QUXEpiQVqgkuIqmCQNvdkSkkHwcW_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663479);
+			NativeMethodInfoPtr_ReadState_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerHandle>.NativeClassPtr, 100663479);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -148,7 +148,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Checks that the wrapper has a native object before the call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr empty = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pObeUeyzdLkifYPHThxdIaIEbkWx_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref empty);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref empty);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 			// The call returns a boxed boolean. Any nonzero first byte of the unboxed value counts
 			// as true.
@@ -162,7 +162,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr empty = IntPtr.Zero;
 			// Calls the native method QUXEpiQVqgkuIqmCQNvdkSkkHwcW with no arguments.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QUXEpiQVqgkuIqmCQNvdkSkkHwcW_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref empty);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadState_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref empty);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 			// Unboxes the returned boxed 32-bit integer.
 			return *(int*)IL2CPP.il2cpp_object_unbox(val);

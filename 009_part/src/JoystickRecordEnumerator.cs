@@ -37,7 +37,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
                     // Adds the runtime-reported byte offset to the object's native address, so
                     // with an offset of 16 the slot sits 16 bytes past the object start. The
                     // NotNull conversion requires this wrapper to hold a live native object.
-                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NQRzWbixTnFrGVDrxTpRfWogeUcG));
+                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                     var __value = *(nint*)__field;
                     // A zero pointer means an empty slot and maps to null; otherwise the pool
                     // hands back a managed wrapper for that native object.
@@ -49,7 +49,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
                     // The store goes through the GC write barrier so the IL2CPP collector tracks
                     // the new reference. A null value is stored as a zero pointer, which the
                     // getter turns back into null.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NQRzWbixTnFrGVDrxTpRfWogeUcG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -60,14 +60,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWFyPePNJHZLXCiiTzWpBLrYfvoM));
+                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Device3));
                     var __value = *(nint*)__field;
                     return __value == 0 ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(__value);
                 }
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWFyPePNJHZLXCiiTzWpBLrYfvoM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Device3)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -79,14 +79,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UoMSAPqVnNuGhuFuLwzTIQBOqEAs));
+                    var __field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FallbackDevice));
                     var __value = *(nint*)__field;
                     return __value == 0 ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(__value);
                 }
                 set
                 {
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UoMSAPqVnNuGhuFuLwzTIQBOqEAs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FallbackDevice)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -99,11 +99,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gulHDHZvrphlxOYEnERJYQfkbsaY));
+                    return *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMode));
                 }
                 set
                 {
-                    *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gulHDHZvrphlxOYEnERJYQfkbsaY)) = value;
+                    *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMode)) = value;
                 }
             }
 
@@ -115,11 +115,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bxUOOkagZsExhCTYnjzXdLkFOuczb));
+                    return *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryMode));
                 }
                 set
                 {
-                    *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bxUOOkagZsExhCTYnjzXdLkFOuczb)) = value;
+                    *(MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryMode)) = value;
                 }
             }
 
@@ -131,11 +131,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptliEgWOePxQTYTIZaopOAtNwilv));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptliEgWOePxQTYTIZaopOAtNwilv)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                 }
             }
 
@@ -146,11 +146,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IBnDksrbVKuHnTutFiPhNFpXoPWL));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IBnDksrbVKuHnTutFiPhNFpXoPWL)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)) = value;
                 }
             }
 

@@ -19,11 +19,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 	{
 		public partial class EffectParameters : Il2CppSystem.Object
 		{
-		    private static IntPtr NativeFieldInfoPtr_bSLAnReblVFbFNUoWcVbNjmODsFT => FieldInfoPtr23;
-		    private static IntPtr NativeFieldInfoPtr_vECNnGSKAHaUzTVIHdEXhgkqAoMIA => FieldInfoPtr24;
-		    private static IntPtr NativeFieldInfoPtr_UlDFHnXDBxaQBETAawCAIffDMjCu => FieldInfoPtr26;
-		    private static IntPtr NativeFieldInfoPtr_GghpcuUbLlYycQNfGyTgGECdJvMr => FieldInfoPtr29;
-		    private static IntPtr NativeFieldInfoPtr_XGgGAZfXScTdXttciBqistygdFhl => FieldInfoPtr30;
+		    private static IntPtr NativeFieldInfoPtr_Samples => FieldInfoPtr23;
+		    private static IntPtr NativeFieldInfoPtr_Threshold => FieldInfoPtr24;
+		    private static IntPtr NativeFieldInfoPtr_Bias => FieldInfoPtr26;
+		    private static IntPtr NativeFieldInfoPtr_Tolerance => FieldInfoPtr29;
+		    private static IntPtr NativeFieldInfoPtr_Levels => FieldInfoPtr30;
 			/// <summary>
 			/// Reads and writes in place in the native object, so a set is seen at once by native
 			/// code reading the same field; nothing is cached on the managed side.
@@ -41,14 +41,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			/// </summary>
 			public Il2CppStructArray<float> Samples
 			{
-				get => ReadFloatArray(NativeFieldInfoPtr_bSLAnReblVFbFNUoWcVbNjmODsFT);
-				set => WriteFloatArray(NativeFieldInfoPtr_bSLAnReblVFbFNUoWcVbNjmODsFT, value);
+				get => ReadFloatArray(NativeFieldInfoPtr_Samples);
+				set => WriteFloatArray(NativeFieldInfoPtr_Samples, value);
 			}
 
 			public unsafe float Threshold
 			{
-				get => *FloatFieldAddress(NativeFieldInfoPtr_vECNnGSKAHaUzTVIHdEXhgkqAoMIA);
-				set => *FloatFieldAddress(NativeFieldInfoPtr_vECNnGSKAHaUzTVIHdEXhgkqAoMIA) = value;
+				get => *FloatFieldAddress(NativeFieldInfoPtr_Threshold);
+				set => *FloatFieldAddress(NativeFieldInfoPtr_Threshold) = value;
 			}
 
 			public unsafe float Gain
@@ -59,8 +59,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 
 			public unsafe float Bias
 			{
-				get => *FloatFieldAddress(NativeFieldInfoPtr_UlDFHnXDBxaQBETAawCAIffDMjCu);
-				set => *FloatFieldAddress(NativeFieldInfoPtr_UlDFHnXDBxaQBETAawCAIffDMjCu) = value;
+				get => *FloatFieldAddress(NativeFieldInfoPtr_Bias);
+				set => *FloatFieldAddress(NativeFieldInfoPtr_Bias) = value;
 			}
 
 			public unsafe float Scale
@@ -77,14 +77,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 
 			public unsafe float Tolerance
 			{
-				get => *FloatFieldAddress(NativeFieldInfoPtr_GghpcuUbLlYycQNfGyTgGECdJvMr);
-				set => *FloatFieldAddress(NativeFieldInfoPtr_GghpcuUbLlYycQNfGyTgGECdJvMr) = value;
+				get => *FloatFieldAddress(NativeFieldInfoPtr_Tolerance);
+				set => *FloatFieldAddress(NativeFieldInfoPtr_Tolerance) = value;
 			}
 
 			public Il2CppStructArray<float> Levels
 			{
-				get => ReadFloatArray(NativeFieldInfoPtr_XGgGAZfXScTdXttciBqistygdFhl);
-				set => WriteFloatArray(NativeFieldInfoPtr_XGgGAZfXScTdXttciBqistygdFhl, value);
+				get => ReadFloatArray(NativeFieldInfoPtr_Levels);
+				set => WriteFloatArray(NativeFieldInfoPtr_Levels, value);
 			}
 
 			/// <summary>

@@ -23,13 +23,13 @@ public partial class NativePlatformInputManager : PlatformInputManager {
         
         public partial class JoystickRecord : Il2CppSystem.Object {
             
-            private static readonly IntPtr NativeFieldInfoPtr_abGnoSlhVvlcPHaiayRjrdePRqID;
-            private static readonly IntPtr NativeFieldInfoPtr_eKeopiYjqPiUsFCIMikNFnogfubm;
-            private static readonly IntPtr NativeFieldInfoPtr_rSFEtgvowLBxjOwhlGaaEPQDucuJA;
-            private static readonly IntPtr NativeFieldInfoPtr_gbNXDdwNoeeOQNsCOZNXtEDbCqXt;
-            private static readonly IntPtr NativeFieldInfoPtr_avmexpcDFqLjzIspeZwvklpvacWVA;
+            private static readonly IntPtr NativeFieldInfoPtr_DeviceId;
+            private static readonly IntPtr NativeFieldInfoPtr_ProductGuid;
+            private static readonly IntPtr NativeFieldInfoPtr_VendorId;
+            private static readonly IntPtr NativeFieldInfoPtr_ProductId;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
             private static readonly IntPtr NativeMethodInfoPtr_dOFCuCSSRZTtmMKCtdNzFnAYGCuIA_Public_Boolean_eySnxgpDnPUzyhkGpTWqagWLjids_aYHwOJJWObHJKEFfuAcKIpVJRLspA_0;
-            private static readonly IntPtr NativeMethodInfoPtr_gaBGhrjuOjbIzMWCUrvoBunwGPfTA_Public_Virtual_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
             /// <summary>
             /// The class handle is set first because every lookup below takes it. Class init then
             /// readies the native type before any field or method handle is used. Fields are found
@@ -42,17 +42,17 @@ public partial class NativePlatformInputManager : PlatformInputManager {
                 // Each field handle is read again on every access by the property that wraps that
                 // field, for example this one by DeviceId, the next by InstanceGuid and the one
                 // stored in axisCountFieldPtr by AxisCount.
-                NativeFieldInfoPtr_abGnoSlhVvlcPHaiayRjrdePRqID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "abGnoSlhVvlcPHaiayRjrdePRqID");
+                NativeFieldInfoPtr_DeviceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "abGnoSlhVvlcPHaiayRjrdePRqID");
                 instanceGuidFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "sxCJNrMJeyHDwffjTqvXONizbpqAb");
-                NativeFieldInfoPtr_eKeopiYjqPiUsFCIMikNFnogfubm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "eKeopiYjqPiUsFCIMikNFnogfubm");
-                NativeFieldInfoPtr_rSFEtgvowLBxjOwhlGaaEPQDucuJA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "rSFEtgvowLBxjOwhlGaaEPQDucuJA");
-                NativeFieldInfoPtr_gbNXDdwNoeeOQNsCOZNXtEDbCqXt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "gbNXDdwNoeeOQNsCOZNXtEDbCqXt");
+                NativeFieldInfoPtr_ProductGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "eKeopiYjqPiUsFCIMikNFnogfubm");
+                NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "rSFEtgvowLBxjOwhlGaaEPQDucuJA");
+                NativeFieldInfoPtr_ProductId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "gbNXDdwNoeeOQNsCOZNXtEDbCqXt");
                 axisCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "DIfWRszsewoYkBfwpVgUKvXbWOhd");
-                NativeFieldInfoPtr_avmexpcDFqLjzIspeZwvklpvacWVA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "avmexpcDFqLjzIspeZwvklpvacWVA");
+                NativeFieldInfoPtr_ButtonCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, "avmexpcDFqLjzIspeZwvklpvacWVA");
                                 NativeMethodInfoPtr_dOFCuCSSRZTtmMKCtdNzFnAYGCuIA_Public_Boolean_eySnxgpDnPUzyhkGpTWqagWLjids_aYHwOJJWObHJKEFfuAcKIpVJRLspA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, 100663462);
                 // These two handles feed the invoke calls below: the string one is used by
                 // ToString and the constructor one by the parameterless constructor.
-                NativeMethodInfoPtr_gaBGhrjuOjbIzMWCUrvoBunwGPfTA_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, 100663463);
+                NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, 100663463);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::NativePlatformInputManager.JoystickRecordList.JoystickRecord>.NativeClassPtr, 100663464);
             }
             
@@ -74,7 +74,7 @@ public partial class NativePlatformInputManager : PlatformInputManager {
                 fixed (System.IntPtr* __args = ___args) {
                     // Looking the virtual method up on the object's own native class means an
                     // override in a derived native type runs instead of the base method.
-                    ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_gaBGhrjuOjbIzMWCUrvoBunwGPfTA_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
+                    ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
                     // Throws before any conversion when the native side reported an exception, so
                     // no string is built from a failed call.
                     Il2CppException.RaiseExceptionIfNecessary(___exception);}return IL2CPP.Il2CppStringToManaged(ret);}
@@ -108,8 +108,8 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             /// given.
             /// </summary>
             public unsafe int DeviceId {
-                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abGnoSlhVvlcPHaiayRjrdePRqID)));
-                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abGnoSlhVvlcPHaiayRjrdePRqID))) = value;
+                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceId)));
+                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceId))) = value;
             }
             
             /// <summary>
@@ -122,8 +122,8 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             }
             
             public unsafe Il2CppSystem.Guid ProductGuid {
-                get => *(Il2CppSystem.Guid*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eKeopiYjqPiUsFCIMikNFnogfubm)));
-                set => *(Il2CppSystem.Guid*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eKeopiYjqPiUsFCIMikNFnogfubm))) = value;
+                get => *(Il2CppSystem.Guid*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid)));
+                set => *(Il2CppSystem.Guid*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid))) = value;
             }
             
             /// <summary>
@@ -132,13 +132,13 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             /// the change.
             /// </summary>
             public unsafe int VendorId {
-                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSFEtgvowLBxjOwhlGaaEPQDucuJA)));
-                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSFEtgvowLBxjOwhlGaaEPQDucuJA))) = value;
+                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)));
+                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId))) = value;
             }
             
             public unsafe int ProductId {
-                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gbNXDdwNoeeOQNsCOZNXtEDbCqXt)));
-                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gbNXDdwNoeeOQNsCOZNXtEDbCqXt))) = value;
+                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)));
+                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId))) = value;
             }
             
             /// <summary>
@@ -151,8 +151,8 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             }
             
             public unsafe int ButtonCount {
-                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avmexpcDFqLjzIspeZwvklpvacWVA)));
-                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avmexpcDFqLjzIspeZwvklpvacWVA))) = value;
+                get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)));
+                set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount))) = value;
             }
         }
         
@@ -169,19 +169,19 @@ public partial class NativePlatformInputManager : PlatformInputManager {
             
             private static readonly System.IntPtr NativeFieldInfoPtr_xEjBWJnvfTPjsgGPaFsWHFxiCmDRA;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_NQRzWbixTnFrGVDrxTpRfWogeUcG;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_rWFyPePNJHZLXCiiTzWpBLrYfvoM;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Device3;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_UoMSAPqVnNuGhuFuLwzTIQBOqEAs;
+            private static readonly System.IntPtr NativeFieldInfoPtr_FallbackDevice;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_gulHDHZvrphlxOYEnERJYQfkbsaY;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PrimaryMode;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_bxUOOkagZsExhCTYnjzXdLkFOuczb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryMode;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_ptliEgWOePxQTYTIZaopOAtNwilv;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
             
-            private static readonly System.IntPtr NativeFieldInfoPtr_IBnDksrbVKuHnTutFiPhNFpXoPWL;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Threshold;
             
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             

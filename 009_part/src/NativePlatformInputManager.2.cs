@@ -28,7 +28,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
       // offset gives the slot. For example, an object at address 0x1000 with a field offset of
       // 0x18 puts the slot at 0x1018. Casting to byte* first makes the addition count bytes rather
       // than pointer-sized units.
-      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_ByswoqywIaEzVUcEHPRxQAzWHukl));
+      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_ActiveFlag));
       // The slot holds a pointer to the referenced native object, not the object itself, so one
       // dereference reads that pointer.
       nint ptr = *(nint*) num;
@@ -42,7 +42,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
       // A plain pointer store would bypass the collector's write barrier, so the store goes
       // through il2cpp_gc_wbarrier_set_field with the owning object, the slot address and the
       // value's native pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_ByswoqywIaEzVUcEHPRxQAzWHukl)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_ActiveFlag)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -54,7 +54,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
   {
     get
     {
-      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_VXWzfoVpMrJIhclKMiXWQdUoNmAR));
+      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_Controller));
       nint ptr = *(nint*) num;
       return ptr == 0 ? null : Il2CppObjectPool.Get<NativePlatformInputManager.ControllerHandle>(ptr);
     }
@@ -62,7 +62,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // Assigning null stores a zero pointer, which the getter then reports as null.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_VXWzfoVpMrJIhclKMiXWQdUoNmAR)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_Controller)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -72,12 +72,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
   /// </summary>
   public unsafe int SlotIndex
   {
-    get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_jlhOiQLjNtOoJiouKhjsxUPPxiM));
+    get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_SlotIndex));
     // The setter overwrites the native field at once, and whatever native code reads it next sees
     // the new value.
     set
     {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_jlhOiQLjNtOoJiouKhjsxUPPxiM)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_SlotIndex)) = value;
     }
   }
 
@@ -87,10 +87,10 @@ public partial class NativePlatformInputManager : PlatformInputManager
   /// </summary>
   public unsafe int MaxSlots
   {
-    get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_outyTplJGZxsIkLeZSZlzTAcPdhp));
+    get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_MaxSlots));
     set
     {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_outyTplJGZxsIkLeZSZlzTAcPdhp)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_MaxSlots)) = value;
     }
   }
 
@@ -127,14 +127,14 @@ public partial class NativePlatformInputManager : PlatformInputManager
   {
     get
     {
-      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_SWQmXYSsAyfZheXpHBYZeFTdlYRG));
+      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_UserData));
       nint ptr = *(nint*) num;
       return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
     }
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_SWQmXYSsAyfZheXpHBYZeFTdlYRG)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_UserData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -147,14 +147,14 @@ public partial class NativePlatformInputManager : PlatformInputManager
   {
     get
     {
-      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_enLJuAssMDXfGkofUdLfHlJnbRdGb));
+      nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_HardwareMapFactory));
       nint ptr = *(nint*) num;
       return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(ptr);
     }
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_enLJuAssMDXfGkofUdLfHlJnbRdGb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (long) IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_HardwareMapFactory)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 

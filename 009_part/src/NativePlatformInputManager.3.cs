@@ -20,28 +20,28 @@ public partial class NativePlatformInputManager : PlatformInputManager
 	public partial class BridgedControllerProxy : Object
 	{
 	    private static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_WtFyEJeQdSfjObjirEdLChzyqzFpA_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, ".ctor", "");
-	    private static System.IntPtr NativeMethodInfoPtr_RkDkIEodKqMuPrgDZBHWaFMAKOIR_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "RkDkIEodKqMuPrgDZBHWaFMAKOIR", "");
-	    private static System.IntPtr NativeMethodInfoPtr_slgUmYnKazmjpjPEadlrwhmYwjHh_Public_Void_eySnxgpDnPUzyhkGpTWqagWLjids_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "slgUmYnKazmjpjPEadlrwhmYwjHh", "");
-	    private static System.IntPtr NativeMethodInfoPtr_MFHZGXqDVsHuHOBjbDbxgoqBLuzd_Public_Int32_eySnxgpDnPUzyhkGpTWqagWLjids_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "MFHZGXqDVsHuHOBjbDbxgoqBLuzd", "");
-	    private static System.IntPtr NativeMethodInfoPtr_lNsplGZXNVZEndpWLAJsRDrJQgJL_Private_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "lNsplGZXNVZEndpWLAJsRDrJQgJL", "");
-	    private static System.IntPtr NativeMethodInfoPtr_BMfPcUGHAojfIdCnOpODVGQjFHicb_Public_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "BMfPcUGHAojfIdCnOpODVGQjFHicb", "");
-	    private static System.IntPtr NativeMethodInfoPtr_FhOUygdauUQvwpMOoQeAaVgoqTMB_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "FhOUygdauUQvwpMOoQeAaVgoqTMB", "");
-	    private static System.IntPtr NativeMethodInfoPtr_hkTFvmRxrshVZJZcHRAepGkIEtuR_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "hkTFvmRxrshVZJZcHRAepGkIEtuR", "");
-	    private static System.IntPtr NativeFieldInfoPtr_ndpCcpaFlxXPRiUPxtfMAQjJymNS => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ndpCcpaFlxXPRiUPxtfMAQjJymNS");
-	    private static System.IntPtr NativeFieldInfoPtr_XhIEXYFzsDCrZdeZrJaluEOiBoVgA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "XhIEXYFzsDCrZdeZrJaluEOiBoVgA");
-	    private static System.IntPtr NativeFieldInfoPtr_DlHDYRKYxFEekvHErjQWmmMWdcUGA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DlHDYRKYxFEekvHErjQWmmMWdcUGA");
-	    private static System.IntPtr NativeFieldInfoPtr_oPWNpkLdCWYmPIxHQPkyVBwoizMA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "oPWNpkLdCWYmPIxHQPkyVBwoizMA");
-	    private static System.IntPtr NativeFieldInfoPtr_PaMhIShNdZqnKPZmVQHlOwiQwXVCA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "PaMhIShNdZqnKPZmVQHlOwiQwXVCA");
-	    private static System.IntPtr NativeFieldInfoPtr_BCrvVjeWDoOVwayuqpGWqOqYWIXs => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BCrvVjeWDoOVwayuqpGWqOqYWIXs");
-	    private static System.IntPtr NativeFieldInfoPtr_DCpgAUBamDuaklIaPSAKqOqNyOKaA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DCpgAUBamDuaklIaPSAKqOqNyOKaA");
-	    private static System.IntPtr NativeFieldInfoPtr_sjirONFlnehJdaHWENVtfFUIWdiiA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "sjirONFlnehJdaHWENVtfFUIWdiiA");
-	    private static System.IntPtr NativeFieldInfoPtr_hTjAsxCEdFIqVgGpcElosIWvJZtrB => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "hTjAsxCEdFIqVgGpcElosIWvJZtrB");
-	    private static System.IntPtr NativeFieldInfoPtr_biFqRTcWgotJCdYTKlrjBUiwvpLf => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "biFqRTcWgotJCdYTKlrjBUiwvpLf");
-	    private static System.IntPtr NativeFieldInfoPtr_BGMSobwPwBMCEvEdfPSmcBahMxhp => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BGMSobwPwBMCEvEdfPSmcBahMxhp");
-	    private static System.IntPtr NativeFieldInfoPtr_xschkhGYczeWeFxnOREeVuyJGzotA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "xschkhGYczeWeFxnOREeVuyJGzotA");
-	    private static System.IntPtr NativeFieldInfoPtr_OSsGjYdbvEANjNYifAPoaovBhsBrB => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "OSsGjYdbvEANjNYifAPoaovBhsBrB");
-	    private static System.IntPtr NativeFieldInfoPtr_ZLFHMjcLIETlkzibBmaSeGKiFXNl => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ZLFHMjcLIETlkzibBmaSeGKiFXNl");
-	    private static System.IntPtr NativeFieldInfoPtr_NjPaIVrAwsYAZzJBujbZNwpNReEV => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NjPaIVrAwsYAZzJBujbZNwpNReEV");
+	    private static System.IntPtr NativeMethodInfoPtr_Initialize7_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "RkDkIEodKqMuPrgDZBHWaFMAKOIR", "");
+	    private static System.IntPtr NativeMethodInfoPtr_AssignController_Public_Void_eySnxgpDnPUzyhkGpTWqagWLjids_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "slgUmYnKazmjpjPEadlrwhmYwjHh", "");
+	    private static System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_eySnxgpDnPUzyhkGpTWqagWLjids_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "MFHZGXqDVsHuHOBjbDbxgoqBLuzd", "");
+	    private static System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_1 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "lNsplGZXNVZEndpWLAJsRDrJQgJL", "");
+	    private static System.IntPtr NativeMethodInfoPtr_IsSupported_Public_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "BMfPcUGHAojfIdCnOpODVGQjFHicb", "");
+	    private static System.IntPtr NativeMethodInfoPtr_Disconnect_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "FhOUygdauUQvwpMOoQeAaVgoqTMB", "");
+	    private static System.IntPtr NativeMethodInfoPtr_SetButtonValues_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "hkTFvmRxrshVZJZcHRAepGkIEtuR", "");
+	    private static System.IntPtr NativeFieldInfoPtr_InstanceGuid2 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ndpCcpaFlxXPRiUPxtfMAQjJymNS");
+	    private static System.IntPtr NativeFieldInfoPtr_ClassGuid => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "XhIEXYFzsDCrZdeZrJaluEOiBoVgA");
+	    private static System.IntPtr NativeFieldInfoPtr_ProductId => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DlHDYRKYxFEekvHErjQWmmMWdcUGA");
+	    private static System.IntPtr NativeFieldInfoPtr_IsConnected => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "oPWNpkLdCWYmPIxHQPkyVBwoizMA");
+	    private static System.IntPtr NativeFieldInfoPtr_SerialNumber => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "PaMhIShNdZqnKPZmVQHlOwiQwXVCA");
+	    private static System.IntPtr NativeFieldInfoPtr_HardwareId => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BCrvVjeWDoOVwayuqpGWqOqYWIXs");
+	    private static System.IntPtr NativeFieldInfoPtr_PlayerId => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DCpgAUBamDuaklIaPSAKqOqNyOKaA");
+	    private static System.IntPtr NativeFieldInfoPtr_Revision => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "sjirONFlnehJdaHWENVtfFUIWdiiA");
+	    private static System.IntPtr NativeFieldInfoPtr_Priority => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "hTjAsxCEdFIqVgGpcElosIWvJZtrB");
+	    private static System.IntPtr NativeFieldInfoPtr_Flags => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "biFqRTcWgotJCdYTKlrjBUiwvpLf");
+	    private static System.IntPtr NativeFieldInfoPtr_IsEnabled => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BGMSobwPwBMCEvEdfPSmcBahMxhp");
+	    private static System.IntPtr NativeFieldInfoPtr_ControllerExtension => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "xschkhGYczeWeFxnOREeVuyJGzotA");
+	    private static System.IntPtr NativeFieldInfoPtr_AxisValues => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "OSsGjYdbvEANjNYifAPoaovBhsBrB");
+	    private static System.IntPtr NativeFieldInfoPtr_JoystickMap => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ZLFHMjcLIETlkzibBmaSeGKiFXNl");
+	    private static System.IntPtr NativeFieldInfoPtr_VendorId => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativePlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NjPaIVrAwsYAZzJBujbZNwpNReEV");
 		public virtual unsafe int rewiredId
 		{
 			[CallerCount(5)]
@@ -194,7 +194,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 		public unsafe void Initialize7()
 		{
 			IntPtr ___exc__ = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RkDkIEodKqMuPrgDZBHWaFMAKOIR_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize7_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 		}
 
@@ -205,7 +205,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 			// A one-slot array carries the other proxy as the native method's only argument.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(memento);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_slgUmYnKazmjpjPEadlrwhmYwjHh_Public_Void_eySnxgpDnPUzyhkGpTWqagWLjids_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ___exc__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignController_Public_Void_eySnxgpDnPUzyhkGpTWqagWLjids_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 		}
 
@@ -237,7 +237,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 			*args = IL2CPP.Il2CppObjectBaseToPtr(memento);
 			// The comparison result comes back boxed like the id getters and is unboxed the same
 			// way on the next lines.
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MFHZGXqDVsHuHOBjbDbxgoqBLuzd_Public_Int32_eySnxgpDnPUzyhkGpTWqagWLjids_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ___exc__);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Int32_eySnxgpDnPUzyhkGpTWqagWLjids_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -246,7 +246,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 		public unsafe BridgedControllerHWInfo GetHardwareInfo()
 		{
 			IntPtr ___exc__ = IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lNsplGZXNVZEndpWLAJsRDrJQgJL_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 			// Same null handling as extension: a zero pointer becomes null, anything else a pooled
 			// wrapper.
@@ -279,7 +279,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 		public unsafe bool IsSupported()
 		{
 			IntPtr ___exc__ = IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BMfPcUGHAojfIdCnOpODVGQjFHicb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupported_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 			// The native Boolean comes back boxed, so its payload is read through a bool pointer.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -291,7 +291,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 			IntPtr ___exc__ = IntPtr.Zero;
 			// Only the exception check follows, so a failure inside the native disconnect surfaces
 			// as a managed exception here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FhOUygdauUQvwpMOoQeAaVgoqTMB_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disconnect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 		}
 
@@ -304,7 +304,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(pressedStates);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hkTFvmRxrshVZJZcHRAepGkIEtuR_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ___exc__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetButtonValues_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ___exc__);
 			Il2CppException.RaiseExceptionIfNecessary(___exc__);
 		}
 	}

@@ -90,12 +90,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NjPaIVrAwsYAZzJBujbZNwpNReEV));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NjPaIVrAwsYAZzJBujbZNwpNReEV)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)) = value;
             }
         }
 
@@ -109,12 +109,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ndpCcpaFlxXPRiUPxtfMAQjJymNS));
+                return *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid2));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ndpCcpaFlxXPRiUPxtfMAQjJymNS)) = value;
+                *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid2)) = value;
             }
         }
 
@@ -123,12 +123,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XhIEXYFzsDCrZdeZrJaluEOiBoVgA));
+                return *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClassGuid));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XhIEXYFzsDCrZdeZrJaluEOiBoVgA)) = value;
+                *(Il2CppSystem.Guid*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClassGuid)) = value;
             }
         }
 
@@ -151,12 +151,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DlHDYRKYxFEekvHErjQWmmMWdcUGA));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DlHDYRKYxFEekvHErjQWmmMWdcUGA)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)) = value;
             }
         }
 
@@ -169,12 +169,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oPWNpkLdCWYmPIxHQPkyVBwoizMA));
+                return *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oPWNpkLdCWYmPIxHQPkyVBwoizMA)) = value;
+                *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) = value;
             }
         }
 
@@ -185,12 +185,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The serial number follows the same copy-on-read pattern as ProductName.
                 // Comparing two reads compares string contents, not identity.
-                return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PaMhIShNdZqnKPZmVQHlOwiQwXVCA)));
+                return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SerialNumber)));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PaMhIShNdZqnKPZmVQHlOwiQwXVCA)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SerialNumber)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -199,12 +199,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BCrvVjeWDoOVwayuqpGWqOqYWIXs)));
+                return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareId)));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BCrvVjeWDoOVwayuqpGWqOqYWIXs)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -217,12 +217,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCpgAUBamDuaklIaPSAKqOqNyOKaA));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCpgAUBamDuaklIaPSAKqOqNyOKaA)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId)) = value;
             }
         }
 
@@ -231,12 +231,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjirONFlnehJdaHWENVtfFUIWdiiA));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sjirONFlnehJdaHWENVtfFUIWdiiA)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) = value;
             }
         }
 
@@ -245,12 +245,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hTjAsxCEdFIqVgGpcElosIWvJZtrB));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hTjAsxCEdFIqVgGpcElosIWvJZtrB)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
             }
         }
 
@@ -263,12 +263,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_biFqRTcWgotJCdYTKlrjBUiwvpLf));
+                return *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_biFqRTcWgotJCdYTKlrjBUiwvpLf)) = value;
+                *(int*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
             }
         }
 
@@ -296,12 +296,12 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BGMSobwPwBMCEvEdfPSmcBahMxhp));
+                return *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
             }
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BGMSobwPwBMCEvEdfPSmcBahMxhp)) = value;
+                *(bool*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
             }
         }
 
@@ -316,7 +316,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The raw object pointer is read from the field. Zero means the native field is
                 // null.
-                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xschkhGYczeWeFxnOREeVuyJGzotA));
+                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension));
                 // Zero yields null instead of a wrapper around address zero. Any other pointer is
                 // passed to Il2CppObjectPool, which supplies the managed wrapper for that native
                 // object.
@@ -327,7 +327,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The setter uses Il2CppObjectBaseToPtr rather than the NotNull form, so assigning
                 // null stores zero and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xschkhGYczeWeFxnOREeVuyJGzotA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -341,7 +341,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OSsGjYdbvEANjNYifAPoaovBhsBrB));
+                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues));
                 // If the runtime has no array in this field, the getter returns null. Callers must
                 // check for null before reading a length or indexing.
                 return (valuePtr != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<float>>(valuePtr) : null;
@@ -349,7 +349,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
             set
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OSsGjYdbvEANjNYifAPoaovBhsBrB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -384,7 +384,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
             get
             {
                 nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZLFHMjcLIETlkzibBmaSeGKiFXNl));
+                nint valuePtr = *(nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 return (valuePtr != 0) ? Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(valuePtr) : null;
             }
             set
@@ -393,7 +393,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
                 // Assigning a map that another object already uses stores the same native pointer.
                 // Both then share one map instance, and a change made through either is seen by
                 // both.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZLFHMjcLIETlkzibBmaSeGKiFXNl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -23,7 +23,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
     public partial class ControllerDescriptor : Il2CppSystem.Object {
         /// <summary>
         /// Runs the native method held in
-        /// NativeMethodInfoPtr_dKlTIDkVOArtGJIBgeJKspeILsEx_Public_Void_0 on this object. Nothing
+        /// NativeMethodInfoPtr_Initialize_Public_Void_0 on this object. Nothing
         /// on the managed side enforces an order between this and Reset, Flush or the other calls.
         /// </summary>
         [CallerCount(0)]
@@ -40,7 +40,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             // Calls the method by its method-info pointer with no virtual lookup, so the exact
             // method named by that pointer runs. Finalize, by contrast, resolves its target
             // through the object's class first.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_dKlTIDkVOArtGJIBgeJKspeILsEx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Converts a non-zero exception pointer into a managed exception, so a native failure
             // reaches the caller instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 
         /// <summary>
         /// Same calling pattern as Initialize, but targets
-        /// NativeMethodInfoPtr_cYCctDtCkrKlUSRcccFdNgORGRhjA_Public_Void_0. Any state the native
+        /// NativeMethodInfoPtr_Reset_Public_Void_0. Any state the native
         /// method changes is visible through the properties below, because they read the native
         /// fields directly.
         /// </summary>
@@ -58,13 +58,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_cYCctDtCkrKlUSRcccFdNgORGRhjA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>
         /// Same calling pattern again, with
-        /// NativeMethodInfoPtr_NOCpfTEtlATtnIPWxVaaMvfFsrRx_Public_Void_0 as the target.
+        /// NativeMethodInfoPtr_Flush_Public_Void_0 as the target.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1060307, XrefRangeEnd = 1060308, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -72,7 +72,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_NOCpfTEtlATtnIPWxVaaMvfFsrRx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -94,13 +94,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
             // The runtime reads the argument from the stack slot; any native exception comes back
             // through intPtr exactly as in the parameterless methods.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_wDYwVmcoElvdjsyRWuLigIoYRmAt_Public_Void_WtFyEJeQdSfjObjirEdLChzyqzFpA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_ConnectTo_Public_Void_WtFyEJeQdSfjObjirEdLChzyqzFpA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>
         /// Forwards to the native method held in
-        /// NativeMethodInfoPtr_kXdkYNPzlFCyyfREBygvqEXJpGJm_Private_Void_0. Afterwards,
+        /// NativeMethodInfoPtr_ReleaseBuffers_Private_Void_0. Afterwards,
         /// PrimaryBuffer and SecondaryBuffer return whatever that method left in the native fields,
         /// which may be null.
         /// </summary>
@@ -110,13 +110,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_kXdkYNPzlFCyyfREBygvqEXJpGJm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_ReleaseBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>
         /// Forwards to the native method held in
-        /// NativeMethodInfoPtr_DpqqvxwLBJSFepcJZRDZirYMuHHR_Private_Void_0, using the same
+        /// NativeMethodInfoPtr_ClearHandlers_Private_Void_0, using the same
         /// null-argument pattern.
         /// </summary>
         [CallerCount(0)]
@@ -125,13 +125,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_DpqqvxwLBJSFepcJZRDZirYMuHHR_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_ClearHandlers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>
         /// Forwards to the native method held in
-        /// NativeMethodInfoPtr_wHhaaudzRJUvIGAaMmHLDOLFFiTAc_Private_Void_0. Any snapshot it writes
+        /// NativeMethodInfoPtr_RefreshState_Private_Void_0. Any snapshot it writes
         /// is read back through StateSnapshot, with no caching in between.
         /// </summary>
         [CallerCount(4)]
@@ -140,7 +140,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_wHhaaudzRJUvIGAaMmHLDOLFFiTAc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -169,7 +169,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             IntPtr* ptr = null;
             // il2cpp_object_get_virtual_method picks the implementation for this object's actual
             // native class, so a native subclass override runs instead of the base method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_kfnVcWeRYLSBFHAlNvDfHUlZCfqx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativePlatformInputManager.ControllerDescriptor.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -189,12 +189,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 // Address = object pointer + field offset. For example, an object at 0x1000 with
                 // an offset of 16 puts the int at 0x1010. The offset is looked up on each access,
                 // not cached.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_lnxvmJYGFowhBjEnAndQhObBWDkc));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ChannelCount));
                 // Reads four bytes straight from native memory, so the value reflects any native
                 // change made since the last read.
                 return *(int*)intPtr;
             } set {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_lnxvmJYGFowhBjEnAndQhObBWDkc)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ChannelCount)) = value;
             }
         }
 
@@ -204,7 +204,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe ButtonLoopSet ButtonLoop {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_jFXzBIPTasaRpvojGokTzjMbkGIp));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ButtonLoop));
                 // Raw native reference read from the field slot.
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 ButtonLoopSet buttonLoopSet;
@@ -223,7 +223,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference, which a raw pointer write would bypass. A null value is stored as a
                 // zero pointer, and the getter then reads it back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_jFXzBIPTasaRpvojGokTzjMbkGIp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ButtonLoop)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -233,7 +233,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe DualThreadLowLevelInputEventQueue InputEventQueue {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_TatcBdJdSHZhGNTfvSATzpEDTEYGA));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_InputEventQueue));
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 DualThreadLowLevelInputEventQueue dualThreadLowLevelInputEventQueue;
                 if (num == IntPtr.Zero) {
@@ -246,7 +246,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             } set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Barrier write as in ButtonLoop; assigning null clears the native field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_TatcBdJdSHZhGNTfvSATzpEDTEYGA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_InputEventQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -256,7 +256,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe ActionState SourceBinding {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_kVDCQvsobNiJyOFIgLinGXJqiLio));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_SourceBinding));
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 ActionState actionState;
                 if (num == IntPtr.Zero) {
@@ -268,7 +268,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 return actionState;
             } set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_kVDCQvsobNiJyOFIgLinGXJqiLio)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_SourceBinding)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -324,7 +324,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppSystem.Object UserData {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_emOPFsMqLWsyKdDbZJerxWqxCmuO));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_UserData));
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 Il2CppSystem.Object @object;
                 if (num == IntPtr.Zero) {
@@ -336,7 +336,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 return @object;
             } set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_emOPFsMqLWsyKdDbZJerxWqxCmuO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_UserData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -359,7 +359,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe ControllerState StateSnapshot {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_mBNCpNkMAbDKlnnmLbDDTOnprebgA));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_StateSnapshot));
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 ControllerState controllerState;
                 if (num == IntPtr.Zero) {
@@ -371,7 +371,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 return controllerState;
             } set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_mBNCpNkMAbDKlnnmLbDDTOnprebgA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_StateSnapshot)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -381,7 +381,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe NativePlatformInputManager.ControllerDescriptor.EffectParameters ActiveMapping {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_MiCQsbzmWgAzKjCyXVIRCyKguZKe));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ActiveMapping));
                 IntPtr num = *(IntPtr*)((void*)intPtr);
                 NativePlatformInputManager.ControllerDescriptor.EffectParameters effectParameters;
                 if (num == IntPtr.Zero) {
@@ -393,7 +393,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
                 return effectParameters;
             } set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_MiCQsbzmWgAzKjCyXVIRCyKguZKe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.ControllerDescriptor.NativeFieldInfoPtr_ActiveMapping)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -10,13 +10,13 @@ partial class NativePlatformInputManager
             static JoystickRecordEnumerator()
             {
                 Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList>.NativeClassPtr, "JoystickRecordEnumerator");
-                NativeFieldInfoPtr_NQRzWbixTnFrGVDrxTpRfWogeUcG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "NQRzWbixTnFrGVDrxTpRfWogeUcG");
-                NativeFieldInfoPtr_rWFyPePNJHZLXCiiTzWpBLrYfvoM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "rWFyPePNJHZLXCiiTzWpBLrYfvoM");
-                NativeFieldInfoPtr_UoMSAPqVnNuGhuFuLwzTIQBOqEAs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "UoMSAPqVnNuGhuFuLwzTIQBOqEAs");
-                NativeFieldInfoPtr_gulHDHZvrphlxOYEnERJYQfkbsaY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "gulHDHZvrphlxOYEnERJYQfkbsaY");
-                NativeFieldInfoPtr_bxUOOkagZsExhCTYnjzXdLkFOuczb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "bxUOOkagZsExhCTYnjzXdLkFOuczb");
-                NativeFieldInfoPtr_ptliEgWOePxQTYTIZaopOAtNwilv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "ptliEgWOePxQTYTIZaopOAtNwilv");
-                NativeFieldInfoPtr_IBnDksrbVKuHnTutFiPhNFpXoPWL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "IBnDksrbVKuHnTutFiPhNFpXoPWL");
+                NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "NQRzWbixTnFrGVDrxTpRfWogeUcG");
+                NativeFieldInfoPtr_Device3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "rWFyPePNJHZLXCiiTzWpBLrYfvoM");
+                NativeFieldInfoPtr_FallbackDevice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "UoMSAPqVnNuGhuFuLwzTIQBOqEAs");
+                NativeFieldInfoPtr_PrimaryMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "gulHDHZvrphlxOYEnERJYQfkbsaY");
+                NativeFieldInfoPtr_SecondaryMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "bxUOOkagZsExhCTYnjzXdLkFOuczb");
+                NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "ptliEgWOePxQTYTIZaopOAtNwilv");
+                NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.JoystickRecordList.JoystickRecordEnumerator>.NativeClassPtr, "IBnDksrbVKuHnTutFiPhNFpXoPWL");
             }
         }
     }
