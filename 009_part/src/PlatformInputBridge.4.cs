@@ -27,36 +27,36 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
                 // The offset is asked of the runtime on every access and added to the object's
                 // base address: with an object at 4096 and an offset of 24, the four bytes
                 // starting at 4120 are read.
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareId));
                 return *field;
             }
             set {
                 // The NotNull conversion rejects a wrapper that has no native object before any
                 // memory is touched; writing an int needs no write barrier because no object
                 // reference is stored.
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GssBtobMjSjtjdMKetilBhyifLcUA));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareId));
                 *field = value;
             }
         }
 
         public unsafe int VendorId {
             get {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
                 return *field;
             }
             set {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNgKyPJcyZRARSPQpSCFeyEVDPMg));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
                 *field = value;
             }
         }
 
         public unsafe int ProductId {
             get {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
                 return *field;
             }
             set {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CqqxdcHSpwkOmLCMMiRjsMRkXyXr));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
                 *field = value;
             }
         }
@@ -67,11 +67,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe int AxisCount {
             get {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
                 return *field;
             }
             set {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XWnODFYhnVWstbJUVeXQfDgBbqQd));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
                 *field = value;
             }
         }
@@ -110,33 +110,33 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             get {
                 // Bool fields go through a bool pointer, so exactly one byte at the offset is read
                 // or written.
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected));
                 return *field;
             }
             set {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gQascmYwConZhaeQNmFddkvcAZOW));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected));
                 *field = value;
             }
         }
 
         public unsafe bool IsSupported {
             get {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSupported));
                 return *field;
             }
             set {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeDLbjIyIlXJkVPOgtHecnjEJNRl));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSupported));
                 *field = value;
             }
         }
 
         public unsafe int Revision {
             get {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
                 return *field;
             }
             set {
-                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOGCPTgrkSXICURZxmSrsRMgshIgA));
+                var field = (int*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
                 *field = value;
             }
         }
@@ -177,7 +177,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppStructArray<bool> ButtonFlags {
             get {
-                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb));
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags));
                 var pointer = *field;
                 Il2CppStructArray<bool> result;
                 if (pointer == 0) {
@@ -189,7 +189,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsRVldmGnNbSSbQkRKwOcUsafnGTb)));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags)));
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -200,7 +200,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Rewired.HardwareJoystickMap_InputManager JoystickMap {
             get {
-                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs));
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 var pointer = *field;
                 Rewired.HardwareJoystickMap_InputManager result;
                 if (pointer == 0) {
@@ -212,7 +212,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diXtAgKfBnuHFinxrFpdRcSvNxjs)));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap)));
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -223,7 +223,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> MapFactory {
             get {
-                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB));
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory));
                 var pointer = *field;
                 Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> result;
                 if (pointer == 0) {
@@ -235,29 +235,29 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLufFYdOsxdktibnBxYwDOrKFYyIB)));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory)));
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe bool IsBridged {
             get {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBridged));
                 return *field;
             }
             set {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXGDToXGQBbcdYLEVDILCJGccTyN));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsBridged));
                 *field = value;
             }
         }
 
         public unsafe bool RequiresRemap {
             get {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RequiresRemap));
                 return *field;
             }
             set {
-                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gqyAtyiEclLWevtpBQmknBEuPRdiA));
+                var field = (bool*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RequiresRemap));
                 *field = value;
             }
         }
@@ -267,7 +267,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         /// </summary>
         public unsafe Rewired.Controller.Extension ControllerExtension {
             get {
-                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM));
+                var field = (IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension));
                 var pointer = *field;
                 Rewired.Controller.Extension result;
                 if (pointer == 0) {
@@ -279,7 +279,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             }
             set {
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vJTrUFyutjjBIiGrVgJoRBUrRXkM)));
+                var field = ((IntPtr*) (((byte*) self) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension)));
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr) field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

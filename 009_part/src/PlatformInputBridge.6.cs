@@ -21,14 +21,14 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
           // The offset is fetched again on each access rather than stored. For example, if the
           // runtime reports offset 16, the int is read from the four bytes at Pointer+16.
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_tGMxIngIyADhRXHNZAMNCiAugLwEb));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Index));
           return *(int*)num;
         }
         // This is a plain store with no range check against Length or Capacity, so any int,
         // including a negative one, reaches native memory as given.
         set
         {
-          *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_tGMxIngIyADhRXHNZAMNCiAugLwEb)) = value;
+          *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Index)) = value;
         }
       }
 
@@ -36,7 +36,7 @@ public partial class PlatformInputBridge : PlatformInputManager
       {
         get
         {
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_GoUBnMXKTTZPhvuPTRYBTgHWlXHr));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Parent));
           // A zero pointer means the native field holds no object, and the getter then returns
           // null instead of asking the pool for a wrapper.
           nint objectPointer = *(nint*)num;
@@ -48,7 +48,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
           // Reference stores go through the runtime's write barrier rather than a raw pointer
           // write, so the garbage collector registers the new reference held by this object.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_GoUBnMXKTTZPhvuPTRYBTgHWlXHr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -56,7 +56,7 @@ public partial class PlatformInputBridge : PlatformInputManager
       {
         get
         {
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_hkNyYMtNsaghROUnIPzglCUOilR));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Target));
           nint objectPointer = *(nint*)num;
           // The same null-on-zero rule applies as for Parent. Target and Source share a type but
           // use separate field handles, so they can refer to different controllers.
@@ -64,7 +64,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_hkNyYMtNsaghROUnIPzglCUOilR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -72,13 +72,13 @@ public partial class PlatformInputBridge : PlatformInputManager
       {
         get
         {
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_tzhdJdhmsZnIosdwDeTfZjdCfLmcb));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Source));
           nint objectPointer = *(nint*)num;
           return (PlatformInputBridge.ControllerProxy)((objectPointer != 0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlatformInputBridge.ControllerProxy>(objectPointer) : null);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_tzhdJdhmsZnIosdwDeTfZjdCfLmcb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -86,14 +86,14 @@ public partial class PlatformInputBridge : PlatformInputManager
       {
         get
         {
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_ixPzJKAfzAndguwzXOHGApoygqIFA));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_MatchMode));
           // The enum's underlying type is int, so four bytes are read. A stored value other than 0
           // or 1 comes back as an unnamed MatchKind rather than failing.
           return *(PlatformInputBridge.JoystickRecordSet.MatchKind*)num;
         }
         set
         {
-          *(PlatformInputBridge.JoystickRecordSet.MatchKind*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_ixPzJKAfzAndguwzXOHGApoygqIFA)) = value;
+          *(PlatformInputBridge.JoystickRecordSet.MatchKind*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_MatchMode)) = value;
         }
       }
 
@@ -116,14 +116,14 @@ public partial class PlatformInputBridge : PlatformInputManager
       {
         get
         {
-          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_qlXthovEGcfSTRAHRbNtApXGGgQm));
+          nint num = (nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Length));
           // Length and Capacity are raw ints with no relation enforced between them here. For
           // example, writing Length 10 with Capacity 4 stores both values unchanged.
           return *(int*)num;
         }
         set
         {
-          *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_qlXthovEGcfSTRAHRbNtApXGGgQm)) = value;
+          *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)JoystickRecordEnumerator.NativeFieldInfoPtr_Length)) = value;
         }
       }
 
