@@ -15,15 +15,15 @@ using System;
 public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 {
     private static System.IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_hffAeeWHwYDDOcXNFMampSOQKLMy_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType", "");
-    private static System.IntPtr NativeMethodInfoPtr_dlJDIdFnNORrLjyScECntuhHYEeiA_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "dlJDIdFnNORrLjyScECntuhHYEeiA", "");
-    private static System.IntPtr NativeMethodInfoPtr_ZazGTEglyvWJohfxtCLIOvNEzIGW_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "ZazGTEglyvWJohfxtCLIOvNEzIGW", "");
-    private static System.IntPtr NativeMethodInfoPtr_ViDWZxQiJZiJaiCeTjHlSyAIeSen_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "ViDWZxQiJZiJaiCeTjHlSyAIeSen", "");
-    private static System.IntPtr NativeMethodInfoPtr_URbQqZouBgOPlqMcjmnvKskXNHUO_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "URbQqZouBgOPlqMcjmnvKskXNHUO", "");
-    private static System.IntPtr NativeMethodInfoPtr_zyOPHZeoVZeCxNFRUjPFLNZqqaon_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "zyOPHZeoVZeCxNFRUjPFLNZqqaon", "");
-    private static System.IntPtr NativeMethodInfoPtr_nNyuptFFxhhnEgPoNmIbEoPZEdsKA_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "nNyuptFFxhhnEgPoNmIbEoPZEdsKA", "");
-    private static System.IntPtr NativeMethodInfoPtr_hTqTkBCYEZIQlcEoorCPaTfXvTeY_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "hTqTkBCYEZIQlcEoorCPaTfXvTeY", "");
-    private static System.IntPtr NativeMethodInfoPtr_CBUOUUvNnalPcNHTiLUJONHCvgBI_Private_Il2CppStructArray_1_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "CBUOUUvNnalPcNHTiLUJONHCvgBI", "");
-    private static System.IntPtr NativeMethodInfoPtr_MczzEDvQxGYJXYWCeVfLRcjqMUdG_Private_Void_Il2CppStructArray_1_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "MczzEDvQxGYJXYWCeVfLRcjqMUdG", "");
+    private static System.IntPtr NativeMethodInfoPtr_CheckNativeFlag_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "dlJDIdFnNORrLjyScECntuhHYEeiA", "");
+    private static System.IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "ZazGTEglyvWJohfxtCLIOvNEzIGW", "");
+    private static System.IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "ViDWZxQiJZiJaiCeTjHlSyAIeSen", "");
+    private static System.IntPtr NativeMethodInfoPtr_PollInput_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "URbQqZouBgOPlqMcjmnvKskXNHUO", "");
+    private static System.IntPtr NativeMethodInfoPtr_ClearBuffers_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "zyOPHZeoVZeCxNFRUjPFLNZqqaon", "");
+    private static System.IntPtr NativeMethodInfoPtr_FlushEvents_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "nNyuptFFxhhnEgPoNmIbEoPZEdsKA", "");
+    private static System.IntPtr NativeMethodInfoPtr_HasActiveController_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "hTqTkBCYEZIQlcEoorCPaTfXvTeY", "");
+    private static System.IntPtr NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "CBUOUUvNnalPcNHTiLUJONHCvgBI", "");
+    private static System.IntPtr NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager>.NativeClassPtr, false, "MczzEDvQxGYJXYWCeVfLRcjqMUdG", "");
 
     // Nested Types
     #region Nested Types
@@ -34,53 +34,53 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
         private static System.IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_extension", "");
         private static System.IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "");
         private static System.IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "");
-        private static System.IntPtr NativeMethodInfoPtr_ySlbfRuWQOfPgBnTlmbwAkehRzqrb_Public_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ySlbfRuWQOfPgBnTlmbwAkehRzqrb", "");
-        private static System.IntPtr NativeMethodInfoPtr_tZVewgRHEDddjruCjdcGsLoRycwV_Public_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "tZVewgRHEDddjruCjdcGsLoRycwV", "");
-        private static System.IntPtr NativeMethodInfoPtr_skFlaoIklCBippdfmmEMXGZoBiEDA_Public_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "skFlaoIklCBippdfmmEMXGZoBiEDA", "");
+        private static System.IntPtr NativeMethodInfoPtr_HardwareName_Public_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ySlbfRuWQOfPgBnTlmbwAkehRzqrb", "");
+        private static System.IntPtr NativeMethodInfoPtr_HardwareIdentifier_Public_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "tZVewgRHEDddjruCjdcGsLoRycwV", "");
+        private static System.IntPtr NativeMethodInfoPtr_IsConnected3_Public_get_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "skFlaoIklCBippdfmmEMXGZoBiEDA", "");
         private static System.IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "StopVibration", "");
         private static System.IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Update", "");
-        private static System.IntPtr NativeMethodInfoPtr_JiWviFcDkPiYGTgxqGbtjZcHdfnu_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "JiWviFcDkPiYGTgxqGbtjZcHdfnu", "");
-        private static System.IntPtr NativeMethodInfoPtr_AyaRMUdEcIpVwYBpwuWAnxukPOpG_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "AyaRMUdEcIpVwYBpwuWAnxukPOpG", "");
+        private static System.IntPtr NativeMethodInfoPtr_ResetBridgeState_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "JiWviFcDkPiYGTgxqGbtjZcHdfnu", "");
+        private static System.IntPtr NativeMethodInfoPtr_ClearCachedData_Public_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "AyaRMUdEcIpVwYBpwuWAnxukPOpG", "");
         private static System.IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "FillData", "");
-        private static System.IntPtr NativeMethodInfoPtr_SPIcvJAqyPMgGfGoNMIJwLpnAGreb_Public_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "SPIcvJAqyPMgGfGoNMIJwLpnAGreb", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "SPIcvJAqyPMgGfGoNMIJwLpnAGreb", "");
         private static System.IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ToBridgedController", "");
         private static System.IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "");
-        private static System.IntPtr NativeMethodInfoPtr_PnFVZbrCbPcduIhDvSzaMJouiwGWA_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "PnFVZbrCbPcduIhDvSzaMJouiwGWA", "");
-        private static System.IntPtr NativeMethodInfoPtr_kVszEwPAcgDsnfgqFuvjDuVnEqGu_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "kVszEwPAcgDsnfgqFuvjDuVnEqGu", "");
-        private static System.IntPtr NativeMethodInfoPtr_PdiqkPfJhpkJGKJEbBaUFPwCRqjh_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "PdiqkPfJhpkJGKJEbBaUFPwCRqjh", "");
-        private static System.IntPtr NativeMethodInfoPtr_dtTtCSwAmbAYpGUPJpTzpbEbhzNvA_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "dtTtCSwAmbAYpGUPJpTzpbEbhzNvA", "");
+        private static System.IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "PnFVZbrCbPcduIhDvSzaMJouiwGWA", "");
+        private static System.IntPtr NativeMethodInfoPtr_IsSupported_Private_Boolean_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "kVszEwPAcgDsnfgqFuvjDuVnEqGu", "");
+        private static System.IntPtr NativeMethodInfoPtr_Initialize4_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "PdiqkPfJhpkJGKJEbBaUFPwCRqjh", "");
+        private static System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "dtTtCSwAmbAYpGUPJpTzpbEbhzNvA", "");
         private static System.IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_rewiredId", "");
         private static System.IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "");
         private static System.IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_name", "");
         private static System.IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_systemId", "");
         private static System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Dispose", "");
-        private static System.IntPtr NativeMethodInfoPtr_GHoefuaTfVkWBvYdXgJMhMUPtNpqA_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GHoefuaTfVkWBvYdXgJMhMUPtNpqA", "");
-        private static System.IntPtr NativeFieldInfoPtr_DFtgHmHdITsouofxhguoAZCYvBFvA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DFtgHmHdITsouofxhguoAZCYvBFvA");
-        private static System.IntPtr NativeFieldInfoPtr_yEndDaadRqklibWfDZrdDtSjLBGA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "yEndDaadRqklibWfDZrdDtSjLBGA");
-        private static System.IntPtr NativeFieldInfoPtr_BDFQFYUGoQtzMrUbwWemSUaOXdwe => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BDFQFYUGoQtzMrUbwWemSUaOXdwe");
-        private static System.IntPtr NativeFieldInfoPtr_NFagRJPhEOXjZwcklrhwGMEoGJcJA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NFagRJPhEOXjZwcklrhwGMEoGJcJA");
-        private static System.IntPtr NativeFieldInfoPtr_jNUntUhpzorzgblufNVoYfcNIMOJ => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "jNUntUhpzorzgblufNVoYfcNIMOJ");
-        private static System.IntPtr NativeFieldInfoPtr_EPWHtrOuQZheiwNNugiHFFPcWBdS => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "EPWHtrOuQZheiwNNugiHFFPcWBdS");
-        private static System.IntPtr NativeFieldInfoPtr_NeeiagHJpsWrFdDNFiyViWSqoIQvA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NeeiagHJpsWrFdDNFiyViWSqoIQvA");
-        private static System.IntPtr NativeFieldInfoPtr_CDztTwISAVOIpUfFAJqQRbIvKIzm => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "CDztTwISAVOIpUfFAJqQRbIvKIzm");
-        private static System.IntPtr NativeFieldInfoPtr_OUzEDZhQskfBsIiagmripWzQfMRXb => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "OUzEDZhQskfBsIiagmripWzQfMRXb");
-        private static System.IntPtr NativeFieldInfoPtr_cduGMXOmAyxVkxibvFForpnXsrwg => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "cduGMXOmAyxVkxibvFForpnXsrwg");
-        private static System.IntPtr NativeFieldInfoPtr_HfgfBIkeedPwchDmjHeXqQSElKov => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HfgfBIkeedPwchDmjHeXqQSElKov");
-        private static System.IntPtr NativeFieldInfoPtr_AicKLnVGnEtDWLwkoNYXaImxUpUe => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "AicKLnVGnEtDWLwkoNYXaImxUpUe");
-        private static System.IntPtr NativeMethodInfoPtr_jotnGixcgmgmMGEAPLeiopDGsDAgb_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "jotnGixcgmgmMGEAPLeiopDGsDAgb", "");
-        private static System.IntPtr NativeMethodInfoPtr_eCmmVxhxQiFlTQWtPCVyTpcIdkHT_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "eCmmVxhxQiFlTQWtPCVyTpcIdkHT", "");
-        private static System.IntPtr NativeMethodInfoPtr_KViIXgPTnImCvaeXqgahCLxGQoyV_Private_Void_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "KViIXgPTnImCvaeXqgahCLxGQoyV", "");
-        private static System.IntPtr NativeMethodInfoPtr_hkYcfUrNakIPorVmTpprhsrOPzzn_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "hkYcfUrNakIPorVmTpprhsrOPzzn", "");
+        private static System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GHoefuaTfVkWBvYdXgJMhMUPtNpqA", "");
+        private static System.IntPtr NativeFieldInfoPtr_IsConnected => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DFtgHmHdITsouofxhguoAZCYvBFvA");
+        private static System.IntPtr NativeFieldInfoPtr_VendorId => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "yEndDaadRqklibWfDZrdDtSjLBGA");
+        private static System.IntPtr NativeFieldInfoPtr_DeviceName => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "BDFQFYUGoQtzMrUbwWemSUaOXdwe");
+        private static System.IntPtr NativeFieldInfoPtr_DevicePath => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NFagRJPhEOXjZwcklrhwGMEoGJcJA");
+        private static System.IntPtr NativeFieldInfoPtr_SubType => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "jNUntUhpzorzgblufNVoYfcNIMOJ");
+        private static System.IntPtr NativeFieldInfoPtr_HasVibration => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "EPWHtrOuQZheiwNNugiHFFPcWBdS");
+        private static System.IntPtr NativeFieldInfoPtr_HasBattery => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "NeeiagHJpsWrFdDNFiyViWSqoIQvA");
+        private static System.IntPtr NativeFieldInfoPtr_IsWireless => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "CDztTwISAVOIpUfFAJqQRbIvKIzm");
+        private static System.IntPtr NativeFieldInfoPtr_IsAttached => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "OUzEDZhQskfBsIiagmripWzQfMRXb");
+        private static System.IntPtr NativeFieldInfoPtr_RightMotorSpeed => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "cduGMXOmAyxVkxibvFForpnXsrwg");
+        private static System.IntPtr NativeFieldInfoPtr_PlayerIndex => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HfgfBIkeedPwchDmjHeXqQSElKov");
+        private static System.IntPtr NativeFieldInfoPtr_BatteryLevel => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "AicKLnVGnEtDWLwkoNYXaImxUpUe");
+        private static System.IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "jotnGixcgmgmMGEAPLeiopDGsDAgb", "");
+        private static System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "eCmmVxhxQiFlTQWtPCVyTpcIdkHT", "");
+        private static System.IntPtr NativeMethodInfoPtr_HandleHardwareInfo_Private_Void_BridgedControllerHWInfo_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "KViIXgPTnImCvaeXqgahCLxGQoyV", "");
+        private static System.IntPtr NativeMethodInfoPtr_ProcessController_Private_Void_BridgedController_0 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "hkYcfUrNakIPorVmTpprhsrOPzzn", "");
         private static System.IntPtr NativeFieldInfoPtr_AatjHeezYVaTfooOwzmbbrxvozlL => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "AatjHeezYVaTfooOwzmbbrxvozlL");
-        private static System.IntPtr NativeFieldInfoPtr_rkHvTeFqcqaxgapqnshqNpCUFWYw => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "rkHvTeFqcqaxgapqnshqNpCUFWYw");
-        private static System.IntPtr NativeFieldInfoPtr_IiydRKCRYVFmvXAVIMAFlptMNMsxA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IiydRKCRYVFmvXAVIMAFlptMNMsxA");
-        private static System.IntPtr NativeFieldInfoPtr_XkFPlmFLDlkLEJdopNvdbBcWKaQe => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "XkFPlmFLDlkLEJdopNvdbBcWKaQe");
-        private static System.IntPtr NativeFieldInfoPtr_arRqZnuAeaWaVMFcYxpehUzOUDpD => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "arRqZnuAeaWaVMFcYxpehUzOUDpD");
-        private static System.IntPtr NativeFieldInfoPtr_ekOgYSpwrSGBRMfalvDqdcYKbILu => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ekOgYSpwrSGBRMfalvDqdcYKbILu");
-        private static System.IntPtr NativeFieldInfoPtr_ShuFzXnUcVhRggCRChONECBBddlKA => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ShuFzXnUcVhRggCRChONECBBddlKA");
-        private static System.IntPtr NativeFieldInfoPtr_GIitSxYmCskMdUpsNwsTEtRUNqQH => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "GIitSxYmCskMdUpsNwsTEtRUNqQH");
-        private static System.IntPtr NativeFieldInfoPtr_CNItCCiCwdAxpfiThmcsvsAxQDUd => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "CNItCCiCwdAxpfiThmcsvsAxQDUd");
-        private static System.IntPtr NativeFieldInfoPtr_wkFTWrWmhHZmQfDdODUPApCRbQWl => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "wkFTWrWmhHZmQfDdODUPApCRbQWl");
+        private static System.IntPtr NativeFieldInfoPtr_MapFactory => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "rkHvTeFqcqaxgapqnshqNpCUFWYw");
+        private static System.IntPtr NativeFieldInfoPtr_OnChanged => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IiydRKCRYVFmvXAVIMAFlptMNMsxA");
+        private static System.IntPtr NativeFieldInfoPtr_DisplayName => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "XkFPlmFLDlkLEJdopNvdbBcWKaQe");
+        private static System.IntPtr NativeFieldInfoPtr_IsConnected2 => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "arRqZnuAeaWaVMFcYxpehUzOUDpD");
+        private static System.IntPtr NativeFieldInfoPtr_IsEnabled => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ekOgYSpwrSGBRMfalvDqdcYKbILu");
+        private static System.IntPtr NativeFieldInfoPtr_IsCalibrated => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ShuFzXnUcVhRggCRChONECBBddlKA");
+        private static System.IntPtr NativeFieldInfoPtr_SampleWeights => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "GIitSxYmCskMdUpsNwsTEtRUNqQH");
+        private static System.IntPtr NativeFieldInfoPtr_EnabledFlags => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "CNItCCiCwdAxpfiThmcsvsAxQDUd");
+        private static System.IntPtr NativeFieldInfoPtr_JoystickMap => global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "wkFTWrWmhHZmQfDdODUPApCRbQWl");
         /// <summary>
         /// Each read makes a fresh native call and unboxes an Int32; nothing is cached on the
         /// managed side.
@@ -229,7 +229,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exc = default;
-                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ySlbfRuWQOfPgBnTlmbwAkehRzqrb_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HardwareName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
                 return IL2CPP.Il2CppStringToManaged(___0);
             }
@@ -245,7 +245,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exc = default;
-                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tZVewgRHEDddjruCjdcGsLoRycwV_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HardwareIdentifier_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
                 return IL2CPP.Il2CppStringToManaged(___0);
             }
@@ -257,7 +257,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exc = default;
-                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_skFlaoIklCBippdfmmEMXGZoBiEDA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected3_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
                 // The box is read as a one-byte Boolean; a native true comes back as true.
                 return *(Boolean*)IL2CPP.il2cpp_object_unbox(___0);
@@ -291,7 +291,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             nint ___exc = default;
             // No arguments and no result, so this gives nothing back to the caller apart from a
             // possible exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JiWviFcDkPiYGTgxqGbtjZcHdfnu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBridgeState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -301,7 +301,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             nint ___exc = default;
             // Same argument-free void call pattern as ResetBridgeState, against its own native
             // method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AyaRMUdEcIpVwYBpwuWAnxukPOpG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCachedData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -326,7 +326,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exc = default;
-            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPIcvJAqyPMgGfGoNMIJwLpnAGreb_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             BridgedControllerHWInfo ___result;
             var ___0_gen = ___0;
@@ -396,7 +396,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             nint ___exc = default;
             // Calls a parameterless void native method. Any exception it raises surfaces through
             // the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PnFVZbrCbPcduIhDvSzaMJouiwGWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -404,7 +404,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exc = default;
-            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kVszEwPAcgDsnfgqFuvjDuVnEqGu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            var ___0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupported_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // The Boolean result is unboxed and copied the same way as IsConnected3.
             return *(Boolean*)IL2CPP.il2cpp_object_unbox(___0);
@@ -415,7 +415,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exc = default;
             // Same parameterless void invoke as RefreshState, against a different native method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PdiqkPfJhpkJGKJEbBaUFPwCRqjh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -425,7 +425,7 @@ public unsafe partial class WindowsPlatformInputManager : Rewired.PlatformInputM
             nint ___exc = default;
             // Like the other void calls, the invoke's return pointer is ignored, and only an
             // exception reported in ___exc reaches the caller.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dtTtCSwAmbAYpGUPJpTzpbEbhzNvA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
     }

@@ -16,7 +16,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 {
-    private static IntPtr NativeFieldInfoPtr_vEIwJUJiXsrOYbAmsRFqehQkvUsp => FieldInfoPtr01;
+    private static IntPtr NativeFieldInfoPtr_ControllerEntries => FieldInfoPtr01;
     /// <summary>
     /// Returns the manager the native side reports as primary, which may be another object or this
     /// one. The result is wrapped from whatever pointer comes back.
@@ -226,7 +226,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dlJDIdFnNORrLjyScECntuhHYEeiA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNativeFlag_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
         return *(bool*) IL2CPP.il2cpp_object_unbox(__0);
     }
@@ -241,7 +241,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZazGTEglyvWJohfxtCLIOvNEzIGW_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
     }
 
@@ -254,7 +254,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ViDWZxQiJZiJaiCeTjHlSyAIeSen_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
     }
 
@@ -268,7 +268,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_URbQqZouBgOPlqMcjmnvKskXNHUO_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
     }
 
@@ -281,7 +281,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zyOPHZeoVZeCxNFRUjPFLNZqqaon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
     }
 
@@ -294,7 +294,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nNyuptFFxhhnEgPoNmIbEoPZEdsKA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
     }
 
@@ -307,7 +307,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hTqTkBCYEZIQlcEoorCPaTfXvTeY_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasActiveController_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
         return *(bool*) IL2CPP.il2cpp_object_unbox(__0);
     }
@@ -322,7 +322,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __1 = default;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CBUOUUvNnalPcNHTiLUJONHCvgBI_Private_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __1);
         Il2CppException.RaiseExceptionIfNecessary(__1);
         var __result0 = __0;
         Il2CppStructArray<bool> __result1;
@@ -344,7 +344,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         // holds the single reference argument, and it lives only for this call.
         IntPtr* __1 = stackalloc IntPtr[1];
         *__1 = IL2CPP.Il2CppObjectBaseToPtr(buttonStates);
-        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MczzEDvQxGYJXYWCeVfLRcjqMUdG_Private_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __3);
+        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __3);
         Il2CppException.RaiseExceptionIfNecessary(__3);
     }
 
@@ -367,7 +367,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             // Adds the field's runtime offset to the object's native address to get the field's
             // location. With an object at address A and offset 16, the field is read at A+16.
-            var __0 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vEIwJUJiXsrOYbAmsRFqehQkvUsp));
+            var __0 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries));
             // Reads the stored array reference, which is zero when the field is unset.
             var __1 = *(IntPtr*) __0;
             Il2CppReferenceArray<BridgedControllerProxy> __result;
@@ -383,7 +383,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             // Writes through the runtime's GC write barrier instead of a plain store, so the
             // native collector records the new reference. A null value is stored as a zero
             // pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vEIwJUJiXsrOYbAmsRFqehQkvUsp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

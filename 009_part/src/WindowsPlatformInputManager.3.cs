@@ -18,18 +18,18 @@ using UnityEngine;
 
 public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 {
-    private static IntPtr NativeFieldInfoPtr_SIWNpGQFEplwPOWSOjpqZbxKMHKy => FieldInfoPtr07;
-    private static IntPtr NativeFieldInfoPtr_eUwfhIfbAqsxLParDLQpvIHyEfvIb => FieldInfoPtr08;
-    private static IntPtr NativeFieldInfoPtr_dmfzHdrSuNdXgGAvMOlfYIsLQRkZ => FieldInfoPtr09;
-    private static IntPtr NativeFieldInfoPtr_SadTTmYlRmbPhhuqGeNEypCeHcAlA => FieldInfoPtr10;
-    private static IntPtr NativeFieldInfoPtr_qFZWbNBrQWlyDiGLxetPzslvikRG => FieldInfoPtr11;
-    private static IntPtr NativeFieldInfoPtr_dTPiWoRrCBZGCSipMYoUomOPzNBm => FieldInfoPtr12;
-    private static IntPtr NativeFieldInfoPtr_YddWjEvdMspshIoxJQAFCbnUgpmB => FieldInfoPtr16;
-    private static IntPtr NativeFieldInfoPtr_smzLuJytmocWFLwNvAqYZNzHIEIM => FieldInfoPtr02;
-    private static IntPtr NativeFieldInfoPtr_NaMRNggqjoEYsDYVtgLYrhMihOKB => FieldInfoPtr18;
-    private static IntPtr NativeFieldInfoPtr_JCIhdcCKxHrjoonEikTLgNCfpCFDB => FieldInfoPtr19;
-    private static IntPtr NativeFieldInfoPtr_GKjmkBolIilbturrBmQNReQpwGMi => FieldInfoPtr20;
-    private static IntPtr NativeFieldInfoPtr_kLsuZhvpZmHEBxxbzMofegtOxcLb => FieldInfoPtr04;
+    private static IntPtr NativeFieldInfoPtr_StateBuffer => FieldInfoPtr07;
+    private static IntPtr NativeFieldInfoPtr_IsConnected => FieldInfoPtr08;
+    private static IntPtr NativeFieldInfoPtr_IsPaused => FieldInfoPtr09;
+    private static IntPtr NativeFieldInfoPtr_LoopSetting => FieldInfoPtr10;
+    private static IntPtr NativeFieldInfoPtr_LoopType => FieldInfoPtr11;
+    private static IntPtr NativeFieldInfoPtr_UpdateMode => FieldInfoPtr12;
+    private static IntPtr NativeFieldInfoPtr_CountProvider => FieldInfoPtr16;
+    private static IntPtr NativeFieldInfoPtr_IsReady => FieldInfoPtr02;
+    private static IntPtr NativeFieldInfoPtr_GuidTable => FieldInfoPtr18;
+    private static IntPtr NativeFieldInfoPtr_NameTable => FieldInfoPtr19;
+    private static IntPtr NativeFieldInfoPtr_TagTable => FieldInfoPtr20;
+    private static IntPtr NativeFieldInfoPtr_Settings => FieldInfoPtr04;
     /// <summary>
     /// Flag stored as a one-byte bool in the object; the getter and setter use the same field
     /// handle, so both touch the same byte.
@@ -45,7 +45,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             // The offset is looked up on each access rather than stored; for an object at base B
             // with the field at offset 24, fieldPtr is B + 24. The cast to int assumes the offset
             // fits in 32 bits.
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smzLuJytmocWFLwNvAqYZNzHIEIM);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
             // Reads the byte directly; no wrapper or write barrier is needed because the field
             // holds no object reference.
             return *(bool*)fieldPtr;
@@ -56,7 +56,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             // Same address computation as the getter; the store goes straight to native memory
             // with no notification, so native code sees the new value only when it next reads the
             // field.
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smzLuJytmocWFLwNvAqYZNzHIEIM);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
             *(bool*)fieldPtr = value;
         }
     }
@@ -99,7 +99,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kLsuZhvpZmHEBxxbzMofegtOxcLb);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings);
             IntPtr fieldObjPtr = *(IntPtr*)fieldPtr;
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<PlatformSettingsBlock>(fieldObjPtr);
@@ -107,7 +107,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kLsuZhvpZmHEBxxbzMofegtOxcLb);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -165,7 +165,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SIWNpGQFEplwPOWSOjpqZbxKMHKy);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBuffer);
             IntPtr fieldObjPtr = *(IntPtr*)fieldPtr;
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppStructArray<bool>>(fieldObjPtr);
@@ -173,7 +173,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SIWNpGQFEplwPOWSOjpqZbxKMHKy);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBuffer);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -186,13 +186,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eUwfhIfbAqsxLParDLQpvIHyEfvIb);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
             return *(bool*)fieldPtr;
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eUwfhIfbAqsxLParDLQpvIHyEfvIb);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
             *(bool*)fieldPtr = value;
         }
     }
@@ -206,13 +206,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dmfzHdrSuNdXgGAvMOlfYIsLQRkZ);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
             return *(bool*)fieldPtr;
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dmfzHdrSuNdXgGAvMOlfYIsLQRkZ);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
             *(bool*)fieldPtr = value;
         }
     }
@@ -226,7 +226,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SadTTmYlRmbPhhuqGeNEypCeHcAlA);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopSetting);
             // Returns a copy of the value; changing that copy leaves the field untouched until it
             // is assigned back.
             return *(Rewired.Config.UpdateLoopSetting*)fieldPtr;
@@ -234,7 +234,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SadTTmYlRmbPhhuqGeNEypCeHcAlA);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopSetting);
             *(Rewired.Config.UpdateLoopSetting*)fieldPtr = value;
         }
     }
@@ -248,13 +248,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qFZWbNBrQWlyDiGLxetPzslvikRG);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType);
             return *(Rewired.UpdateLoopType*)fieldPtr;
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qFZWbNBrQWlyDiGLxetPzslvikRG);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType);
             *(Rewired.UpdateLoopType*)fieldPtr = value;
         }
     }
@@ -267,13 +267,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dTPiWoRrCBZGCSipMYoUomOPzNBm);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateMode);
             return *(Rewired.UpdateLoopType*)fieldPtr;
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dTPiWoRrCBZGCSipMYoUomOPzNBm);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateMode);
             *(Rewired.UpdateLoopType*)fieldPtr = value;
         }
     }
@@ -351,7 +351,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YddWjEvdMspshIoxJQAFCbnUgpmB);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CountProvider);
             IntPtr fieldObjPtr = *(IntPtr*)fieldPtr;
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(fieldObjPtr);
@@ -359,7 +359,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YddWjEvdMspshIoxJQAFCbnUgpmB);
+            IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CountProvider);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -397,7 +397,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IntPtr fieldObjPtr;
             // The runtime copies the static field's value, here an object pointer, into the local,
             // which is why its address is passed.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NaMRNggqjoEYsDYVtgLYrhMihOKB, &fieldObjPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GuidTable, &fieldObjPtr);
             // An unset static table reads as zero and is returned as null.
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(fieldObjPtr);
@@ -406,7 +406,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             // Hands over the array's native pointer; null becomes zero, which clears the table for
             // every user of the class.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_NaMRNggqjoEYsDYVtgLYrhMihOKB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GuidTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -419,13 +419,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr fieldObjPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JCIhdcCKxHrjoonEikTLgNCfpCFDB, &fieldObjPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NameTable, &fieldObjPtr);
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppStringArray>(fieldObjPtr);
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_JCIhdcCKxHrjoonEikTLgNCfpCFDB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_NameTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -438,7 +438,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         get
         {
             IntPtr fieldObjPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GKjmkBolIilbturrBmQNReQpwGMi, &fieldObjPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TagTable, &fieldObjPtr);
             if (fieldObjPtr == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppStringArray>(fieldObjPtr);
         }
@@ -446,7 +446,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             // As with the other static setters, the write takes effect for all instances at once
             // because only one copy of the field exists.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GKjmkBolIilbturrBmQNReQpwGMi, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TagTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -43,7 +43,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Native failures are not thrown here; the runtime stores them in the exception slot,
             // which starts at zero so that a zero value still means success afterwards.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jotnGixcgmgmMGEAPLeiopDGsDAgb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Must follow the invoke so a native error becomes a managed exception instead of
             // being ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,7 +60,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eCmmVxhxQiFlTQWtPCVyTpcIdkHT_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The pointer is turned into a new managed string on each call, so repeated calls do
             // not share one instance.
@@ -78,7 +78,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KViIXgPTnImCvaeXqgahCLxGQoyV_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,7 +94,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hkYcfUrNakIPorVmTpprhsrOPzzn_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -127,7 +127,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Looking up the virtual method first means the native method info alone does not
             // decide which body runs.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GHoefuaTfVkWBvYdXgJMhMUPtNpqA_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -150,12 +150,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             {
                 // The offset is looked up again on every access, so nothing here is cached between
                 // reads.
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DFtgHmHdITsouofxhguoAZCYvBFvA));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected));
                 return *(bool*)(void *)ptr;
             }
             set
             {
-                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DFtgHmHdITsouofxhguoAZCYvBFvA)) = value;
+                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) = value;
             }
         }
 
@@ -166,12 +166,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yEndDaadRqklibWfDZrdDtSjLBGA));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
                 return *(int*)(void *)ptr;
             }
             set
             {
-                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yEndDaadRqklibWfDZrdDtSjLBGA)) = value;
+                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)) = value;
             }
         }
 
@@ -219,7 +219,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDFQFYUGoQtzMrUbwWemSUaOXdwe));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName));
                 // Reads the string pointer stored in the field, then builds a managed string from
                 // it.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)ptr);
@@ -230,7 +230,7 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
                 // The new value is converted to a native string and stored through the write
                 // barrier, so the garbage collector sees the new reference; a raw pointer store
                 // would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BDFQFYUGoQtzMrUbwWemSUaOXdwe)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -241,13 +241,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NFagRJPhEOXjZwcklrhwGMEoGJcJA));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DevicePath));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)ptr);
             }
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NFagRJPhEOXjZwcklrhwGMEoGJcJA)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DevicePath)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -293,12 +293,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNUntUhpzorzgblufNVoYfcNIMOJ));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SubType));
                 return *(Rewired.Platforms.XInputDeviceSubType*)(void *)ptr;
             }
             set
             {
-                *(Rewired.Platforms.XInputDeviceSubType*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNUntUhpzorzgblufNVoYfcNIMOJ)) = value;
+                *(Rewired.Platforms.XInputDeviceSubType*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SubType)) = value;
             }
         }
 
@@ -310,12 +310,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EPWHtrOuQZheiwNNugiHFFPcWBdS));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasVibration));
                 return *(bool*)(void *)ptr;
             }
             set
             {
-                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EPWHtrOuQZheiwNNugiHFFPcWBdS)) = value;
+                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasVibration)) = value;
             }
         }
 
@@ -323,12 +323,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeeiagHJpsWrFdDNFiyViWSqoIQvA));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasBattery));
                 return *(bool*)(void *)ptr;
             }
             set
             {
-                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NeeiagHJpsWrFdDNFiyViWSqoIQvA)) = value;
+                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasBattery)) = value;
             }
         }
 
@@ -340,12 +340,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CDztTwISAVOIpUfFAJqQRbIvKIzm));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsWireless));
                 return *(bool*)(void *)ptr;
             }
             set
             {
-                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CDztTwISAVOIpUfFAJqQRbIvKIzm)) = value;
+                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsWireless)) = value;
             }
         }
 
@@ -356,12 +356,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OUzEDZhQskfBsIiagmripWzQfMRXb));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAttached));
                 return *(bool*)(void *)ptr;
             }
             set
             {
-                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OUzEDZhQskfBsIiagmripWzQfMRXb)) = value;
+                *(bool*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAttached)) = value;
             }
         }
 
@@ -389,12 +389,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cduGMXOmAyxVkxibvFForpnXsrwg));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RightMotorSpeed));
                 return *(int*)(void *)ptr;
             }
             set
             {
-                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cduGMXOmAyxVkxibvFForpnXsrwg)) = value;
+                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RightMotorSpeed)) = value;
             }
         }
 
@@ -406,12 +406,12 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HfgfBIkeedPwchDmjHeXqQSElKov));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex));
                 return *(int*)(void *)ptr;
             }
             set
             {
-                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HfgfBIkeedPwchDmjHeXqQSElKov)) = value;
+                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex)) = value;
             }
         }
 
@@ -423,14 +423,14 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AicKLnVGnEtDWLwkoNYXaImxUpUe));
+                IntPtr ptr = (IntPtr)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BatteryLevel));
                 return *(int*)(void *)ptr;
             }
             // As with every setter here, the write goes straight to native memory without
             // notifying the native code.
             set
             {
-                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AicKLnVGnEtDWLwkoNYXaImxUpUe)) = value;
+                *(int*)(void *)((byte*)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BatteryLevel)) = value;
             }
         }
     }

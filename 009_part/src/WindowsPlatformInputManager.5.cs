@@ -29,7 +29,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so the offset
         // is never added to a zero base; the offset is looked up from the field handle on every
         // access rather than cached.
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_GIitSxYmCskMdUpsNwsTEtRUNqQH));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_SampleWeights));
         // The field stores only the array's native address, read here as a pointer-sized integer.
         nint num2 = *(nint*) num1;
         // A stored zero means the native field is null; any other address is handed to the object
@@ -45,7 +45,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
         // Storing through il2cpp_gc_wbarrier_set_field lets the native garbage collector record
         // the new reference; a raw pointer write could leave the array looking unreferenced to the
         // collector.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_GIitSxYmCskMdUpsNwsTEtRUNqQH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_SampleWeights)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -57,14 +57,14 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_CNItCCiCwdAxpfiThmcsvsAxQDUd));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_EnabledFlags));
         nint num2 = *(nint*) num1;
         return num2 == 0 ? (Il2CppStructArray<bool>) null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(num2);
       }
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_CNItCCiCwdAxpfiThmcsvsAxQDUd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_EnabledFlags)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -77,14 +77,14 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
       {
         // Same address arithmetic as the other reference fields; only the field handle differs, so
         // a wrong handle would silently read another field's memory.
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_wkFTWrWmhHZmQfDdODUPApCRbQWl));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_JoystickMap));
         nint num2 = *(nint*) num1;
         return num2 == 0 ? (HardwareJoystickMap_InputManager) null : Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(num2);
       }
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_wkFTWrWmhHZmQfDdODUPApCRbQWl)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_JoystickMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
       }
     }
 
@@ -115,7 +115,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_rkHvTeFqcqaxgapqnshqNpCUFWYw));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_MapFactory));
         nint num2 = *(nint*) num1;
         // Returns null when no delegate is stored, so callers must check before invoking.
         return num2 == 0 ? (Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>) null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(num2);
@@ -123,7 +123,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_rkHvTeFqcqaxgapqnshqNpCUFWYw)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_MapFactory)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
       }
     }
 
@@ -135,14 +135,14 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IiydRKCRYVFmvXAVIMAFlptMNMsxA));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_OnChanged));
         nint num2 = *(nint*) num1;
         return num2 == 0 ? (Il2CppSystem.Action) null : Il2CppObjectPool.Get<Il2CppSystem.Action>(num2);
       }
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IiydRKCRYVFmvXAVIMAFlptMNMsxA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_OnChanged)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
       }
     }
 
@@ -154,14 +154,14 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_XkFPlmFLDlkLEJdopNvdbBcWKaQe));
+        nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_DisplayName));
         nint num2 = *(nint*) num1;
         return num2 == 0 ? (LocalizedString) null : Il2CppObjectPool.Get<LocalizedString>(num2);
       }
       set
       {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_XkFPlmFLDlkLEJdopNvdbBcWKaQe)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_DisplayName)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value));
       }
     }
 
@@ -173,7 +173,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_arRqZnuAeaWaVMFcYxpehUzOUDpD));
+        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsConnected2));
         // Reinterprets the field's byte as a C# bool; reads see changes made by native code
         // immediately because nothing is cached.
         return *(bool*) num;
@@ -182,7 +182,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
       // or false and the bytes next to it are untouched.
       set
       {
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_arRqZnuAeaWaVMFcYxpehUzOUDpD)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsConnected2)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
 
@@ -193,12 +193,12 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_ekOgYSpwrSGBRMfalvDqdcYKbILu));
+        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsEnabled));
         return *(bool*) num;
       }
       set
       {
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_ekOgYSpwrSGBRMfalvDqdcYKbILu)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsEnabled)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
 
@@ -209,12 +209,12 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
     {
       get
       {
-        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_ShuFzXnUcVhRggCRChONECBBddlKA));
+        nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsCalibrated));
         return *(bool*) num;
       }
       set
       {
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_ShuFzXnUcVhRggCRChONECBBddlKA)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this) + (int) IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.BridgedControllerProxy.NativeFieldInfoPtr_IsCalibrated)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

@@ -17,9 +17,9 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
     {
         public partial class DeviceEntry : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_moAvOZnlPsJmNOooxFXNdmbSqlpfA;
-            private static readonly IntPtr NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA;
-            private static readonly IntPtr NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK;
+            private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+            private static readonly IntPtr NativeFieldInfoPtr_PacketNumber;
+            private static readonly IntPtr NativeFieldInfoPtr_SubType2;
             private static readonly IntPtr NativeMethodInfoPtr_hGxhbeeeoRjtqzfvdEIMPrBgmGWy_Public_Void_OaJsZnjraUCumAdijDhlcsUkRksfA_Boolean_0;
             /// <summary>
             /// Runs once, before the type is first used, so the handles below exist before any
@@ -36,9 +36,9 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr);
                 // These are field handles, not offsets. The accessors turn a handle into a byte
                 // offset on every access with il2cpp_field_get_offset.
-                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_moAvOZnlPsJmNOooxFXNdmbSqlpfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "moAvOZnlPsJmNOooxFXNdmbSqlpfA");
-                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "ZlRRfVmIKgkzGrULrOOxKDvIBaXGA");
-                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "OvYTIMLFfISLurCnwPrqOfbVveSK");
+                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "moAvOZnlPsJmNOooxFXNdmbSqlpfA");
+                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_PacketNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "ZlRRfVmIKgkzGrULrOOxKDvIBaXGA");
+                WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_SubType2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, "OvYTIMLFfISLurCnwPrqOfbVveSK");
                 // Methods are resolved by metadata token within this class rather than by name.
                 WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeMethodInfoPtr_hGxhbeeeoRjtqzfvdEIMPrBgmGWy_Public_Void_OaJsZnjraUCumAdijDhlcsUkRksfA_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, 100663756);
                 WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry>.NativeClassPtr, 100663757);
@@ -63,13 +63,13 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
                 {
                     // Il2CppObjectBaseToPtrNotNull rejects a wrapper that has no native object,
                     // instead of reading near address zero.
-                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_moAvOZnlPsJmNOooxFXNdmbSqlpfA));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_IsConnected));
                 }
                 // Writes straight into native memory with no validation, so native code sees the
                 // new value on its next read.
                 set
                 {
-                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_moAvOZnlPsJmNOooxFXNdmbSqlpfA)) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_IsConnected)) = value;
                 }
             }
 
@@ -80,11 +80,11 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
                     // Reads four bytes as an int at the field's offset. The managed type has to
                     // match the native field's width, or neighbouring fields would be read as
                     // well.
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_PacketNumber));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_ZlRRfVmIKgkzGrULrOOxKDvIBaXGA)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_PacketNumber)) = value;
                 }
             }
 
@@ -94,11 +94,11 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
                 {
                     // The cast reads as many bytes as the managed enum's underlying type, so any
                     // value found in memory is returned, even one the enum does not name.
-                    return *(Rewired.Platforms.XInputDeviceSubType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK));
+                    return *(Rewired.Platforms.XInputDeviceSubType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_SubType2));
                 }
                 set
                 {
-                    *(Rewired.Platforms.XInputDeviceSubType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_OvYTIMLFfISLurCnwPrqOfbVveSK)) = value;
+                    *(Rewired.Platforms.XInputDeviceSubType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.PlatformSettingsBlock.DeviceEntry.NativeFieldInfoPtr_SubType2)) = value;
                 }
             }
         }
@@ -268,21 +268,21 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
 
         private static readonly nint NativeFieldInfoPtr_mpHtikFjhSiGhfCbPQuoCEfjqKNuB;
 
-        private static readonly nint NativeFieldInfoPtr_CVIJtaKNbgKEMJfuEBGraIzJdlgZ;
+        private static readonly nint NativeFieldInfoPtr_Target2;
 
-        private static readonly nint NativeFieldInfoPtr_RtBPceywAvTwoBbrFFVDXPNcqfdH;
+        private static readonly nint NativeFieldInfoPtr_Buffer2;
 
-        private static readonly nint NativeFieldInfoPtr_zpIBoxHQeXhIABszjzDfbQLCTuJtb;
+        private static readonly nint NativeFieldInfoPtr_History2;
 
-        private static readonly nint NativeFieldInfoPtr_lGFBFydrGggfZrvrKzPWOefrYcwNA;
+        private static readonly nint NativeFieldInfoPtr_Parent2;
 
-        private static readonly nint NativeFieldInfoPtr_CeidnDXsFDOgFeKZwrdktKZnFsObA;
+        private static readonly nint NativeFieldInfoPtr_Context2;
 
-        private static readonly nint NativeFieldInfoPtr_yEKpkEaSUeqEMBWIjnpJoyMckuym;
+        private static readonly nint NativeFieldInfoPtr_Sample2;
 
-        private static readonly nint NativeFieldInfoPtr_qdGaBqjJPAYhZvIQaMDJjOCiVLTaA;
+        private static readonly nint NativeFieldInfoPtr_Timestamp2;
 
-        private static readonly nint NativeFieldInfoPtr_PMfAvGYHJicUdpdlVBvGeEQuvTsSA;
+        private static readonly nint NativeFieldInfoPtr_IsActive2;
 
         /// <summary>
         /// From here the fields hold method handles rather than field handles, used the same way

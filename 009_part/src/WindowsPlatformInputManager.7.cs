@@ -177,14 +177,14 @@ public partial class WindowsPlatformInputManager : Rewired.PlatformInputManager
             HardwareMapping.NativeFieldInfoPtr_Sample = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "yEKpkEaSUeqEMBWIjnpJoyMckuym");
             HardwareMapping.NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "qdGaBqjJPAYhZvIQaMDJjOCiVLTaA");
             HardwareMapping.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "PMfAvGYHJicUdpdlVBvGeEQuvTsSA");
-            HardwareMapping.NativeFieldInfoPtr_CVIJtaKNbgKEMJfuEBGraIzJdlgZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "CVIJtaKNbgKEMJfuEBGraIzJdlgZ");
-            HardwareMapping.NativeFieldInfoPtr_RtBPceywAvTwoBbrFFVDXPNcqfdH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "RtBPceywAvTwoBbrFFVDXPNcqfdH");
-            HardwareMapping.NativeFieldInfoPtr_zpIBoxHQeXhIABszjzDfbQLCTuJtb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "zpIBoxHQeXhIABszjzDfbQLCTuJtb");
-            HardwareMapping.NativeFieldInfoPtr_lGFBFydrGggfZrvrKzPWOefrYcwNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "lGFBFydrGggfZrvrKzPWOefrYcwNA");
-            HardwareMapping.NativeFieldInfoPtr_CeidnDXsFDOgFeKZwrdktKZnFsObA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "CeidnDXsFDOgFeKZwrdktKZnFsObA");
-            HardwareMapping.NativeFieldInfoPtr_yEKpkEaSUeqEMBWIjnpJoyMckuym = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "yEKpkEaSUeqEMBWIjnpJoyMckuym");
-            HardwareMapping.NativeFieldInfoPtr_qdGaBqjJPAYhZvIQaMDJjOCiVLTaA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "qdGaBqjJPAYhZvIQaMDJjOCiVLTaA");
-            HardwareMapping.NativeFieldInfoPtr_PMfAvGYHJicUdpdlVBvGeEQuvTsSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "PMfAvGYHJicUdpdlVBvGeEQuvTsSA");
+            HardwareMapping.NativeFieldInfoPtr_Target2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "CVIJtaKNbgKEMJfuEBGraIzJdlgZ");
+            HardwareMapping.NativeFieldInfoPtr_Buffer2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "RtBPceywAvTwoBbrFFVDXPNcqfdH");
+            HardwareMapping.NativeFieldInfoPtr_History2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "zpIBoxHQeXhIABszjzDfbQLCTuJtb");
+            HardwareMapping.NativeFieldInfoPtr_Parent2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "lGFBFydrGggfZrvrKzPWOefrYcwNA");
+            HardwareMapping.NativeFieldInfoPtr_Context2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "CeidnDXsFDOgFeKZwrdktKZnFsObA");
+            HardwareMapping.NativeFieldInfoPtr_Sample2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "yEKpkEaSUeqEMBWIjnpJoyMckuym");
+            HardwareMapping.NativeFieldInfoPtr_Timestamp2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "qdGaBqjJPAYhZvIQaMDJjOCiVLTaA");
+            HardwareMapping.NativeFieldInfoPtr_IsActive2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsPlatformInputManager.HardwareMapping>.NativeClassPtr, "PMfAvGYHJicUdpdlVBvGeEQuvTsSA");
             // Method handles are found by metadata token rather than by name. This handle and the
             // next one are the ones the ControllerExtension and BooleanArray getters invoke, so
             // each must stay paired with its field.

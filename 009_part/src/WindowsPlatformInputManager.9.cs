@@ -28,7 +28,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			// offset is requested from the runtime on every call rather than cached here.
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_CVIJtaKNbgKEMJfuEBGraIzJdlgZ));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Target2));
 				Il2CppSystem.Object result;
 				// A zero slot means the native field holds null, so null is returned instead of
 				// asking the pool to wrap address zero.
@@ -50,7 +50,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 				// and the field address, which is how the native garbage collector learns of the
 				// new reference. The value is converted with the plain conversion rather than the
 				// NotNull one, so assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_CVIJtaKNbgKEMJfuEBGraIzJdlgZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Target2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -63,7 +63,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_RtBPceywAvTwoBbrFFVDXPNcqfdH));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Buffer2));
 				Rewired.Utils.Classes.Data.RingBuffer<RawInputSample> result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -77,7 +77,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_RtBPceywAvTwoBbrFFVDXPNcqfdH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Buffer2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -89,7 +89,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_zpIBoxHQeXhIABszjzDfbQLCTuJtb));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_History2));
 				Rewired.Utils.Classes.Data.RingBuffer<RawInputSample> result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -103,7 +103,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_zpIBoxHQeXhIABszjzDfbQLCTuJtb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_History2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -115,7 +115,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_lGFBFydrGggfZrvrKzPWOefrYcwNA));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Parent2));
 				Il2CppSystem.Object result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -129,7 +129,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_lGFBFydrGggfZrvrKzPWOefrYcwNA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Parent2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -141,7 +141,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_CeidnDXsFDOgFeKZwrdktKZnFsObA));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Context2));
 				Il2CppSystem.Object result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -155,7 +155,7 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_CeidnDXsFDOgFeKZwrdktKZnFsObA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Context2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -168,13 +168,13 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 		{
 			get
 			{
-				return *(RawInputSample*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_yEKpkEaSUeqEMBWIjnpJoyMckuym));
+				return *(RawInputSample*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Sample2));
 			}
 			// No write barrier is used here: the struct's bytes are overwritten in place at the
 			// field offset.
 			set
 			{
-				*(RawInputSample*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_yEKpkEaSUeqEMBWIjnpJoyMckuym)) = value;
+				*(RawInputSample*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Sample2)) = value;
 			}
 		}
 
@@ -183,11 +183,11 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			get
 			{
 				// The double is read in place as eight bytes at the field offset.
-				return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_qdGaBqjJPAYhZvIQaMDJjOCiVLTaA));
+				return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Timestamp2));
 			}
 			set
 			{
-				*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_qdGaBqjJPAYhZvIQaMDJjOCiVLTaA)) = value;
+				*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_Timestamp2)) = value;
 			}
 		}
 
@@ -197,11 +197,11 @@ public partial class WindowsPlatformInputManager : PlatformInputManager
 			{
 				// The flag is read as the one byte that a C# bool pointer covers at the field
 				// offset.
-				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_PMfAvGYHJicUdpdlVBvGeEQuvTsSA));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_IsActive2));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_PMfAvGYHJicUdpdlVBvGeEQuvTsSA)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WindowsPlatformInputManager.HardwareMapping.NativeFieldInfoPtr_IsActive2)) = value;
 			}
 		}
 	}
