@@ -30,7 +30,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         IntPtr exception = default;
         // A null argument list fits a parameterless native method. this.Pointer is the native
         // instance the method runs on.
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_FxxKDGBXOHFOjsKatpBkZYlwIcqK_Public_Il2CppReferenceArray_1_CustomController_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, this.Pointer, null, ref exception);
         // Throws before the result is used, so a failed call never reaches the conversion below.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Il2CppObjectPool.Get gives a managed wrapper over the native pointer. The zero check
@@ -47,7 +47,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe Il2CppStringArray GetJoystickNames()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_yCalGqhSGCRQTFkwwGPZCSKbajIbA_Public_Il2CppStringArray_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(result);
     }
@@ -66,7 +66,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         IntPtr exception = default;
         // &argument acts as a one-element argument array whose single entry is the controller's
         // object pointer. A second parameter would need a real array of pointers.
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_vfsQiSVhBXImAuqUKHhFsLuzejdB_Public_Boolean_CustomController_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_HasCustomController2_Public_Boolean_CustomController_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool. il2cpp_object_unbox gives a pointer to its
         // payload, which is then read as a bool.
@@ -85,7 +85,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         // method cannot take a managed string.
         var argument = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_CEyjqrKQwjuACHSruGveGpxtwOju_Public_CustomController_String_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_GetCustomControllerByName_Public_CustomController_String_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.CustomController>(result);
     }
@@ -101,7 +101,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         var argument = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_txQQUttZxiiPPsPtUvpInElVchaw_Public_IEnumerable_1_CustomController_String_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_FindCustomControllers_Public_IEnumerable_1_CustomController_String_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Rewired.CustomController>>(result);
     }
@@ -117,7 +117,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         get
         {
             IntPtr exception = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_gqpkPRxDFKfBcFGBPihZuvfdidnJ_Public_get_IList_1_Controller_0, this.Pointer, null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_get_Controllers3_Public_get_IList_1_Controller_0, this.Pointer, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.Controller>>(result);
         }
@@ -133,7 +133,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         get
         {
             IntPtr exception = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_XiXCsdYnGuZkKdoEAQVEqJoMtkzy_Public_get_Int32_0, this.Pointer, null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, this.Pointer, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed result holds an int payload. For example, a boxed 3 unboxes to a pointer
             // whose value reads as 3.
@@ -149,7 +149,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe bool HasAnyControllers()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_TLjbPoFCLLhzNTmYRGBcjxgqMOhkA_Public_Boolean_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_HasAnyControllers_Public_Boolean_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -163,7 +163,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe bool HasAnyCustomControllers()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_wXiZvBpmRjyecgotDrIryUpYwQOS_Public_Boolean_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_HasAnyCustomControllers_Public_Boolean_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -177,7 +177,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe bool IsAnyControllerAssigned()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_LiEOVesscDjMRDFNZBWJmysCuUXdA_Public_Boolean_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsAnyControllerAssigned_Public_Boolean_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -190,7 +190,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe bool IsAnyControllerDisconnected()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_QDgFRpBowsehhtyTlZrdUcsuBpfdb_Public_Boolean_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsAnyControllerDisconnected_Public_Boolean_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -203,7 +203,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     public unsafe bool IsAutoAssignEnabled()
     {
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_tLYadFJuQsHesxdaaUeLWVUAwbKpA_Public_Boolean_0, this.Pointer, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsAutoAssignEnabled_Public_Boolean_0, this.Pointer, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -236,7 +236,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_ecfzDXPDKbBOwEeWUXRDcshClEsnA_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsControllerAssigned_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -266,7 +266,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_cyrxDwdNQwGtYeKKExqUUTmLPoKFA_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsControllerActive_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -295,7 +295,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_iYVBExKjDvrJZakZFooBlQXmYuQp_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsControllerPresent_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -324,7 +324,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_MmCzkMWcEqCusGMiENWbcoibGNWv_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(ControllerBridge.NativeMethodInfoPtr_IsControllerConnected_Private_Boolean_Controller_0, this.Pointer, (void**)&argument, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }

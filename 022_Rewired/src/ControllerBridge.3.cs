@@ -70,7 +70,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             {
                 // Offset comes from NativeFieldInfoPtr_sYfKfyGoCeCLvjAEvCQgLhtZMbCcA, after which
                 // the base-plus-offset and dereference steps match Controllers.
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_sYfKfyGoCeCLvjAEvCQgLhtZMbCcA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ReadOnlyControllers);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Rewired.Controller>>(il2cppPointer2) : (Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Rewired.Controller>) null;
             }
@@ -82,7 +82,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
                 // The base pointer is fetched once and reused both as the owning object for the
                 // barrier and as the start of the slot address.
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_sYfKfyGoCeCLvjAEvCQgLhtZMbCcA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ReadOnlyControllers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -97,7 +97,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_OHoFrtAsBjDYugoYVclSaeWlifdaA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Keyboard);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // A new wrapper is built from the pointer found at this moment, so a wrapper
                 // obtained earlier keeps referring to the old object after the field is
@@ -110,7 +110,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_OHoFrtAsBjDYugoYVclSaeWlifdaA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Keyboard)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -125,7 +125,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_nsRtkUIduvbzdzdONcpKgCDGweMrA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Mouse2);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Mouse>(il2cppPointer2) : (Rewired.Mouse) null;
             }
@@ -137,7 +137,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 // Assigning a mouse obtained from another manager stores the same native pointer
                 // here, so both fields then refer to one object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_nsRtkUIduvbzdzdONcpKgCDGweMrA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Mouse2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -152,7 +152,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_DMfdqwHStwxCULmnZnMMbiIggxxJA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ConfigVars);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // Null comes back when the configuration field is empty.
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(il2cppPointer2) : (Rewired.Data.ConfigVars) null;
@@ -163,7 +163,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_DMfdqwHStwxCULmnZnMMbiIggxxJA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ConfigVars)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -178,7 +178,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_rUhUYPJOLiCyZtlCTemjqjIZJfrU);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Bindings);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // A non-zero pointer is wrapped as a reference array of ControllerMapProxy, whose
                 // length is read from the native array.
@@ -190,7 +190,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_rUhUYPJOLiCyZtlCTemjqjIZJfrU)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Bindings)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -206,7 +206,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IleKFPIiyXDJpfDeagGbBQbAXdpDA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Snapshots);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerMapProxy>>(il2cppPointer2) : (Il2CppReferenceArray<ControllerMapProxy>) null;
             }
@@ -216,7 +216,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IleKFPIiyXDJpfDeagGbBQbAXdpDA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Snapshots)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -231,7 +231,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_XNnuTExVERvjPlpjlkLPRRqEpuBO);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Tag);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // The wrapper is created as the base type, carrying no knowledge of the stored
                 // object's real class.
@@ -245,7 +245,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 // The value is already an Il2CppObjectBase, so it is passed to the pointer
                 // conversion without the cast the other setters use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_XNnuTExVERvjPlpjlkLPRRqEpuBO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Tag)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -259,7 +259,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ZvLODOAERMicBraxEvmPYgBDZJwj);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Source);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<InputSource2>(il2cppPointer2) : (InputSource2) null;
             }
@@ -269,7 +269,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ZvLODOAERMicBraxEvmPYgBDZJwj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -284,7 +284,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_wouoRPfYwKqZonCFTQkUdmSvVYxE);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Target);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // Null is returned for a zero slot, otherwise the pointer is wrapped as
                 // ControllerTarget.
@@ -296,7 +296,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_wouoRPfYwKqZonCFTQkUdmSvVYxE)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -336,7 +336,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_VUJGoplhMfmICFGAnBidkUoaFRwx);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ActiveControllerChanged);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // A zero slot means no binding object exists yet, so null is returned rather than
                 // an empty binding.
@@ -348,7 +348,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_VUJGoplhMfmICFGAnBidkUoaFRwx)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ActiveControllerChanged)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -388,7 +388,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_wbRAShiNEXppEJXmExAHzYiezVrh);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_PlayerActiveControllerChangedHandlers);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // Non-zero pointers are wrapped as a reference array whose elements are
                 // ControllerBinding wrappers.
@@ -400,7 +400,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_wbRAShiNEXppEJXmExAHzYiezVrh)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_PlayerActiveControllerChangedHandlers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -415,7 +415,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_BjRtfcwyrXeCCeKWHcpZMhuRYVRE);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_PlayerMap);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // A zero slot gives null, so callers must check before looking up a key.
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.ADictionary<int, ControllerBridge.PlayerRecord>>(il2cppPointer2) : (Rewired.Utils.Classes.Data.ADictionary<int, ControllerBridge.PlayerRecord>) null;
@@ -426,7 +426,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_BjRtfcwyrXeCCeKWHcpZMhuRYVRE)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_PlayerMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -441,7 +441,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_mExieEPzUampKVqNAfqEMTjoTkEP);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ControllerOptions);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 // The wrapper is built fresh from the current slot value on each read.
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerSettings>(il2cppPointer2) : (ControllerSettings) null;
@@ -452,7 +452,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             unsafe
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_mExieEPzUampKVqNAfqEMTjoTkEP)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ControllerOptions)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }
@@ -467,7 +467,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_vsCLkOFAmDrSrsKodGFlfXpkAveBA);
+                nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Joysticks3);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
                 return !(il2cppPointer2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.Joystick>>(il2cppPointer2) : (Il2CppSystem.Collections.Generic.IList<Rewired.Joystick>) null;
             }
@@ -480,7 +480,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
                 // As in every setter here, the barrier call is given the object's base pointer and
                 // the field's slot address, so the native reference and the collector's view stay
                 // consistent.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_vsCLkOFAmDrSrsKodGFlfXpkAveBA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Joysticks3)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }

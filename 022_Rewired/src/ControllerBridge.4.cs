@@ -32,7 +32,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             // The field address is the object's base pointer plus the byte offset reported for the
             // field; with an offset of 24, the field starts 24 bytes into the native object, so
             // the offset must come from the same class the object belongs to.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_lZohoZfREIwhjTfuQsOdHmreXtok));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Controllers2));
             // Dereferencing yields the native reference stored in the field, not the list itself.
             IntPtr ptr = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> result;
@@ -56,7 +56,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
             // The store goes through il2cpp_gc_wbarrier_set_field rather than a plain pointer
             // write, so the IL2CPP garbage collector is told the object now references the new
             // value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_lZohoZfREIwhjTfuQsOdHmreXtok)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Controllers2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -68,14 +68,14 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_cOfTxFQBiJUysoydlMEsSOPnEjFA));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_SlotIndex));
             // Reads four bytes at the computed address, which assumes the native field is a 32-bit
             // int.
             return *(int*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_cOfTxFQBiJUysoydlMEsSOPnEjFA)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_SlotIndex)) = value;
         }
     }
 
@@ -87,13 +87,13 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_EACdwryTdNpQNmXOUQUmQMuoSWoo));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsEnabled));
             // Reads the field as a one-byte bool at the computed address.
             return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_EACdwryTdNpQNmXOUQUmQMuoSWoo)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsEnabled)) = value;
         }
     }
 
@@ -105,12 +105,12 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_HcvCFkoIMMBtsbTAqcthMvdnyZIGA));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsActive));
             return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_HcvCFkoIMMBtsbTAqcthMvdnyZIGA)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsActive)) = value;
         }
     }
 
@@ -122,12 +122,12 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_FXWsOYCOLSmYSQuKOCtwrBHvxYFO));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsLocked));
             return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_FXWsOYCOLSmYSQuKOCtwrBHvxYFO)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsLocked)) = value;
         }
     }
 
@@ -169,7 +169,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_hUpaWWWbfVwVtttgzQQiNPaISJMP));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_MouseSource));
             IntPtr ptr = *(IntPtr*)intPtr;
             Rewired.Interfaces.IUnifiedMouseSource result;
             if (ptr == (IntPtr)0)
@@ -185,7 +185,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_hUpaWWWbfVwVtttgzQQiNPaISJMP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_MouseSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -197,12 +197,12 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_NIEiRyFcMCAmnSWBVgKgaXhFUlTV));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Revision));
             return *(int*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_NIEiRyFcMCAmnSWBVgKgaXhFUlTV)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Revision)) = value;
         }
     }
 
@@ -213,7 +213,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_dPqQHnBvkeSkRzJiKdMphfDpwkds));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Handler));
             IntPtr ptr = *(IntPtr*)intPtr;
             InputHandler result;
             if (ptr == (IntPtr)0)
@@ -229,7 +229,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_dPqQHnBvkeSkRzJiKdMphfDpwkds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Handler)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -240,7 +240,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_uZSHzuPrMOGzQpgnxdAvgFnQUdKD));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Profile));
             IntPtr ptr = *(IntPtr*)intPtr;
             ControllerProfile2 result;
             if (ptr == (IntPtr)0)
@@ -256,7 +256,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_uZSHzuPrMOGzQpgnxdAvgFnQUdKD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_Profile)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -386,7 +386,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_LiOxSUgiRaGswMIKrGqSPfjNCYOd));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ControllerConnected));
             IntPtr ptr = *(IntPtr*)intPtr;
             Il2CppSystem.Action<Rewired.ControllerType, int> result;
             if (ptr == (IntPtr)0)
@@ -402,7 +402,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_LiOxSUgiRaGswMIKrGqSPfjNCYOd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ControllerConnected)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -413,12 +413,12 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_fTIymgMtzYCMvyTanTOcuYUrPtWs));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsInitialized));
             return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_fTIymgMtzYCMvyTanTOcuYUrPtWs)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_IsInitialized)) = value;
         }
     }
 

@@ -27,13 +27,13 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			{
 				nint num = default(nint);
 				// The offset is looked up again on every access rather than kept on this wrapper.
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_VwLwEplAscqAuLxDsfjWUpjhcFLs);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Index);
 				return *(int*)num;
 			}
 			set
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_VwLwEplAscqAuLxDsfjWUpjhcFLs);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Index);
 				*(int*)num = value;
 			}
 		}
@@ -47,7 +47,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			get
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_YnmItmIbMhIdxNGiMiihiSVhJCXLA);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Owner);
 				// The field holds a raw native object pointer; zero stands for no owner and
 				// becomes null below.
 				nint num2 = *(nint*)num;
@@ -71,7 +71,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 				// Stores through il2cpp_gc_wbarrier_set_field so the garbage collector is told
 				// about the new reference. The target address is built byte-wise from the object
 				// pointer plus the field offset.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_YnmItmIbMhIdxNGiMiihiSVhJCXLA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -83,13 +83,13 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			get
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_lnLtUWsLBFOdwUEBqDcyGFrCydVTA);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Priority);
 				return *(int*)num;
 			}
 			set
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_lnLtUWsLBFOdwUEBqDcyGFrCydVTA);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Priority);
 				*(int*)num = value;
 			}
 		}
@@ -122,13 +122,13 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			get
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_dGmBMSEgzintjdLNBaxPldXfLadP);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_RangeStart);
 				return *(int*)num;
 			}
 			set
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_dGmBMSEgzintjdLNBaxPldXfLadP);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_RangeStart);
 				*(int*)num = value;
 			}
 		}
@@ -141,13 +141,13 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			get
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_ZMfLjgFpqUCpSZZReVjNvVEVGOWf);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Slot);
 				return *(int*)num;
 			}
 			set
 			{
 				nint num = default(nint);
-				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_ZMfLjgFpqUCpSZZReVjNvVEVGOWf);
+				num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerBridge.ControllerRecord.NativeFieldInfoPtr_Slot);
 				*(int*)num = value;
 			}
 		}

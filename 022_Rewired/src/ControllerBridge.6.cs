@@ -70,11 +70,11 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_DhmjBlGGjTdAamvDEifAaTgHTbNlA));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Ordinal));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_DhmjBlGGjTdAamvDEifAaTgHTbNlA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Ordinal)) = value;
 			}
 		}
 
@@ -86,7 +86,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_qLfchNdPDyAJEbYegzlEQxjTOqpRB));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Owner));
 				ControllerBridge @object;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -102,7 +102,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// This is a barriered write like the Controller setter, and null clears the owner.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_qLfchNdPDyAJEbYegzlEQxjTOqpRB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -112,14 +112,14 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			{
 				// The native string is converted to a managed string on each read, so later native
 				// edits are seen.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_VcrGtLImJNAUMNmjrgyFxylMcQyW)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Alias)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed value is first turned into a native string, and that reference is
 				// stored through the write barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_VcrGtLImJNAUMNmjrgyFxylMcQyW)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Alias)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -131,12 +131,12 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_yrRFZEKYXTTimJBaoVcwwBWDoFaM)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Tag)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_yrRFZEKYXTTimJBaoVcwwBWDoFaM)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Tag)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -147,11 +147,11 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_pTjNLJddHIGhNKksKWSXLfBAWJbBA));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Level));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_pTjNLJddHIGhNKksKWSXLfBAWJbBA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_Level)) = value;
 			}
 		}
 
@@ -162,11 +162,11 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_boDbsAGKoVTEhwMQXIyYTIMeabBc));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_EndIndex));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_boDbsAGKoVTEhwMQXIyYTIMeabBc)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomControllerEnumerator.NativeFieldInfoPtr_EndIndex)) = value;
 			}
 		}
 	}

@@ -56,7 +56,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBwHBcNTCuUmjGMMImYChfozBUjB_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsController_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -71,7 +71,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OzkDYWaprGZkxpnnegeOlsUIfTGV_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The object pool returns a wrapper for the native pointer, so repeated calls that see the
 		// same native controller go through the pool rather than a direct constructor.
@@ -104,7 +104,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uskUJcFSYKuEnjKcOhCfeTmggWLVA_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(ControllerType*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -121,7 +121,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gTuUmxdySLmMPcmDBQyoKkYuaScT_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChanged_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -136,7 +136,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XjVDXGzMkNqxprATLFFHesSkfjlg_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChanged_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -149,7 +149,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eEmPpgRThzKuPBYtJSKOZzzLpUpe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -163,7 +163,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TPtEskRMPFinQaMmxNTLIziNwgSRA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -194,7 +194,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eePSagFmGahNZxNxKyGeuYHSbzEt_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerCount_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -211,7 +211,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IWqzYMEJcopMpgBBDUTyDGJcpXFR_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -226,7 +226,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xdhenbjXFsNdCpAIrAWTaDaaBWtE_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -239,7 +239,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xyjIHhNTsToANAWKCcuRKvYSveLc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllerState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -255,7 +255,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KiexqVutEOZvhujudxRuUsrukCNE_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -272,7 +272,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OEQxVhgGzvkDOQydtvNSTUZDsxtT_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerActive_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -300,7 +300,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KKMNVjylcIqgoewCrUlnHBjVyXSK_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -319,7 +319,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 		get
 		{
 			// Field address is the object pointer plus the runtime-reported offset for this field.
-			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EJCFAvjXToHxuQxXFDPFBZPZTRHdA);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks);
 			// The field stores a reference, so its contents are read as a pointer. Zero means no
 			// list is set.
 			nint pointer = *(nint*)fieldAddress;
@@ -330,7 +330,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the garbage collector's write barrier so the native collector records
 			// the new reference. Assigning null stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EJCFAvjXToHxuQxXFDPFBZPZTRHdA), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -341,14 +341,14 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xsGIfXaWUCexIVjJhaiEUfjZlERB);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedJoysticks);
 			nint pointer = *(nint*)fieldAddress;
 			return pointer == 0 ? null : Il2CppObjectPool.Get<List<Joystick>>(pointer);
 		}
 		set
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xsGIfXaWUCexIVjJhaiEUfjZlERB), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedJoysticks), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -360,14 +360,14 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaJIozXsYamtRkLzfYkBjnjxfrzl);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers);
 			nint pointer = *(nint*)fieldAddress;
 			return pointer == 0 ? null : Il2CppObjectPool.Get<List<CustomController>>(pointer);
 		}
 		set
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaJIozXsYamtRkLzfYkBjnjxfrzl), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -7,10 +7,10 @@ partial class ControllerBridge
 {
     partial class ControllerRecord
     {
-        internal static IntPtr NativeFieldInfoPtr_VwLwEplAscqAuLxDsfjWUpjhcFLs => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "VwLwEplAscqAuLxDsfjWUpjhcFLs");
-        internal static IntPtr NativeFieldInfoPtr_YnmItmIbMhIdxNGiMiihiSVhJCXLA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "YnmItmIbMhIdxNGiMiihiSVhJCXLA");
-        internal static IntPtr NativeFieldInfoPtr_ZMfLjgFpqUCpSZZReVjNvVEVGOWf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "ZMfLjgFpqUCpSZZReVjNvVEVGOWf");
-        internal static IntPtr NativeFieldInfoPtr_dGmBMSEgzintjdLNBaxPldXfLadP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "dGmBMSEgzintjdLNBaxPldXfLadP");
-        internal static IntPtr NativeFieldInfoPtr_lnLtUWsLBFOdwUEBqDcyGFrCydVTA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "lnLtUWsLBFOdwUEBqDcyGFrCydVTA");
+        internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "VwLwEplAscqAuLxDsfjWUpjhcFLs");
+        internal static IntPtr NativeFieldInfoPtr_Owner => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "YnmItmIbMhIdxNGiMiihiSVhJCXLA");
+        internal static IntPtr NativeFieldInfoPtr_Slot => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "ZMfLjgFpqUCpSZZReVjNvVEVGOWf");
+        internal static IntPtr NativeFieldInfoPtr_RangeStart => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "dGmBMSEgzintjdLNBaxPldXfLadP");
+        internal static IntPtr NativeFieldInfoPtr_Priority => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "lnLtUWsLBFOdwUEBqDcyGFrCydVTA");
     }
 }

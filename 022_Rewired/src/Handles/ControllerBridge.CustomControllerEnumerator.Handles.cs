@@ -7,11 +7,11 @@ partial class ControllerBridge
 {
     partial class CustomControllerEnumerator
     {
-        internal static IntPtr NativeFieldInfoPtr_DhmjBlGGjTdAamvDEifAaTgHTbNlA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "DhmjBlGGjTdAamvDEifAaTgHTbNlA");
-        internal static IntPtr NativeFieldInfoPtr_VcrGtLImJNAUMNmjrgyFxylMcQyW => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "VcrGtLImJNAUMNmjrgyFxylMcQyW");
-        internal static IntPtr NativeFieldInfoPtr_boDbsAGKoVTEhwMQXIyYTIMeabBc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "boDbsAGKoVTEhwMQXIyYTIMeabBc");
-        internal static IntPtr NativeFieldInfoPtr_pTjNLJddHIGhNKksKWSXLfBAWJbBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "pTjNLJddHIGhNKksKWSXLfBAWJbBA");
-        internal static IntPtr NativeFieldInfoPtr_qLfchNdPDyAJEbYegzlEQxjTOqpRB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "qLfchNdPDyAJEbYegzlEQxjTOqpRB");
-        internal static IntPtr NativeFieldInfoPtr_yrRFZEKYXTTimJBaoVcwwBWDoFaM => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "yrRFZEKYXTTimJBaoVcwwBWDoFaM");
+        internal static IntPtr NativeFieldInfoPtr_Ordinal => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "DhmjBlGGjTdAamvDEifAaTgHTbNlA");
+        internal static IntPtr NativeFieldInfoPtr_Alias => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "VcrGtLImJNAUMNmjrgyFxylMcQyW");
+        internal static IntPtr NativeFieldInfoPtr_EndIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "boDbsAGKoVTEhwMQXIyYTIMeabBc");
+        internal static IntPtr NativeFieldInfoPtr_Level => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "pTjNLJddHIGhNKksKWSXLfBAWJbBA");
+        internal static IntPtr NativeFieldInfoPtr_Owner => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "qLfchNdPDyAJEbYegzlEQxjTOqpRB");
+        internal static IntPtr NativeFieldInfoPtr_Tag => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "yrRFZEKYXTTimJBaoVcwwBWDoFaM");
     }
 }
