@@ -70,7 +70,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		get
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_gEeOfgzOeUjvIHxIRAQRjZpOrpxs));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionSourceList));
 
 			IntPtr result = *((IntPtr*) (void*) ptr2a);
 			
@@ -92,7 +92,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		{
 			
 			IntPtr ptrB = Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppIOComponent.il2cpp_gc_wbarrier_set_field(ptrB, (IntPtr) ((byte*) ptrB + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_gEeOfgzOeUjvIHxIRAQRjZpOrpxs)), Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
+			Il2CppIOComponent.il2cpp_gc_wbarrier_set_field(ptrB, (IntPtr) ((byte*) ptrB + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionSourceList)), Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -105,7 +105,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		get
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_fEQhAIHobzWRTBUFSuWWxXDwuRzg));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionSourceView));
 
 			IntPtr result = *((IntPtr*) (void*) ptr2a);
 			
@@ -127,7 +127,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		{
 			
 			IntPtr ptrB = Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppIOComponent.il2cpp_gc_wbarrier_set_field(ptrB, (IntPtr) ((byte*) ptrB + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_fEQhAIHobzWRTBUFSuWWxXDwuRzg)), Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
+			Il2CppIOComponent.il2cpp_gc_wbarrier_set_field(ptrB, (IntPtr) ((byte*) ptrB + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionSourceView)), Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -140,14 +140,14 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		get
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_aGJzeKCDxEcIiiRqwQOmPGvpvNoG));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2));
 
 			return *((bool*) (void*) ptr2a);
 		}
 		set
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_aGJzeKCDxEcIiiRqwQOmPGvpvNoG));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2));
 
 			*((bool*) (void*) ptr2a) = value;
 		}
@@ -161,14 +161,14 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 		get
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_FbmYYIxnimAqWOuOBHZURWLwKrkn));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
 
 			return *((bool*) (void*) ptr2a);
 		}
 		set
 		{
 			
-			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_FbmYYIxnimAqWOuOBHZURWLwKrkn));
+			IntPtr ptr2a = (IntPtr) ((byte*) Il2CppIOComponent.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppIOComponent.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
 
 			*((bool*) (void*) ptr2a) = value;
 		}
@@ -207,7 +207,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			IntPtr ptr2a;
 			// The runtime copies the static field's pointer value into the local variable, which
 			// is then null-checked like the instance reference fields.
-			Il2CppIOComponent.il2cpp_field_static_get_value(NativeFieldInfoPtr_NjNjryiutAUEterrCvmdMFtwSYGc, (void*) (&ptr2a));
+			Il2CppIOComponent.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedSettings, (void*) (&ptr2a));
 			IntPtr result = ptr2a;
 			
 			
@@ -229,7 +229,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			
 			// The native pointer of the value is handed directly to the runtime's static-field
 			// setter.
-			Il2CppIOComponent.il2cpp_field_static_set_value(NativeFieldInfoPtr_NjNjryiutAUEterrCvmdMFtwSYGc, (void*) Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
+			Il2CppIOComponent.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedSettings, (void*) Il2CppIOComponent.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	

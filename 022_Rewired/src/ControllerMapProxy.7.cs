@@ -18,12 +18,12 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 				// Field handles are looked up by native name; the properties below turn each
 				// handle into a byte offset on every access.
 				positionFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, "XxaeiYsXIYzuzDXgbGeIHaASpwud");
-				NativeFieldInfoPtr_pwBuDIwXwdCtzGGxKfoVXnCABpSw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, "pwBuDIwXwdCtzGGxKfoVXnCABpSw");
-				NativeFieldInfoPtr_JHEqlQWEKgjdIGdUxhLnfTJKtDxlA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, "JHEqlQWEKgjdIGdUxhLnfTJKtDxlA");
+				NativeFieldInfoPtr_Velocity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, "pwBuDIwXwdCtzGGxKfoVXnCABpSw");
+				NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, "JHEqlQWEKgjdIGdUxhLnfTJKtDxlA");
 				// Method handles are looked up by metadata token, so each wrapper below is tied to
 				// exactly one native method.
-				NativeMethodInfoPtr_EmcXUbnBQvieHTJpSJOoYNouDYuN_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, 100665495);
-				NativeMethodInfoPtr_NydtLCTdhSsFoZDPpclTfYhljXxuA_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, 100665496);
+				NativeMethodInfoPtr_RunNativeUpdate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, 100665495);
+				NativeMethodInfoPtr_RunNativeRefresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, 100665496);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropGroup.LoopHandler>.NativeClassPtr, 100665497);
 			}
 
@@ -38,7 +38,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint returnValue = default(nint);
 				nint* arguments = null;
-				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmcXUbnBQvieHTJpSJOoYNouDYuN_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref returnValue);
+				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunNativeUpdate_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref returnValue);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			}
 
@@ -51,7 +51,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint returnValue = default(nint);
 				nint* arguments = null;
-				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NydtLCTdhSsFoZDPpclTfYhljXxuA_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref returnValue);
+				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunNativeRefresh_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref returnValue);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			}
 
@@ -106,11 +106,11 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(UnityEngine.Vector3*)(nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pwBuDIwXwdCtzGGxKfoVXnCABpSw));
+					return *(UnityEngine.Vector3*)(nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Velocity));
 				}
 				set
 				{
-					*(UnityEngine.Vector3*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pwBuDIwXwdCtzGGxKfoVXnCABpSw)) = value;
+					*(UnityEngine.Vector3*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Velocity)) = value;
 				}
 			}
 
@@ -121,11 +121,11 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(UnityEngine.Vector3*)(nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JHEqlQWEKgjdIGdUxhLnfTJKtDxlA));
+					return *(UnityEngine.Vector3*)(nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 				}
 				set
 				{
-					*(UnityEngine.Vector3*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JHEqlQWEKgjdIGdUxhLnfTJKtDxlA)) = value;
+					*(UnityEngine.Vector3*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 				}
 			}
 		}

@@ -41,7 +41,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         // The instance argument is IntPtr.Zero because the target is static. A native exception
         // does not unwind through this frame; the runtime stores it in __exception_local and
         // returns.
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KhGHkdewxHeaLKbHTCnkkXSJloYP_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)@params, ref __exception_local);
         // Must follow the invoke directly. A non-zero exception pointer becomes a thrown managed
         // exception here, and without this line a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -63,7 +63,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr __exception_local = default;
         // IntPtr.Zero as the target marks a static invocation. Passing an object pointer here
         // would not change which method runs.
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cKZKGgcABDCiGUOUwQuMGLoCKSFA_Internal_Static_Void_0, IntPtr.Zero, (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, IntPtr.Zero, (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -84,7 +84,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr __exception_local = default;
         // The pointer is resolved again to serve as the invoke target, so the native method runs
         // against the object this wrapper stands for.
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mniwntMhIeHSnLmqczXOibuDItjq_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -104,7 +104,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YzWzyUUothWsLjLzMqEXcFkrUFTK_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reload_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -121,7 +121,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mObtKiiUBCtlQXveHeGIJTGPOwAe_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Detach_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -138,7 +138,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RvRTgrdjWTZRmjoKbsOcGREaiXDi_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZone_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         // il2cpp_object_unbox returns a pointer to the payload inside the box, and the dereference
         // copies out four bytes. For example, if the native getter returns 0.25, the box holds
@@ -159,7 +159,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lywVsHFwvRHDyAOYaAHUvBjHQYpD_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSensitivity_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -177,7 +177,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BACwvsUbbeKukgnoPhsIIDwRnnqEA_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxValue_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -194,7 +194,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SrhbCmEKNSsPfzfldsYwwlVRjIPw_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeout_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         // The pointer type must match the native return type: reading this payload through float*
         // would take only four of its eight bytes and yield an unrelated number.
@@ -213,7 +213,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YRlmdmsBYvPRMgsSPGzadiYsBgND_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInterval_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -231,7 +231,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SWVAbFKGBmrkqcRaBxMpGpAuomJu_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         // The payload is the enum's underlying integer, reinterpreted with no range check. A
         // native value outside the defined members comes back unchanged as an undefined enum value
@@ -252,7 +252,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MsrrdOZikLJjhWrbptjAYjOtAZQR_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(global::Rewired.AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -269,7 +269,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IWvqBQApuMVSUeHFsYcOZGosazGeA_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -287,7 +287,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RfXcmkCBFuBWUxLdultQzbgNZpmN_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOffset_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -305,7 +305,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EcPdvFDjVKZgYaUueGlcfyniybkMA_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetThreshold_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -322,7 +322,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LIGFjSCuufpsUrrlkvEjDRcJaftQA_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSmoothing_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -340,7 +340,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ymaDYEBuDUjLBukOIukrtcbLmuCS_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRepeatDelay_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -358,7 +358,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mNVutZbAuNuIbUVTXQAfvbUOtHuT_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisCoordinate_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(global::Rewired.AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -376,7 +376,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aFCUOxEQfRrVLIItkuCjbBMJxSIX_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultAxisMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(global::Rewired.AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -394,7 +394,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BRgJAcEyxDdRJtEmfVewtjEoYNqt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         // Reading through bool* takes one byte from the box payload: zero gives false and a value
         // of one gives true.
@@ -413,7 +413,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ulNzhMMaXtAXOxcBFAnWyCDHeqoN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInverted2_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -430,7 +430,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aOLFHKiGReYtLuVqzyyHLHbfKQYab_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -448,7 +448,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
         IntPtr returnValue;
         IntPtr* @params = null;
         IntPtr __exception_local = default;
-        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZbWxWKzrywKLPNgJCRBudWaWVnQo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
+        returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLocked2_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }

@@ -40,12 +40,12 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 				{
 					// Same base-plus-offset addressing as Strength, but through its own field
 					// handle, so the two values are independent.
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gyePYcXIPBdCGLJyNyGBHEfFsioj));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gyePYcXIPBdCGLJyNyGBHEfFsioj)) = value;
+					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity)) = value;
 				}
 			}
 
@@ -102,14 +102,14 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YJXXImWeHFBtOcmbrsLoiusedQhf));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonState));
 					// Stored in its own slot, so reading it does not alter the current state; each
 					// of the four button-state fields is addressed separately.
 					return *(global::Rewired.ButtonStateFlags*)(void*)value;
 				}
 				set
 				{
-					*(global::Rewired.ButtonStateFlags*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YJXXImWeHFBtOcmbrsLoiusedQhf)) = value;
+					*(global::Rewired.ButtonStateFlags*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonState)) = value;
 				}
 			}
 
@@ -132,14 +132,14 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wTcSdzHELiPgGSihiDaUaolHvyOe));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonState));
 					return *(global::Rewired.ButtonStateFlags*)(void*)value;
 				}
 				// Writing here changes only this field; the other three button-state fields are
 				// not updated with it.
 				set
 				{
-					*(global::Rewired.ButtonStateFlags*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wTcSdzHELiPgGSihiDaUaolHvyOe)) = value;
+					*(global::Rewired.ButtonStateFlags*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonState)) = value;
 				}
 			}
 
@@ -162,14 +162,14 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uedoDanIXbaGmkfSxGvHAbucKebac));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MinThreshold));
 					return *(float*)(void*)value;
 				}
 				// MinThreshold and MaxThreshold are written separately, and nothing here keeps the
 				// minimum below the maximum.
 				set
 				{
-					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uedoDanIXbaGmkfSxGvHAbucKebac)) = value;
+					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MinThreshold)) = value;
 				}
 			}
 
@@ -190,13 +190,13 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fYZENqpWITuNZhDqRAubjdXluSLV));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timeout));
 					return *(float*)(void*)value;
 				}
 				// Stored as a four-byte float, unlike the eight-byte timing fields that follow.
 				set
 				{
-					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fYZENqpWITuNZhDqRAubjdXluSLV)) = value;
+					*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timeout)) = value;
 				}
 			}
 
@@ -204,13 +204,13 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fMsexXjKnLByosTLgZKCjdKnZXsm));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeStamp));
 					// Read as an eight-byte double, so the native field must be that width.
 					return *(double*)(void*)value;
 				}
 				set
 				{
-					*(double*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fMsexXjKnLByosTLgZKCjdKnZXsm)) = value;
+					*(double*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeStamp)) = value;
 				}
 			}
 
@@ -218,13 +218,13 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_khzGriFtwUHpfKmiZeQPjcbWngej));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastTimeStamp));
 					// Held apart from TimeStamp; assigning one never updates the other.
 					return *(double*)(void*)value;
 				}
 				set
 				{
-					*(double*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_khzGriFtwUHpfKmiZeQPjcbWngej)) = value;
+					*(double*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastTimeStamp)) = value;
 				}
 			}
 
@@ -284,7 +284,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KYKLtoGoBusSMfJrBZDoihysSSuX));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 					nint objectPointer = *(nint*)(void*)value;
 					// Same null-or-wrapper rule as Owner, applied to a separate field, so Owner
 					// and Target can refer to different controllers.
@@ -295,7 +295,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 					nint value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Any reference write must keep going through the write barrier; a raw pointer
 					// store would hide the reference from the collector.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KYKLtoGoBusSMfJrBZDoihysSSuX)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -303,7 +303,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QADsSrCYsmIuxCuroODknlOfxIZi));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryRecorder));
 					nint objectPointer = *(nint*)(void*)value;
 					// The wrapper is requested as Rewired's ButtonStateRecorder type, so the
 					// pointer must lead to an object of that class.
@@ -314,7 +314,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 					nint value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Setting null clears the native reference to zero, as with the other object
 					// setters.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QADsSrCYsmIuxCuroODknlOfxIZi)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryRecorder)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -322,7 +322,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 			{
 				get
 				{
-					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYlfaSigqTfpTQDxlUqqDbSpRdNC));
+					nint value = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryRecorder));
 					nint objectPointer = *(nint*)(void*)value;
 					// Independent of PrimaryRecorder; each recorder field is read through its own
 					// handle.
@@ -333,7 +333,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
 					nint value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Uses the same barrier-protected store as every other reference field in this
 					// class.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYlfaSigqTfpTQDxlUqqDbSpRdNC)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryRecorder)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

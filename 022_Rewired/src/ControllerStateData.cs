@@ -49,7 +49,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IntPtr* args = null;
                     // The result comes back as a boxed object even though the getter yields a
                     // double, because il2cpp_runtime_invoke returns an object reference.
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LXYMkChAOFfkkLhWFBIsGIxSdIxGb_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialDelay_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     // Must run before the unbox: if the getter threw, returnValue does not hold a
                     // valid boxed double. The native exception is rethrown here as a managed one.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJpevjsXqddaBjMsYLJPdwwaoOEvb_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatRate_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -90,7 +90,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pwniwpFCyEtIASjWXOJnwgeErrCp_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeoutSeconds_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -109,7 +109,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qNgjnKypVKrbDIrRGueNIZaggTQe_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SampleWindow_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -127,7 +127,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TgAndMAGrqalMHKlBdrlhbHNIBPGA_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScaleFactor_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -141,7 +141,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gWOCuDCsvNKSwMhBBCIMdIZmMPhnA_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Threshold_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -159,7 +159,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NGxucNIzWJiHnJLxnFPFqjUmLHRB_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -177,7 +177,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dhhsWEeWKpbUUFbZorbWkfVKDhQEA_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Multiplier_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -191,7 +191,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wygPflQabzIhaQGNlysomWuITpQB_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Weight_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -205,7 +205,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RgQHZhLdYdqktbRKEeQpxaktFcRr_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tolerance_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -219,7 +219,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BKkrbjwNEVsttsDFvURJdTCcTecb_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Smoothing_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -237,7 +237,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     IntPtr* args = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cjPdbiJMutWfDvDchdmpEgUGCJxIb_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gain_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
                 }
@@ -276,7 +276,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TfzPzgvbtSkHWbOAojvvWmuUTRSo_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -292,7 +292,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xfimtCQSrQRHAfQiyCHkyhEUQDJn_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -306,7 +306,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EEKkqxGoTSImhYYuFwxCKwqzjjjF_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Runs before the unbox, so a failed call never reaches the dereference of
                 // returnValue.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -324,7 +324,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ABsfzRwYPbMfAPrQwBSnmoeJYLVi_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -335,7 +335,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VzPQpwvKcCIRDJrIZVUklAGubJXg_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -346,7 +346,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_htqRjrXfFBwMjEeDUPoqChIKAmUs_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -387,7 +387,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEnfpQPWNMmQxdLlNkUCHNjlCHaE));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveBehavior));
                     // The field holds a native object pointer, read as a pointer-sized value.
                     var objectPointer = *(IntPtr*)ptr;
                     // A zero pointer means no behaviour is set and yields null; otherwise the
@@ -401,7 +401,7 @@ public sealed partial class ControllerMapProxy : Il2CppSystem.Object
                     // The write barrier records the new reference with the garbage collector,
                     // which a plain pointer store would not do. Assigning null stores zero, since
                     // Il2CppObjectBaseToPtr maps null to zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEnfpQPWNMmQxdLlNkUCHNjlCHaE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -9,10 +9,10 @@ partial class ControllerMapProxy
     {
         partial class LoopHandler
         {
-            internal static IntPtr NativeFieldInfoPtr_JHEqlQWEKgjdIGdUxhLnfTJKtDxlA;
-            internal static IntPtr NativeFieldInfoPtr_pwBuDIwXwdCtzGGxKfoVXnCABpSw;
-            internal static IntPtr NativeMethodInfoPtr_EmcXUbnBQvieHTJpSJOoYNouDYuN_Internal_Void_0;
-            internal static IntPtr NativeMethodInfoPtr_NydtLCTdhSsFoZDPpclTfYhljXxuA_Internal_Void_0;
+            internal static IntPtr NativeFieldInfoPtr_Offset;
+            internal static IntPtr NativeFieldInfoPtr_Velocity;
+            internal static IntPtr NativeMethodInfoPtr_RunNativeUpdate_Internal_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_RunNativeRefresh_Internal_Void_0;
             internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }
     }
