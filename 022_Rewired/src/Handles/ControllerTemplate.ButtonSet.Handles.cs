@@ -9,14 +9,14 @@ namespace Rewired
     {
         partial class ButtonSet
         {
-            internal static IntPtr NativeFieldInfoPtr_sTRssNnnqcInUqNZzLnMSiwMAFBFA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "sTRssNnnqcInUqNZzLnMSiwMAFBFA");
-            internal static IntPtr NativeFieldInfoPtr_EZkTYKsXGZOdVIQFCFqtXfpetibu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "EZkTYKsXGZOdVIQFCFqtXfpetibu");
-            internal static IntPtr NativeFieldInfoPtr_OLwTeIwykpQzrOvtDiGxBnemJMuX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "OLwTeIwykpQzrOvtDiGxBnemJMuX");
-            internal static IntPtr NativeFieldInfoPtr_xBVTIFPTdMwVncIDwHbhHNnofZZRA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "xBVTIFPTdMwVncIDwHbhHNnofZZRA");
-            internal static IntPtr NativeFieldInfoPtr_JPQgJbilwbqSdxabYEAwKSHVogpCb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "JPQgJbilwbqSdxabYEAwKSHVogpCb");
-            internal static IntPtr NativeFieldInfoPtr_NLtYGEUYcdnRmlpjgINOXICawNwt => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "NLtYGEUYcdnRmlpjgINOXICawNwt");
-            internal static IntPtr NativeFieldInfoPtr_udRtrwgbYzkyJaOWjmbazzlziyIp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "udRtrwgbYzkyJaOWjmbazzlziyIp");
-            internal static IntPtr NativeFieldInfoPtr_PwRDvLLDpnhXlafzOnqJrYhuRQlW => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "PwRDvLLDpnhXlafzOnqJrYhuRQlW");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotOne2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "sTRssNnnqcInUqNZzLnMSiwMAFBFA");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotTwo2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "EZkTYKsXGZOdVIQFCFqtXfpetibu");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotThree2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "OLwTeIwykpQzrOvtDiGxBnemJMuX");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotFive2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "xBVTIFPTdMwVncIDwHbhHNnofZZRA");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotSix2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "JPQgJbilwbqSdxabYEAwKSHVogpCb");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotSeven2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "NLtYGEUYcdnRmlpjgINOXICawNwt");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotEight2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "udRtrwgbYzkyJaOWjmbazzlziyIp");
+            internal static IntPtr NativeFieldInfoPtr_StaticSlotNine2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonSet>.NativeClassPtr, "PwRDvLLDpnhXlafzOnqJrYhuRQlW");
         }
     }
 }

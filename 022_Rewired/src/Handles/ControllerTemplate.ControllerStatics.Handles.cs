@@ -10,9 +10,9 @@ namespace Rewired
         partial class ControllerStatics
         {
             internal static IntPtr NativeFieldInfoPtr_fAtewkbCOhQboNwwtyolFizBMsmgb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, "fAtewkbCOhQboNwwtyolFizBMsmgb");
-            internal static IntPtr NativeFieldInfoPtr_cWGoxXEuhssXeeOtBdtUdIGAyqfJ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, "cWGoxXEuhssXeeOtBdtUdIGAyqfJ");
-            internal static IntPtr NativeMethodInfoPtr_RBoAIeJFHlIncqSOQlAFyhiztwBtA_Public_Static_PNpsspmaeIckaEYciaSqXgOdyvotA_PNpsspmaeIckaEYciaSqXgOdyvotA_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, false, "RBoAIeJFHlIncqSOQlAFyhiztwBtA", "");
-            internal static IntPtr NativeMethodInfoPtr_peqtYrWKSkQRPTHcIlqMTwoqWDHo_Public_Static_Void_PNpsspmaeIckaEYciaSqXgOdyvotA_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, false, "peqtYrWKSkQRPTHcIlqMTwoqWDHo", "");
+            internal static IntPtr NativeFieldInfoPtr_Elements2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, "cWGoxXEuhssXeeOtBdtUdIGAyqfJ");
+            internal static IntPtr NativeMethodInfoPtr_Lookup_Public_Static_PNpsspmaeIckaEYciaSqXgOdyvotA_PNpsspmaeIckaEYciaSqXgOdyvotA_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, false, "RBoAIeJFHlIncqSOQlAFyhiztwBtA", "");
+            internal static IntPtr NativeMethodInfoPtr_Remove_Public_Static_Void_PNpsspmaeIckaEYciaSqXgOdyvotA_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerStatics>.NativeClassPtr, false, "peqtYrWKSkQRPTHcIlqMTwoqWDHo", "");
         }
     }
 }

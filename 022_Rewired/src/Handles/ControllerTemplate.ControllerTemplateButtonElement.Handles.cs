@@ -9,13 +9,13 @@ namespace Rewired
     {
         partial class ControllerTemplateButtonElement
         {
-            internal static IntPtr NativeMethodInfoPtr_xsFiLHJwibExHplfnipIkPInAZDZ_Public_get_Single_0;
-            internal static IntPtr NativeMethodInfoPtr_UcJRWYnvmWhjyWlVBMAHqjFSFwNH_Public_get_Single_0;
-            internal static IntPtr NativeMethodInfoPtr_GsKjGZsUQoMiEqswdjcTClUhjAVQ_Public_get_Boolean_0;
-            internal static IntPtr NativeMethodInfoPtr_xWvtMjeMgzqeHKZCabluWwrKuhGL_Public_get_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr_get_AxisPosition_Public_get_Single_0;
+            internal static IntPtr NativeMethodInfoPtr_get_AxisPositionPrev_Public_get_Single_0;
+            internal static IntPtr NativeMethodInfoPtr_get_IsElementActive_Public_get_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr_get_IsElementPressed_Public_get_Boolean_0;
             internal static IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_xcslkxDzwrCojABLPbRuUvYdnRhl_IList_1_miYoADVkblEyjEtgJEzTqnbvebgPA_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0;
-            internal static IntPtr NativeMethodInfoPtr_EKGtdkjASknVjjxnqclyKIlcjvrR_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0;
-            internal static IntPtr NativeMethodInfoPtr_WQIbDUwfviJQCXfRJmQwoCBDPYZV_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+            internal static IntPtr NativeMethodInfoPtr_get_TargetInfo_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0;
+            internal static IntPtr NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
         }
     }
 }

@@ -9,10 +9,10 @@ namespace Rewired
     {
         partial class ControllerTemplateContainer
         {
-            internal static IntPtr NativeFieldInfoPtr_pmnGoFivZSjwLhZyHxndkAwlEeRX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "pmnGoFivZSjwLhZyHxndkAwlEeRX");
-            internal static IntPtr NativeFieldInfoPtr_pOpZQuofSVGIjHVEILeSpwZijfTe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "pOpZQuofSVGIjHVEILeSpwZijfTe");
-            internal static IntPtr NativeFieldInfoPtr_uuzbNRWZGsgmTabaIytDbJnTxCTC => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "uuzbNRWZGsgmTabaIytDbJnTxCTC");
-            internal static IntPtr NativeFieldInfoPtr_jjQDorEiXUbiIWieoYuFAJLZAOodb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "jjQDorEiXUbiIWieoYuFAJLZAOodb");
+            internal static IntPtr NativeFieldInfoPtr_ElementType => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "pmnGoFivZSjwLhZyHxndkAwlEeRX");
+            internal static IntPtr NativeFieldInfoPtr_Metadata => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "pOpZQuofSVGIjHVEILeSpwZijfTe");
+            internal static IntPtr NativeFieldInfoPtr_Owner => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "uuzbNRWZGsgmTabaIytDbJnTxCTC");
+            internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateContainer>.NativeClassPtr, "jjQDorEiXUbiIWieoYuFAJLZAOodb");
         }
     }
 }

@@ -9,10 +9,10 @@ namespace Rewired
     {
         partial class ControllerTemplateJoystick3D
         {
-            internal static IntPtr NativeFieldInfoPtr_CANCSDETAieDWXspryuBCIcIVEiGA;
-            internal static IntPtr NativeFieldInfoPtr_yOhrRfCcRusekDKPXgRRvgNCwIVN;
-            internal static IntPtr NativeFieldInfoPtr_WRkGktGEWfqFboXvEBMExjpZaOyA;
-            internal static IntPtr NativeFieldInfoPtr_RqfXSocElbnfZhhZrtNbOGhZHdtp;
+            internal static IntPtr NativeFieldInfoPtr_SharedIntOne;
+            internal static IntPtr NativeFieldInfoPtr_SharedIntTwo;
+            internal static IntPtr NativeFieldInfoPtr_SharedIntThree;
+            internal static IntPtr NativeFieldInfoPtr_SharedIntFour;
             internal static IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_DPSMyxkASzarrLDVbAOjLPvrhhtq_PNpsspmaeIckaEYciaSqXgOdyvotA_0;
         }
     }

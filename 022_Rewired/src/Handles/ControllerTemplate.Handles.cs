@@ -7,9 +7,9 @@ namespace Rewired
 {
     partial class ControllerTemplate
     {
-        internal static IntPtr NativeFieldInfoPtr_ObdsddvdByawJopSdNSlolKXyaFx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "ObdsddvdByawJopSdNSlolKXyaFx");
-        internal static IntPtr NativeFieldInfoPtr_GdIKqzolwsMeRARjSVbgVgmEPqSn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "GdIKqzolwsMeRARjSVbgVgmEPqSn");
-        internal static IntPtr NativeFieldInfoPtr_hxrCRzlMeWiDIyxXNElPtadNHJdBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "hxrCRzlMeWiDIyxXNElPtadNHJdBA");
-        internal static IntPtr NativeFieldInfoPtr_stnSkDINQXKfFBNfJdSaQJDLSWQe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "stnSkDINQXKfFBNfJdSaQJDLSWQe");
+        internal static IntPtr NativeFieldInfoPtr_ElementList => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "ObdsddvdByawJopSdNSlolKXyaFx");
+        internal static IntPtr NativeFieldInfoPtr_ElementsById => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "GdIKqzolwsMeRARjSVbgVgmEPqSn");
+        internal static IntPtr NativeFieldInfoPtr_ElementsByName => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "hxrCRzlMeWiDIyxXNElPtadNHJdBA");
+        internal static IntPtr NativeFieldInfoPtr_ElementArray => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "stnSkDINQXKfFBNfJdSaQJDLSWQe");
     }
 }

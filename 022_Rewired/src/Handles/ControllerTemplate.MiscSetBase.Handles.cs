@@ -9,11 +9,11 @@ namespace Rewired
     {
         partial class MiscSetBase
         {
-            internal static IntPtr NativeFieldInfoPtr_mXrAdmgzGIformmPqQrkdOhRCPOBb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "mXrAdmgzGIformmPqQrkdOhRCPOBb");
-            internal static IntPtr NativeFieldInfoPtr_hSeYfkxBhRfVPPSnclkmmfcgKVaD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "hSeYfkxBhRfVPPSnclkmmfcgKVaD");
-            internal static IntPtr NativeFieldInfoPtr_EUwNpuuyrcktLzOuePxqoTKrzMmm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "EUwNpuuyrcktLzOuePxqoTKrzMmm");
-            internal static IntPtr NativeFieldInfoPtr_FjsDgRERnrGVLsDdJULQVaglFlVTA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "FjsDgRERnrGVLsDdJULQVaglFlVTA");
-            internal static IntPtr NativeFieldInfoPtr_YHXLuFGuDWAggEIgzcnGWBjteJps => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "YHXLuFGuDWAggEIgzcnGWBjteJps");
+            internal static IntPtr NativeFieldInfoPtr_ConstantIndex1 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "mXrAdmgzGIformmPqQrkdOhRCPOBb");
+            internal static IntPtr NativeFieldInfoPtr_ConstantIndex3 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "hSeYfkxBhRfVPPSnclkmmfcgKVaD");
+            internal static IntPtr NativeFieldInfoPtr_ConstantIndex4 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "EUwNpuuyrcktLzOuePxqoTKrzMmm");
+            internal static IntPtr NativeFieldInfoPtr_ConstantIndex5 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "FjsDgRERnrGVLsDdJULQVaglFlVTA");
+            internal static IntPtr NativeFieldInfoPtr_ConstantIndex6 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiscSetBase>.NativeClassPtr, "YHXLuFGuDWAggEIgzcnGWBjteJps");
         }
     }
 }

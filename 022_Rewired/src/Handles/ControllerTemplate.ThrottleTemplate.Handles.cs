@@ -9,8 +9,8 @@ namespace Rewired
     {
         partial class ThrottleTemplate
         {
-            internal static IntPtr NativeFieldInfoPtr_xCehtiaOtxTQammKiGzTnZXXbfgxA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "xCehtiaOtxTQammKiGzTnZXXbfgxA");
-            internal static IntPtr NativeFieldInfoPtr_tMuUSTyLMWFcibduWbFtBaHhkiiCb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "tMuUSTyLMWFcibduWbFtBaHhkiiCb");
+            internal static IntPtr NativeFieldInfoPtr_StaticValueTwo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "xCehtiaOtxTQammKiGzTnZXXbfgxA");
+            internal static IntPtr NativeFieldInfoPtr_StaticValueThree => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "tMuUSTyLMWFcibduWbFtBaHhkiiCb");
         }
     }
 }

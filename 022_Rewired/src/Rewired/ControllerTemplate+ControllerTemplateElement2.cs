@@ -30,7 +30,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "vMvJMFtwSXbllSYAnduMJGvPpvIU");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr);
 			elementsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, "KZVqyPAqMCUpEQIDQOPfHyqjISUw");
-			NativeFieldInfoPtr_EBYBGrccfgTZWrODyLHzmrHhaNrBb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, "EBYBGrccfgTZWrODyLHzmrHhaNrBb");
+			NativeFieldInfoPtr_childElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, "EBYBGrccfgTZWrODyLHzmrHhaNrBb");
 			NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_DPSMyxkASzarrLDVbAOjLPvrhhtq_PNpsspmaeIckaEYciaSqXgOdyvotA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, 100664583);
 			NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, 100664584);
 			NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement2>.NativeClassPtr, 100664585);
@@ -125,7 +125,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// Reads the reference stored in the field, where zero means no array and yields
 				// null.
-				nint num = *(nint*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerTemplateElement2.NativeFieldInfoPtr_EBYBGrccfgTZWrODyLHzmrHhaNrBb));
+				nint num = *(nint*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerTemplateElement2.NativeFieldInfoPtr_childElements));
 				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerTemplateContainer>>(num);
 			}
 			set
@@ -134,7 +134,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// Stores the reference through il2cpp_gc_wbarrier_set_field so the native garbage
 				// collector learns of it. Il2CppObjectBaseToPtr gives zero for a null value, which
 				// clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerTemplateElement2.NativeFieldInfoPtr_EBYBGrccfgTZWrODyLHzmrHhaNrBb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerTemplateElement2.NativeFieldInfoPtr_childElements)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 	}

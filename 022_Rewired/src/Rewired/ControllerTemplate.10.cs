@@ -39,7 +39,7 @@ namespace Rewired
                     // The instance pointer goes in as the target. A getter has no parameters, so
                     // the argument array is null. The result comes back as a boxed native object
                     // pointer.
-                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_OtJlpRmeTbkondjFKaXsOAhXnLef_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
+                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
                     // Must come before the unbox. When the native getter throws there is no boxed
                     // result to read, and unboxing it would fault instead of surfacing the native
                     // exception as a managed one.
@@ -61,7 +61,7 @@ namespace Rewired
                 get {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var IL2CPPEXOBJ = default(nint);
-                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_GdLiJocIBsUVpOVjZcNEbLVGRrXOB_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
+                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
                     // As in IsActive, a native exception is rethrown here before the boxed result
                     // is touched.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPPEXOBJ);
@@ -80,7 +80,7 @@ namespace Rewired
                 get {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var IL2CPPEXOBJ = default(nint);
-                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_WirBIlkWJaSGbPrUFdKBqyhHLnvN_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
+                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_get_Sensitivity_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPPEXOBJ);
                     // Reinterprets the box contents as a 32-bit float. The pointer cast must match
                     // the native return type, or the bytes would be read as the wrong type.
@@ -99,7 +99,7 @@ namespace Rewired
                 get {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var IL2CPPEXOBJ = default(nint);
-                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_tORNLIucXlfmmShhnzWZYalXpBYO_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
+                    var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_get_DeadZone_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref IL2CPPEXOBJ);
                     // A native failure becomes a managed exception here, so the unbox below only
                     // runs on a successful call.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPPEXOBJ);
@@ -118,7 +118,7 @@ namespace Rewired
                 var IL2CPPEXOBJ = default(nint);
                 // A static native method has no instance, so zero is passed where the object
                 // pointer would go.
-                var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_JAdIxiaMatclzxjuezgRNGXKLgfW_Public_Static_miYoADVkblEyjEtgJEzTqnbvebgPA_0, (nint) 0, (void**) null, ref IL2CPPEXOBJ);
+                var IL2CPPRETURNOBJ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_CreateDefault_Public_Static_miYoADVkblEyjEtgJEzTqnbvebgPA_0, (nint) 0, (void**) null, ref IL2CPPEXOBJ);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPPEXOBJ);
                 // A zero result maps to null. Otherwise Il2CppObjectPool.Get supplies a pooled
                 // wrapper for that pointer.
@@ -170,14 +170,14 @@ namespace Rewired
                 {
                     // Offset and base pointer are combined exactly as for Element, only with this
                     // field's handle.
-                    var IL2CPPFIELDPTR = *(nint*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ElementBinding.NativeFieldInfoPtr_gzssxMidtoeZTfGWPiKnbrudBysub));
+                    var IL2CPPFIELDPTR = *(nint*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ElementBinding.NativeFieldInfoPtr_ElementTarget2));
                     return IL2CPPFIELDPTR == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.IControllerElementTarget>(IL2CPPFIELDPTR);
                 }
                 set
                 {
                     var IL2CPPOBJECTPTR = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same barrier-backed store as Element. A null value clears the target field.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPPOBJECTPTR, (nint) ((byte*) IL2CPPOBJECTPTR + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ElementBinding.NativeFieldInfoPtr_gzssxMidtoeZTfGWPiKnbrudBysub)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPPOBJECTPTR, (nint) ((byte*) IL2CPPOBJECTPTR + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ElementBinding.NativeFieldInfoPtr_ElementTarget2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -159,7 +159,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// An instance field is read directly: its address is the object's native pointer
 				// plus the field's offset.
-				nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWGoxXEuhssXeeOtBdtUdIGAyqfJ));
+				nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2));
 				nint value = *(nint*)fieldAddress;
 				if (value == 0)
 				{
@@ -172,7 +172,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				nint obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the garbage collector's write barrier, so the collector
 				// tracks the new reference rather than seeing an untracked raw write.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWGoxXEuhssXeeOtBdtUdIGAyqfJ)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -185,7 +185,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
 			// A static method is invoked with a zero instance pointer and a one-slot argument
 			// array.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RBoAIeJFHlIncqSOQlAFyhiztwBtA_Public_Static_PNpsspmaeIckaEYciaSqXgOdyvotA_PNpsspmaeIckaEYciaSqXgOdyvotA_0, IntPtr.Zero, ptr, ref a2);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lookup_Public_Static_PNpsspmaeIckaEYciaSqXgOdyvotA_PNpsspmaeIckaEYciaSqXgOdyvotA_0, IntPtr.Zero, ptr, ref a2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a2);
 			nint intPtr = num;
 			// If the native method returns zero, the result is null. Otherwise the pointer is
@@ -206,7 +206,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
 			// The returned pointer is ignored, so the exception check is the only outcome the
 			// caller sees.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_peqtYrWKSkQRPTHcIlqMTwoqWDHo_Public_Static_Void_PNpsspmaeIckaEYciaSqXgOdyvotA_0, IntPtr.Zero, ptr, ref a2);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Void_PNpsspmaeIckaEYciaSqXgOdyvotA_0, IntPtr.Zero, ptr, ref a2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a2);
 		}
 

@@ -41,10 +41,10 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// would make the matching getter invoke a different native method and misread its
 			// return value.
 			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_xcslkxDzwrCojABLPbRuUvYdnRhl_IList_1_miYoADVkblEyjEtgJEzTqnbvebgPA_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664552);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_xsFiLHJwibExHplfnipIkPInAZDZ_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664553);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_UcJRWYnvmWhjyWlVBMAHqjFSFwNH_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664554);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_GsKjGZsUQoMiEqswdjcTClUhjAVQ_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664555);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_xWvtMjeMgzqeHKZCabluWwrKuhGL_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664556);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AxisPosition_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664553);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AxisPositionPrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664554);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_IsElementActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664555);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_IsElementPressed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664556);
 			// These pointers select the explicit interface implementations of the axis members,
 			// which are private on the native side. The public managed properties below reach them
 			// only through these cached pointers.
@@ -73,8 +73,8 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664574);
 			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664575);
 			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664576);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_EKGtdkjASknVjjxnqclyKIlcjvrR_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664577);
-			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_WQIbDUwfviJQCXfRJmQwoCBDPYZV_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664578);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_TargetInfo_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664577);
+			ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateButtonElement>.NativeClassPtr, 100664578);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// Invokes the cached method on this object's native pointer. A float result comes
 				// back boxed, so the returned pointer is a native object rather than the raw
 				// number.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_xsFiLHJwibExHplfnipIkPInAZDZ_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AxisPosition_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				// Must run before the unbox on the next line. If the native call threw, this
 				// throws a managed exception, so a failed call never has its result read.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -122,7 +122,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_UcJRWYnvmWhjyWlVBMAHqjFSFwNH_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_AxisPositionPrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -140,7 +140,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_GsKjGZsUQoMiEqswdjcTClUhjAVQ_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_IsElementActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -159,7 +159,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_xWvtMjeMgzqeHKZCabluWwrKuhGL_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_get_IsElementPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}

@@ -241,7 +241,7 @@ namespace Rewired {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 514680, RefRangeEnd = 514682, XrefRangeStart = 514678, XrefRangeEnd = 514680, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
           var il2cppException = default(IntPtr);
-          var intPtr = NativeMethodInfoPtr_EKGtdkjASknVjjxnqclyKIlcjvrR_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0;
+          var intPtr = NativeMethodInfoPtr_get_TargetInfo_Protected_get_NaBoqZQhgrnxbkUDrZrVVpJNFDVG_0;
           var intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
           Il2CppException.RaiseExceptionIfNecessary(il2cppException);
           var intPtr3 = intPtr2;
@@ -273,7 +273,7 @@ namespace Rewired {
         // Because a is a value type, the slot above holds the address of its unboxed data, not the
         // box itself. The interface reference b is passed as its object pointer, so a null b
         // arrives as a zero pointer, while a null a throws in the NotNull conversion.
-        var intPtr = NativeMethodInfoPtr_WQIbDUwfviJQCXfRJmQwoCBDPYZV_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+        var intPtr = NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
         // The instance argument is IntPtr.Zero because the native method is static.
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, (void**)ptr, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -150,10 +150,10 @@ namespace Rewired
                 // Field handles are looked up by the exact native field names. The SharedInt
                 // properties below read through these handles, and a failed lookup would leave
                 // them with an unusable handle.
-                NativeFieldInfoPtr_CANCSDETAieDWXspryuBCIcIVEiGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "CANCSDETAieDWXspryuBCIcIVEiGA");
-                NativeFieldInfoPtr_yOhrRfCcRusekDKPXgRRvgNCwIVN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "yOhrRfCcRusekDKPXgRRvgNCwIVN");
-                NativeFieldInfoPtr_WRkGktGEWfqFboXvEBMExjpZaOyA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "WRkGktGEWfqFboXvEBMExjpZaOyA");
-                NativeFieldInfoPtr_RqfXSocElbnfZhhZrtNbOGhZHdtp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "RqfXSocElbnfZhhZrtNbOGhZHdtp");
+                NativeFieldInfoPtr_SharedIntOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "CANCSDETAieDWXspryuBCIcIVEiGA");
+                NativeFieldInfoPtr_SharedIntTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "yOhrRfCcRusekDKPXgRRvgNCwIVN");
+                NativeFieldInfoPtr_SharedIntThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "WRkGktGEWfqFboXvEBMExjpZaOyA");
+                NativeFieldInfoPtr_SharedIntFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateJoystick3D>.NativeClassPtr, "RqfXSocElbnfZhhZrtNbOGhZHdtp");
                 // Method handles are resolved by metadata token rather than by name; each handle
                 // is paired with the getter that invokes it, so a token and a handle must change
                 // together.
@@ -177,7 +177,7 @@ namespace Rewired
                     int __result;
                     // The runtime copies the field's value into the local through its address; the
                     // local is declared as int, so it matches a four-byte field.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CANCSDETAieDWXspryuBCIcIVEiGA, &__result);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedIntOne, &__result);
                     return __result;
                 }
             }
@@ -190,7 +190,7 @@ namespace Rewired
                 get
                 {
                     int __result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yOhrRfCcRusekDKPXgRRvgNCwIVN, &__result);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedIntTwo, &__result);
                     return __result;
                 }
             }
@@ -203,7 +203,7 @@ namespace Rewired
                 get
                 {
                     int __result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WRkGktGEWfqFboXvEBMExjpZaOyA, &__result);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedIntThree, &__result);
                     return __result;
                 }
             }
@@ -216,7 +216,7 @@ namespace Rewired
                 get
                 {
                     int __result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RqfXSocElbnfZhhZrtNbOGhZHdtp, &__result);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedIntFour, &__result);
                     return __result;
                 }
             }

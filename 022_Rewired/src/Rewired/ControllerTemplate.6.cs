@@ -175,7 +175,7 @@ namespace Rewired
 					int result;
 					// The handle must name an int static field, because the native call copies the
 					// field's full size into this four-byte local.
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_mXrAdmgzGIformmPqQrkdOhRCPOBb, &result);
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_ConstantIndex1, &result);
 					return result;
 				}
 			}
@@ -200,7 +200,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_hSeYfkxBhRfVPPSnclkmmfcgKVaD, &result);
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_ConstantIndex3, &result);
 					return result;
 				}
 			}
@@ -210,7 +210,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_EUwNpuuyrcktLzOuePxqoTKrzMmm, &result);
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_ConstantIndex4, &result);
 					return result;
 				}
 			}
@@ -220,7 +220,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_FjsDgRERnrGVLsDdJULQVaglFlVTA, &result);
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_ConstantIndex5, &result);
 					return result;
 				}
 			}
@@ -230,7 +230,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_YHXLuFGuDWAggEIgzcnGWBjteJps, &result);
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MiscSetBase.NativeFieldInfoPtr_ConstantIndex6, &result);
 					return result;
 				}
 			}

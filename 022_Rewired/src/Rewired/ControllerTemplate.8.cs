@@ -128,7 +128,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleTemplate.NativeFieldInfoPtr_xCehtiaOtxTQammKiGzTnZXXbfgxA, (void*)(&result));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleTemplate.NativeFieldInfoPtr_StaticValueTwo, (void*)(&result));
                 return result;
             }
         }
@@ -142,7 +142,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleTemplate.NativeFieldInfoPtr_tMuUSTyLMWFcibduWbFtBaHhkiiCb, (void*)(&result));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleTemplate.NativeFieldInfoPtr_StaticValueThree, (void*)(&result));
                 return result;
             }
         }

@@ -236,7 +236,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sTRssNnnqcInUqNZzLnMSiwMAFBFA, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotOne2, &result);
 				return result;
 			}
 		}
@@ -246,7 +246,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EZkTYKsXGZOdVIQFCFqtXfpetibu, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotTwo2, &result);
 				return result;
 			}
 		}
@@ -256,7 +256,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OLwTeIwykpQzrOvtDiGxBnemJMuX, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotThree2, &result);
 				return result;
 			}
 		}
@@ -276,7 +276,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xBVTIFPTdMwVncIDwHbhHNnofZZRA, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotFive2, &result);
 				return result;
 			}
 		}
@@ -286,7 +286,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JPQgJbilwbqSdxabYEAwKSHVogpCb, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotSix2, &result);
 				return result;
 			}
 		}
@@ -296,7 +296,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NLtYGEUYcdnRmlpjgINOXICawNwt, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotSeven2, &result);
 				return result;
 			}
 		}
@@ -306,7 +306,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_udRtrwgbYzkyJaOWjmbazzlziyIp, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotEight2, &result);
 				return result;
 			}
 		}
@@ -316,7 +316,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PwRDvLLDpnhXlafzOnqJrYhuRQlW, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticSlotNine2, &result);
 				return result;
 			}
 		}

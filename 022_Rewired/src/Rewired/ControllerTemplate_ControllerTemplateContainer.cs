@@ -56,7 +56,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 // The field address is the object's base address plus the runtime-reported offset.
                 // For example, an offset of 0x10 makes the pointer-sized read below cover bytes
                 // 0x10 to 0x17 in a 64-bit process.
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uuzbNRWZGsgmTabaIytDbJnTxCTC);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                 IntPtr objectPtr = *(IntPtr*)fieldAddress;
                 // A zero pointer means the native field holds null; any other value is mapped to a
                 // managed wrapper through the object pool.
@@ -65,7 +65,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             set
             {
                 IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldAddress = thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uuzbNRWZGsgmTabaIytDbJnTxCTC);
+                IntPtr fieldAddress = thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                 // Stores through the GC write barrier so the collector records the new reference.
                 // A null value converts to a zero pointer and clears the field.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldAddress, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -80,12 +80,12 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jjQDorEiXUbiIWieoYuFAJLZAOodb);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                 return *(int*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jjQDorEiXUbiIWieoYuFAJLZAOodb);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                 *(int*)fieldAddress = value;
             }
         }
@@ -94,14 +94,14 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pmnGoFivZSjwLhZyHxndkAwlEeRX);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType);
                 // Reinterprets the field bytes as the enum, so the read width follows the enum's
                 // underlying type.
                 return *(ControllerTemplateElementType*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pmnGoFivZSjwLhZyHxndkAwlEeRX);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType);
                 *(ControllerTemplateElementType*)fieldAddress = value;
             }
         }
@@ -131,14 +131,14 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOpZQuofSVGIjHVEILeSpwZijfTe);
+                IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata);
                 IntPtr objectPtr = *(IntPtr*)fieldAddress;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ElementMetadata>(objectPtr);
             }
             set
             {
                 IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldAddress = thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOpZQuofSVGIjHVEILeSpwZijfTe);
+                IntPtr fieldAddress = thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldAddress, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
