@@ -13,10 +13,10 @@ namespace Rewired
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player>.NativeClassPtr);
         }
 
-        internal static IntPtr NativeFieldInfoPtr_JBrvNMrORFXbQfwylqrttGlaPHEj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "JBrvNMrORFXbQfwylqrttGlaPHEj");
-        internal static IntPtr NativeFieldInfoPtr_QFUtqbyrbpfoAROuRGDvtLrHaIwBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "QFUtqbyrbpfoAROuRGDvtLrHaIwBA");
-        internal static IntPtr NativeFieldInfoPtr_XrImNHNZTMqTStPAbrfokCUwVGKn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "XrImNHNZTMqTStPAbrfokCUwVGKn");
-        internal static IntPtr NativeFieldInfoPtr_XwtwkRbBZoglybRpCVfQPPaNEEzrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "XwtwkRbBZoglybRpCVfQPPaNEEzrA");
+        internal static IntPtr NativeFieldInfoPtr_IsEnabled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "JBrvNMrORFXbQfwylqrttGlaPHEj");
+        internal static IntPtr NativeFieldInfoPtr_PlayerId => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "QFUtqbyrbpfoAROuRGDvtLrHaIwBA");
+        internal static IntPtr NativeFieldInfoPtr_Rank => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "XrImNHNZTMqTStPAbrfokCUwVGKn");
+        internal static IntPtr NativeFieldInfoPtr_Label => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "XwtwkRbBZoglybRpCVfQPPaNEEzrA");
         internal static IntPtr NativeFieldInfoPtr_controllers => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "controllers");
         internal static IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetAnyButtonDown", "");
         internal static IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetAnyButtonPrev", "");
@@ -84,8 +84,8 @@ namespace Rewired
         internal static IntPtr NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_isPlaying", "");
         internal static IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_name", "");
         internal static IntPtr NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_nonLocalizedDescriptiveName", "");
-        internal static IntPtr NativeMethodInfoPtr_kJMNTlSKSAfOyDTaIzXHHAzFrNpJ_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "kJMNTlSKSAfOyDTaIzXHHAzFrNpJ", "");
-        internal static IntPtr NativeMethodInfoPtr_pjQWVGbfThvcFatJafKVHAJbPxjE_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "pjQWVGbfThvcFatJafKVHAJbPxjE", "");
+        internal static IntPtr NativeMethodInfoPtr_set_name_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "kJMNTlSKSAfOyDTaIzXHHAzFrNpJ", "");
+        internal static IntPtr NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "pjQWVGbfThvcFatJafKVHAJbPxjE", "");
         internal static IntPtr NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Internal_set_Void_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "set_nonLocalizedDescriptiveName", "");
         internal static IntPtr FieldPointerTenth => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "PlayerState");
     }

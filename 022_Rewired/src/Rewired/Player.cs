@@ -79,7 +79,7 @@ namespace Rewired
                 *intPtr4 = IL2CPP.ManagedStringToIl2Cpp(value);
                 // A reference-type argument goes into the slot as the native object pointer
                 // itself, whereas a value-type argument would need the address of its value.
-                IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_kJMNTlSKSAfOyDTaIzXHHAzFrNpJ_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr4, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr4, ref ptr);
                 // The setter returns nothing, so the invoke result is not kept and only the
                 // exception slot is checked.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -115,7 +115,7 @@ namespace Rewired
                 *intPtr4 = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native string created for value is passed in the single argument slot,
                 // exactly as in the name setter.
-                IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_pjQWVGbfThvcFatJafKVHAJbPxjE_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr4, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr4, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }

@@ -38,7 +38,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// The offset is looked up on every call and added to the object's address. For
 			// example, an object at 0x1000 with a field offset of 0x10 has its string pointer read
 			// from 0x1010, and that string is then copied into managed memory.
-			string intPtrFrom_IntPtr_ByRef = IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_XwtwkRbBZoglybRpCVfQPPaNEEzrA)));
+			string intPtrFrom_IntPtr_ByRef = IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Label)));
 			return intPtrFrom_IntPtr_ByRef;
 		}
 		set
@@ -47,7 +47,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// A fresh native string is allocated from value, and its pointer is stored through the
 			// write barrier so the garbage collector sees the new reference; a raw pointer store
 			// would bypass that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrFrom_IntPtr_0, (IntPtr)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_XwtwkRbBZoglybRpCVfQPPaNEEzrA)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrFrom_IntPtr_0, (IntPtr)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 	
@@ -57,14 +57,14 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field is read as a one-byte bool at base plus offset.
-			return *(bool*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_JBrvNMrORFXbQfwylqrttGlaPHEj));
+			return *(bool*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsEnabled));
 		}
 		set
 		{
 			// A bool holds no object reference, so it is written directly with no write barrier;
 			// the int setters of PlayerId and Rank follow the same rule.
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_JBrvNMrORFXbQfwylqrttGlaPHEj)) = value;
+			*(bool*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsEnabled)) = value;
 		}
 	}
 	
@@ -74,12 +74,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads four bytes at base plus offset as the int value.
-			return *(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_QFUtqbyrbpfoAROuRGDvtLrHaIwBA));
+			return *(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_PlayerId));
 		}
 		set
 		{
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_QFUtqbyrbpfoAROuRGDvtLrHaIwBA)) = value;
+			*(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_PlayerId)) = value;
 		}
 	}
 	
@@ -112,12 +112,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same four-byte int read as PlayerId, through a different field handle.
-			return *(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_XrImNHNZTMqTStPAbrfokCUwVGKn));
+			return *(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Rank));
 		}
 		set
 		{
 			IntPtr intPtrFrom_IntPtr_0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_XrImNHNZTMqTStPAbrfokCUwVGKn)) = value;
+			*(int*)((byte*)intPtrFrom_IntPtr_0 + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Rank)) = value;
 		}
 	}
 	
