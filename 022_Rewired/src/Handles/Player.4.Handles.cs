@@ -9,14 +9,14 @@ namespace Rewired
     {
         partial class ControllerHelper
         {
-            internal static IntPtr NativeMethodInfoPtr_KMPMiMoEebbjbaespAkXfArEmWZbb_Internal_Void_Joystick_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KMPMiMoEebbjbaespAkXfArEmWZbb", "");
-            internal static IntPtr NativeMethodInfoPtr_KfulNBNpspCMeYlkHDTukWbvxvIf_Internal_Void_Keyboard_ixyiAxzBBALGbgKSZMZuYYGBvaTW_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KfulNBNpspCMeYlkHDTukWbvxvIf", "");
-            internal static IntPtr NativeMethodInfoPtr_OswiFrhrsUTajCLxSjQkuHVIeaPg_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "OswiFrhrsUTajCLxSjQkuHVIeaPg", "");
-            internal static IntPtr NativeMethodInfoPtr_PzRHtKWecKuYcWSNrsegbAMZmHXp_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "PzRHtKWecKuYcWSNrsegbAMZmHXp", "");
-            internal static IntPtr NativeMethodInfoPtr_SSidKDjCaEnvidWxZZKyckkfwiPNA_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "SSidKDjCaEnvidWxZZKyckkfwiPNA", "");
-            internal static IntPtr NativeMethodInfoPtr_ecVpLEAxFuwJpnXHFmdHBGfgpdjr_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "ecVpLEAxFuwJpnXHFmdHBGfgpdjr", "");
-            internal static IntPtr NativeMethodInfoPtr_olyogBEWAdfNkvaMUpyfhXXcrdsH_Internal_Void_CustomController_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "olyogBEWAdfNkvaMUpyfhXXcrdsH", "");
-            internal static IntPtr NativeMethodInfoPtr_paEuTLolRmWivldZSfhDYGfdyUrP_Internal_Void_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "paEuTLolRmWivldZSfhDYGfdyUrP", "");
+            internal static IntPtr NativeMethodInfoPtr_RemoveJoystick_Internal_Void_Joystick_1 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KMPMiMoEebbjbaespAkXfArEmWZbb", "");
+            internal static IntPtr NativeMethodInfoPtr_AddKeyboardBindingListener_Internal_Void_Keyboard_ixyiAxzBBALGbgKSZMZuYYGBvaTW_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KfulNBNpspCMeYlkHDTukWbvxvIf", "");
+            internal static IntPtr NativeMethodInfoPtr_AddMouseBindingListener_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "OswiFrhrsUTajCLxSjQkuHVIeaPg", "");
+            internal static IntPtr NativeMethodInfoPtr_SynchronizeControllers_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "PzRHtKWecKuYcWSNrsegbAMZmHXp", "");
+            internal static IntPtr NativeMethodInfoPtr_ReinitializeControllers_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "SSidKDjCaEnvidWxZZKyckkfwiPNA", "");
+            internal static IntPtr NativeMethodInfoPtr_UpdateControllerMaps_Internal_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "ecVpLEAxFuwJpnXHFmdHBGfgpdjr", "");
+            internal static IntPtr NativeMethodInfoPtr_RemoveCustomController_Internal_Void_CustomController_1 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "olyogBEWAdfNkvaMUpyfhXXcrdsH", "");
+            internal static IntPtr NativeMethodInfoPtr_AddControllerStateListener_Internal_Void_Action_3_Boolean_Int32_Int32_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "paEuTLolRmWivldZSfhDYGfdyUrP", "");
         }
     }
 }

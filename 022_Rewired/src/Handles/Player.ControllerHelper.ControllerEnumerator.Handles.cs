@@ -11,7 +11,7 @@ namespace Rewired
         {
             partial class ControllerEnumerator
             {
-                internal static IntPtr NativeFieldInfoPtr_DkAbcUARXpkvsANpfJSSPRalGRJyB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "DkAbcUARXpkvsANpfJSSPRalGRJyB");
+                internal static IntPtr NativeFieldInfoPtr_ControllerId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "DkAbcUARXpkvsANpfJSSPRalGRJyB");
             }
         }
     }

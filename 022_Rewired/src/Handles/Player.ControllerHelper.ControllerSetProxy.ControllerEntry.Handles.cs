@@ -13,8 +13,8 @@ namespace Rewired
             {
                 partial class ControllerEntry
                 {
-                    internal static IntPtr NativeMethodInfoPtr_eEiBJvFIRTCjCLeGfjCifhpeLHnhA_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "eEiBJvFIRTCjCLeGfjCifhpeLHnhA", "");
-                    internal static IntPtr NativeFieldInfoPtr_TFffYazGHMOVnLpOXAoTjAaUfvCi => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "TFffYazGHMOVnLpOXAoTjAaUfvCi");
+                    internal static IntPtr NativeMethodInfoPtr_Reset_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, false, "eEiBJvFIRTCjCLeGfjCifhpeLHnhA", "");
+                    internal static IntPtr NativeFieldInfoPtr_ActiveController => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEntry>.NativeClassPtr, "TFffYazGHMOVnLpOXAoTjAaUfvCi");
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace Rewired
         {
             partial class ControllerSetProxy<TController,TMap>
             {
-                internal static IntPtr NativeFieldInfoPtr_wSwZSfXvKbgIdSmEfCKnBybDhzfGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSetProxy<TController,TMap>>.NativeClassPtr, "wSwZSfXvKbgIdSmEfCKnBybDhzfGA");
+                internal static IntPtr NativeFieldInfoPtr_Entries => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSetProxy<TController,TMap>>.NativeClassPtr, "wSwZSfXvKbgIdSmEfCKnBybDhzfGA");
                 internal static IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_azzemdvQpsbVWyBpuJprUkaWgEfEA_Controller_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerSetProxy<TController,TMap>>.NativeClassPtr, false, "Rewired.Player.ControllerHelper.IControllerSet.GetEntry", "");
                 internal static IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_azzemdvQpsbVWyBpuJprUkaWgEfEA_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerSetProxy<TController,TMap>>.NativeClassPtr, false, "Rewired.Player.ControllerHelper.IControllerSet.AddEntry", "");
                 internal static IntPtr NativeMethodInfoPtr_AddElement_Public_Void_ControllerEntry_____0;

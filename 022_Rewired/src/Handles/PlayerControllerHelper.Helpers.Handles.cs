@@ -13,11 +13,11 @@ namespace Rewired
         {
             partial class ElementHelper
             {
-                internal static IntPtr NativeFieldInfoPtr_lWssfaZajKQsnLaUtJPaRMLRoIsA => BindingEntriesFieldInfoPtr;
-                internal static IntPtr NativeFieldInfoPtr_OSoZYYljkKibiLKOvcoSDsMwCGsm => OwnerFieldInfoPtr;
-                internal static IntPtr NativeMethodInfoPtr_GrkffHPRitRYlQBnXbCOZrtaeRHj_Public_Void_afpFMKpOFhEzEBdDrNcunaaeluicA_Joystick_JoystickMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "GrkffHPRitRYlQBnXbCOZrtaeRHj", "");
-                internal static IntPtr NativeMethodInfoPtr_GLaWLnEHInVwyAWnURcXgeouPfWv_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "GLaWLnEHInVwyAWnURcXgeouPfWv", "");
-                internal static IntPtr NativeMethodInfoPtr_CzSpYeUOHMbjQobFyCDEdLrecRHNA_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "CzSpYeUOHMbjQobFyCDEdLrecRHNA", "");
+                internal static IntPtr NativeFieldInfoPtr_BindingEntries => BindingEntriesFieldInfoPtr;
+                internal static IntPtr NativeFieldInfoPtr_Owner => OwnerFieldInfoPtr;
+                internal static IntPtr NativeMethodInfoPtr_ApplyMap_Public_Void_afpFMKpOFhEzEBdDrNcunaaeluicA_Joystick_JoystickMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "GrkffHPRitRYlQBnXbCOZrtaeRHj", "");
+                internal static IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "GLaWLnEHInVwyAWnURcXgeouPfWv", "");
+                internal static IntPtr NativeMethodInfoPtr_Validate_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementHelper>.NativeClassPtr, false, "CzSpYeUOHMbjQobFyCDEdLrecRHNA", "");
             }
         }
     }

@@ -49,7 +49,7 @@ namespace Rewired
 						// being called directly, so an override in a derived native type is the
 						// one that runs. The getter takes no arguments, so the argument array is
 						// null.
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SztiCFxcSNdaPIsYNmdSTUdMZTxOA_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						// Any native exception left in exc is rethrown here as a managed
 						// exception, so the pointer is only used after a successful call.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,7 +66,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default;
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_XRklUAPIvaectUbAPFlQKJhfgpJe_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// Same null handling as Map, but the pointer is wrapped as a Controller.
 						return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(ptr);
@@ -80,7 +80,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default;
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OswNhxokuKfYnGLqLWgbJqdaavIi_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Weight_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// il2cpp_runtime_invoke returns value types boxed, so the double is read
 						// from the box's data. For example, a native result of 0.5 arrives as a
@@ -99,9 +99,9 @@ namespace Rewired
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr);
 					// The three getters above each invoke one of these pointers, and they rely on
 					// the runtime running this constructor before their first use.
-					NativeMethodInfoPtr_SztiCFxcSNdaPIsYNmdSTUdMZTxOA_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667720);
-					NativeMethodInfoPtr_XRklUAPIvaectUbAPFlQKJhfgpJe_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667721);
-					NativeMethodInfoPtr_OswNhxokuKfYnGLqLWgbJqdaavIi_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667722);
+					NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667720);
+					NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667721);
+					NativeMethodInfoPtr_get_Weight_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ControllerEntry>.NativeClassPtr, 100667722);
 				}
 				
 				/// <summary>

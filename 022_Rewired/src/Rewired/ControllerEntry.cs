@@ -12,9 +12,9 @@ public sealed partial class Player
     {
         public partial class ControllerEntry : Il2CppObjectBase
         {
-            private static readonly nint NativeMethodInfoPtr_SztiCFxcSNdaPIsYNmdSTUdMZTxOA_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0;
-            private static readonly nint NativeMethodInfoPtr_XRklUAPIvaectUbAPFlQKJhfgpJe_Public_Abstract_Virtual_New_get_Controller_0;
-            private static readonly nint NativeMethodInfoPtr_OswNhxokuKfYnGLqLWgbJqdaavIi_Public_Abstract_Virtual_New_get_Double_0;
+            private static readonly nint NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_vHszkbCJdDAIcILHhpVCxcZlIBxlA_0;
+            private static readonly nint NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0;
+            private static readonly nint NativeMethodInfoPtr_get_Weight_Public_Abstract_Virtual_New_get_Double_0;
         }
     }
 }

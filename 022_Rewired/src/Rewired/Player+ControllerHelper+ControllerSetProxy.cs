@@ -174,7 +174,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Field offset from the field info handle, added to the object's base address,
                     // gives the address of the reference slot; dereferencing it yields the list's
                     // native pointer.
-                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wSwZSfXvKbgIdSmEfCKnBybDhzfGA);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries);
                     IntPtr fieldValue = *(IntPtr*)(void*)ptr;
                     // An unset native field reads as zero and is returned as null, so callers must
                     // check before using the list.
@@ -190,7 +190,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The reference is stored through the garbage collector's write barrier, so
                     // the collector sees the new reference. A plain pointer write could let it
                     // miss the stored object.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wSwZSfXvKbgIdSmEfCKnBybDhzfGA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -294,7 +294,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // at the next step.
             var num = (IntPtr*)null;
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SSidKDjCaEnvidWxZZKyckkfwiPNA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinitializeControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -305,7 +305,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr* num = stackalloc IntPtr[1];
             *num = IL2CPP.Il2CppObjectBaseToPtr(joystick);
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KMPMiMoEebbjbaespAkXfArEmWZbb_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveJoystick_Internal_Void_Joystick_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -317,7 +317,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // only as the rethrown exception.
             var num = (IntPtr*)null;
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PzRHtKWecKuYcWSNrsegbAMZmHXp_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynchronizeControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -330,7 +330,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr* num = stackalloc IntPtr[1];
             *num = IL2CPP.Il2CppObjectBaseToPtr(controller);
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_olyogBEWAdfNkvaMUpyfhXXcrdsH_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCustomController_Internal_Void_CustomController_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -342,7 +342,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // this helper.
             var num = (IntPtr*)null;
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ecVpLEAxFuwJpnXHFmdHBGfgpdjr_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllerMaps_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -355,7 +355,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr* num = stackalloc IntPtr[1];
             *num = IL2CPP.Il2CppObjectBaseToPtr(called);
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_paEuTLolRmWivldZSfhDYGfdyUrP_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddControllerStateListener_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -370,7 +370,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *(nint*)((ulong)(nint)num + (ulong)((1 * 8))) = IL2CPP.Il2CppObjectBaseToPtr(keyCode);
             *(nint*)((ulong)(nint)num + (ulong)((2 * 8))) = IL2CPP.Il2CppObjectBaseToPtr(called);
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KfulNBNpspCMeYlkHDTukWbvxvIf_Internal_Void_Keyboard_ixyiAxzBBALGbgKSZMZuYYGBvaTW_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddKeyboardBindingListener_Internal_Void_Keyboard_ixyiAxzBBALGbgKSZMZuYYGBvaTW_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -385,7 +385,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *(nint*)((ulong)(nint)num + (ulong)((1 * 8))) = IL2CPP.Il2CppObjectBaseToPtr(called);
             var ex = IntPtr.Zero;
             // If the native call throws, the exception is rethrown below.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OswiFrhrsUTajCLxSjQkuHVIeaPg_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMouseBindingListener_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }

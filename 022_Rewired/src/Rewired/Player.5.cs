@@ -44,7 +44,7 @@ namespace Rewired
 				IntPtr exception = IntPtr.Zero;
 				// The method is identified by its cached native method info pointer, and arguments
 				// go through the pointer array built above.
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_YWgkmvLKQVcbyGVwGnLXrRWLJmVxA_Internal_Void_Action_3_Boolean_Int32_Int32_0, instancePtr, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_InvokeStateCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0, instancePtr, (void**)args, ref exception);
 				// Rethrows a native exception as a managed one, so a failure in the callback path
 				// is not silently dropped.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ namespace Rewired
 				{
 					// Field address is the object pointer plus the offset reported by the runtime,
 					// looked up on every access.
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eEwnNlLDiORMxybSsBzKXNQcRftb);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignedHelper);
 					IntPtr objectPtr = *(IntPtr*)fieldAddress;
 					// A zero pointer means the native field is unset and yields null; otherwise
 					// the pool supplies the wrapper for that pointer.
@@ -79,7 +79,7 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stores through the GC write barrier so the collector tracks the new
 					// reference; assigning null stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eEwnNlLDiORMxybSsBzKXNQcRftb), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignedHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -91,14 +91,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ZZMYZUrdobtGhqoVQTwAeRfvVdOo);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 					// The flag is read as the bool stored at the field address, so a change made
 					// by native code shows up on the next read.
 					return *(bool*)fieldAddress;
 				}
 				set
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ZZMYZUrdobtGhqoVQTwAeRfvVdOo);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 					*(bool*)fieldAddress = value;
 				}
 			}
@@ -110,12 +110,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_bypclrNzWVojCWiWuiLJxTlmQIGc);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsPollingEnabled);
 					return *(bool*)fieldAddress;
 				}
 				set
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_bypclrNzWVojCWiWuiLJxTlmQIGc);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsPollingEnabled);
 					*(bool*)fieldAddress = value;
 				}
 			}
@@ -127,12 +127,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_NPiBjWntpeMkvyslGLYavDjufdjQ);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAutoAssignEnabled);
 					return *(bool*)fieldAddress;
 				}
 				set
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_NPiBjWntpeMkvyslGLYavDjufdjQ);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAutoAssignEnabled);
 					*(bool*)fieldAddress = value;
 				}
 			}
@@ -145,14 +145,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eOjOcRBqCLyTUnhCqNJrkmqgmEQI);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
 					// Reinterprets the field's memory as a double, so the offset must belong to a
 					// double-typed field.
 					return *(double*)fieldAddress;
 				}
 				set
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eOjOcRBqCLyTUnhCqNJrkmqgmEQI);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
 					*(double*)fieldAddress = value;
 				}
 			}
@@ -183,14 +183,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_xPdXfIowddCmEpMNTgeWpXfQdRAkA);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedHandler);
 					IntPtr objectPtr = *(IntPtr*)fieldAddress;
 					return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SafeAction<ControllerAssignmentChangedEventArgs>>(objectPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_xPdXfIowddCmEpMNTgeWpXfQdRAkA), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedHandler), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -202,14 +202,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ZCjNXYGhnYWcKmFuARKEnDeAQTOw);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerConnectedHandler);
 					IntPtr objectPtr = *(IntPtr*)fieldAddress;
 					return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SafeAction<ControllerAssignmentChangedEventArgs>>(objectPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ZCjNXYGhnYWcKmFuARKEnDeAQTOw), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerConnectedHandler), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -220,14 +220,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_BPoUszNGyThVhLHpFIamgLjstajIA);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveElementHelper);
 					IntPtr objectPtr = *(IntPtr*)fieldAddress;
 					return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ElementHelper>(objectPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_BPoUszNGyThVhLHpFIamgLjstajIA), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveElementHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -257,14 +257,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eSQWbpaTmOIOgkwAIhmweKyhNgfL);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveInputSource);
 					IntPtr objectPtr = *(IntPtr*)fieldAddress;
 					return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerSettings>(objectPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_eSQWbpaTmOIOgkwAIhmweKyhNgfL), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveInputSource), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -275,12 +275,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ONlkEECFwBoatxTxPkvzaElXELVj);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveCount);
 					return *(int*)fieldAddress;
 				}
 				set
 				{
-					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ONlkEECFwBoatxTxPkvzaElXELVj);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ActiveCount);
 					*(int*)fieldAddress = value;
 				}
 			}

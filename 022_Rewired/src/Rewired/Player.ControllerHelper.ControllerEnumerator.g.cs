@@ -5,11 +5,11 @@ namespace Rewired {
         public unsafe int ControllerId {
           get {
             global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(int*) (((byte*) thisPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkAbcUARXpkvsANpfJSSPRalGRJyB));
+            return *(int*) (((byte*) thisPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2));
           }
           set {
             global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*) (((byte*) thisPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkAbcUARXpkvsANpfJSSPRalGRJyB)) = value;
+            *(int*) (((byte*) thisPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2)) = value;
           }
         }
       }

@@ -38,7 +38,7 @@ namespace Rewired
 					 *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
 					// ptr receives any native exception object. The returned value carries nothing
 					// useful because the native method returns void.
-					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrkffHPRitRYlQBnXbCOZrtaeRHj_Public_Void_afpFMKpOFhEzEBdDrNcunaaeluicA_Joystick_JoystickMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
+					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMap_Public_Void_afpFMKpOFhEzEBdDrNcunaaeluicA_Joystick_JoystickMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
 					// Turns a non-zero exception pointer into a managed exception, so native
 					// failures surface here instead of passing silently.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -57,7 +57,7 @@ namespace Rewired
 					
 					IntPtr ptr = default;
 					IntPtr* param = null;
-					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GLaWLnEHInVwyAWnURcXgeouPfWv_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
+					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 				
@@ -74,7 +74,7 @@ namespace Rewired
 					
 					IntPtr ptr = default;
 					IntPtr* param = null;
-					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CzSpYeUOHMbjQobFyCDEdLrecRHNA_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
+					var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 				
@@ -92,7 +92,7 @@ namespace Rewired
 				{
 					get
 					{
-						var ptr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWssfaZajKQsnLaUtJPaRMLRoIsA));
+						var ptr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BindingEntries));
 						var ret = *(IntPtr*) ptr;
 						return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Rewired.Player.ControllerHelper.ElementHelper.BindingEntry>>(ret);
 					}
@@ -102,7 +102,7 @@ namespace Rewired
 						// The write barrier keeps the garbage collector aware of the new
 						// reference, which a plain pointer store would not do. Assigning null
 						// stores a zero pointer.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, IntPtr.Add(thisPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWssfaZajKQsnLaUtJPaRMLRoIsA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, IntPtr.Add(thisPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BindingEntries)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -114,14 +114,14 @@ namespace Rewired
 				{
 					get
 					{
-						var ptr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OSoZYYljkKibiLKOvcoSDsMwCGsm));
+						var ptr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 						var ret = *(IntPtr*) ptr;
 						return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Player>(ret);
 					}
 					set
 					{
 						var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, IntPtr.Add(thisPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OSoZYYljkKibiLKOvcoSDsMwCGsm)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, IntPtr.Add(thisPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 				/// <summary>

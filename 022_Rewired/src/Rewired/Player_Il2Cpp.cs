@@ -60,7 +60,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
 						void** intPtr = null;
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eEiBJvFIRTCjCLeGfjCifhpeLHnhA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -78,7 +78,7 @@ namespace Rewired
 							// The field address is the object pointer plus the field offset; for
 							// an offset of 0x10 the reference stored 16 bytes into the object is
 							// wrapped as TController.
-							IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TFffYazGHMOVnLpOXAoTjAaUfvCi));
+							IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController));
 							return IL2CPP.PointerToValueGeneric<TController>(value, true, false);
 						}
 					}

@@ -55,7 +55,7 @@ public unsafe Player.ControllerHelper.ControllerSetProxy<Rewired.Joystick,Rewire
 			IntPtr exceptionPtr = default;
 			// The argument array is null because the native getter takes no parameters, and the
 			// returned IntPtr is the native object reference.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_kMUJsboNmXWlLbSoNZlCuJgTyrne_Private_get_fLcZuTpMOwYPWmGZCMQAZMEBzxNc_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_JoystickMapSet_Private_get_fLcZuTpMOwYPWmGZCMQAZMEBzxNc_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
 			// Must run before ptr is used: when exceptionPtr is nonzero the native exception is
 			// rethrown as a managed one, and the return below is never reached.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -77,7 +77,7 @@ public unsafe Player.ControllerHelper.ControllerMapList<Rewired.KeyboardMap> Key
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_CcLDtWlFnqRLwRKDwsegmPLeHDSdA_Private_get_JXfmwiBdreTpaOqXNtMEJcOCaZSP_KeyboardMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_KeyboardMapList_Private_get_JXfmwiBdreTpaOqXNtMEJcOCaZSP_KeyboardMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr obj = ptr;
 			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapList<KeyboardMap>>(ptr) : null;
@@ -94,7 +94,7 @@ public unsafe Player.ControllerHelper.ControllerMapList<Rewired.MouseMap> MouseM
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_LEOzudyclPHaZAMFKbQvEdfmNsLsA_Private_get_JXfmwiBdreTpaOqXNtMEJcOCaZSP_MouseMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_MouseMapList_Private_get_JXfmwiBdreTpaOqXNtMEJcOCaZSP_MouseMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr obj = ptr;
 			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapList<MouseMap>>(ptr) : null;
@@ -112,7 +112,7 @@ public unsafe Player.ControllerHelper.ControllerSetProxy<Rewired.CustomControlle
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_wbAMchKAXyQvQQqVaphsoJgeciLB_Private_get_fLcZuTpMOwYPWmGZCMQAZMEBzxNc_CustomController_CustomControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_CustomControllerMapSet_Private_get_fLcZuTpMOwYPWmGZCMQAZMEBzxNc_CustomController_CustomControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr obj = ptr;
 			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Player.ControllerHelper.ControllerSetProxy<CustomController, CustomControllerMap>>(ptr) : null;
