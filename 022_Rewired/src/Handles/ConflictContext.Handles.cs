@@ -14,22 +14,22 @@ namespace Rewired
             {
                 partial class ConflictContext<_>
                 {
-                    internal static IntPtr NativeFieldInfoPtr_FBVioGmeMKeHRSawwHoMFsmduvIG => PriorityFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_YxCkAhmKidpWoOimcaFtidRKPxmO => ConflictInfoFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_FlAtIlHkkdOseFFxQdcjTINxqtRN => ActionIdFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_HIhreEzKDeABdWReQzydugysrLmv => ElementMapFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_xJaimwJZzuxDRrCrcJpSjbGmLIDb => SourceElementMapFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_rINdOshVOfKdVpXVlHCFOSlYhtbC => MapFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_jpPRjCibEOOtODojLnBSwOsbFIcf => TargetMapFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_qRMgmNKJJMeDZOfaLNGEstqQgifP => IsConflictingFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_FYtTEUfKpIuzDgbvAofbbKquuaSx => AllowReplaceFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_KkKonfOqGacAAVFSmFOAAvyhEBNEb => HelperFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_iGjbSYkwNitJBFhHmfMYpqRDMOGGA => ControllerKindFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_EzZpsMbcpCkajvDLAeaFtGZLCFbN => TargetControllerKindFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_XtOFWEFIvAjXbQCDllsDOxOpuuKk => ElementIndexFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_WIodLvGMnfnTAUdLeCYBdIWitlylB => ExtraFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_paZAyvCPHflJpKeFLtxVOpOBlHdN => CategoryFieldPtr;
-                    internal static IntPtr NativeFieldInfoPtr_coaWFTfXbvrcsZhlRjgRBEDWtnDi => OrderFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Priority => PriorityFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictInfo => ConflictInfoFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ActionId => ActionIdFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ElementMap => ElementMapFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_SourceElementMap => SourceElementMapFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Map => MapFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_TargetMap => TargetMapFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_IsConflicting => IsConflictingFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_AllowReplace => AllowReplaceFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Helper => HelperFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind => ControllerKindFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_TargetControllerKind => TargetControllerKindFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ElementIndex => ElementIndexFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_ControllerId => ExtraFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Category => CategoryFieldPtr;
+                    internal static IntPtr NativeFieldInfoPtr_Order => OrderFieldPtr;
                 }
             }
         }

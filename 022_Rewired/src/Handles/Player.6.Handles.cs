@@ -14,23 +14,23 @@ namespace Rewired
             {
                 partial class ConflictInfoEnumerator2<_>
                 {
-                    internal static IntPtr NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb => NativeFieldInfoPtr_IsChecked;
-                    internal static IntPtr NativeFieldInfoPtr_IykUnNHbcwAngftjGffOJlDGtZTK => NativeFieldInfoPtr_Map;
-                    internal static IntPtr NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL => NativeFieldInfoPtr_ActionId;
-                    internal static IntPtr NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL => NativeFieldInfoPtr_ReservedItems;
-                    internal static IntPtr NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA => NativeFieldInfoPtr_ConflictIndex;
-                    internal static IntPtr NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD => NativeFieldInfoPtr_IsBlocked;
-                    internal static IntPtr NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj => NativeFieldInfoPtr_TargetType;
-                    internal static IntPtr NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI => NativeFieldInfoPtr_IsEnabled;
-                    internal static IntPtr NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd => NativeFieldInfoPtr_IsResolved;
-                    internal static IntPtr NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun => NativeFieldInfoPtr_Conflicts;
-                    internal static IntPtr NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb => NativeFieldInfoPtr_SourceId;
-                    internal static IntPtr NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR => NativeFieldInfoPtr_Category;
-                    internal static IntPtr NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS => NativeFieldInfoPtr_ElementConflict;
-                    internal static IntPtr NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA => NativeFieldInfoPtr_TargetId;
-                    internal static IntPtr NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk => NativeFieldInfoPtr_ConflictItems;
-                    internal static IntPtr NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL => NativeFieldInfoPtr_ConflictCount;
-                    internal static IntPtr NativeFieldInfoPtr_zNiXWOXAJkqGbTekVSKxialzRvEn => NativeFieldInfoPtr_SourceMap;
+                    internal static IntPtr NativeFieldInfoPtr_IsChecked2 => NativeFieldInfoPtr_IsChecked;
+                    internal static IntPtr NativeFieldInfoPtr_Map2 => NativeFieldInfoPtr_Map;
+                    internal static IntPtr NativeFieldInfoPtr_ActionId2 => NativeFieldInfoPtr_ActionId;
+                    internal static IntPtr NativeFieldInfoPtr_ReservedItems2 => NativeFieldInfoPtr_ReservedItems;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictIndex2 => NativeFieldInfoPtr_ConflictIndex;
+                    internal static IntPtr NativeFieldInfoPtr_IsBlocked2 => NativeFieldInfoPtr_IsBlocked;
+                    internal static IntPtr NativeFieldInfoPtr_TargetType2 => NativeFieldInfoPtr_TargetType;
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled2 => NativeFieldInfoPtr_IsEnabled;
+                    internal static IntPtr NativeFieldInfoPtr_IsResolved2 => NativeFieldInfoPtr_IsResolved;
+                    internal static IntPtr NativeFieldInfoPtr_Conflicts2 => NativeFieldInfoPtr_Conflicts;
+                    internal static IntPtr NativeFieldInfoPtr_SourceId2 => NativeFieldInfoPtr_SourceId;
+                    internal static IntPtr NativeFieldInfoPtr_Category2 => NativeFieldInfoPtr_Category;
+                    internal static IntPtr NativeFieldInfoPtr_ElementConflict2 => NativeFieldInfoPtr_ElementConflict;
+                    internal static IntPtr NativeFieldInfoPtr_TargetId2 => NativeFieldInfoPtr_TargetId;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictItems2 => NativeFieldInfoPtr_ConflictItems;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount2 => NativeFieldInfoPtr_ConflictCount;
+                    internal static IntPtr NativeFieldInfoPtr_SourceMap2 => NativeFieldInfoPtr_SourceMap;
                 }
             }
         }

@@ -23,18 +23,18 @@ namespace Rewired
                         })).TypeHandle.value);
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_pbAtMrTXpmnzzVIyQqzyJDkjosBe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "pbAtMrTXpmnzzVIyQqzyJDkjosBe");
-                    internal static IntPtr NativeFieldInfoPtr_OHkdsrLShOmATwPXXzyrAUZHoFyG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "OHkdsrLShOmATwPXXzyrAUZHoFyG");
-                    internal static IntPtr NativeFieldInfoPtr_JRKYdjrRpSRVqTnIfXwcuCvbgbAs => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "JRKYdjrRpSRVqTnIfXwcuCvbgbAs");
-                    internal static IntPtr NativeFieldInfoPtr_oFVqfXAuQGieVuKlqjzNTiyWlsKL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "oFVqfXAuQGieVuKlqjzNTiyWlsKL");
-                    internal static IntPtr NativeFieldInfoPtr_gLpDDuWzQfEIMwCOKDjkRWOYjMOeA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "gLpDDuWzQfEIMwCOKDjkRWOYjMOeA");
-                    internal static IntPtr NativeFieldInfoPtr_ceGcwTfoYBvucLAOveyTVJPPpXpfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "ceGcwTfoYBvucLAOveyTVJPPpXpfA");
-                    internal static IntPtr NativeFieldInfoPtr_WtOThiRJjfRkXDhLDFHLKQHrbwTAb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "WtOThiRJjfRkXDhLDFHLKQHrbwTAb");
-                    internal static IntPtr NativeFieldInfoPtr_DLZWSEYRaSssVxNTUVzowLfpmdrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "DLZWSEYRaSssVxNTUVzowLfpmdrA");
-                    internal static IntPtr NativeFieldInfoPtr_VaBkAhJrRyFqOafBRfgRWeyqXgKj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "VaBkAhJrRyFqOafBRfgRWeyqXgKj");
-                    internal static IntPtr NativeFieldInfoPtr_tNcZiIgOEpGukzYCUUDONhqaxtBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "tNcZiIgOEpGukzYCUUDONhqaxtBA");
-                    internal static IntPtr NativeFieldInfoPtr_qiiCkMcTNyGAPBAYkEzBDWWFfltxB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "qiiCkMcTNyGAPBAYkEzBDWWFfltxB");
-                    internal static IntPtr NativeFieldInfoPtr_tKfqKuvAXAkKAAXHcwGNGzgYCPLm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "tKfqKuvAXAkKAAXHcwGNGzgYCPLm");
+                    internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "pbAtMrTXpmnzzVIyQqzyJDkjosBe");
+                    internal static IntPtr NativeFieldInfoPtr_Order => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "OHkdsrLShOmATwPXXzyrAUZHoFyG");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "JRKYdjrRpSRVqTnIfXwcuCvbgbAs");
+                    internal static IntPtr NativeFieldInfoPtr_TargetMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "oFVqfXAuQGieVuKlqjzNTiyWlsKL");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCheck => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "gLpDDuWzQfEIMwCOKDjkRWOYjMOeA");
+                    internal static IntPtr NativeFieldInfoPtr_PendingCheck => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "ceGcwTfoYBvucLAOveyTVJPPpXpfA");
+                    internal static IntPtr NativeFieldInfoPtr_IsResolved => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "WtOThiRJjfRkXDhLDFHLKQHrbwTAb");
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "DLZWSEYRaSssVxNTUVzowLfpmdrA");
+                    internal static IntPtr NativeFieldInfoPtr_IsLocked => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "VaBkAhJrRyFqOafBRfgRWeyqXgKj");
+                    internal static IntPtr NativeFieldInfoPtr_IsActive => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "tNcZiIgOEpGukzYCUUDONhqaxtBA");
+                    internal static IntPtr NativeFieldInfoPtr_Revision => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "qiiCkMcTNyGAPBAYkEzBDWWFfltxB");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictEnumerator => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "tKfqKuvAXAkKAAXHcwGNGzgYCPLm");
                     internal static IntPtr NativeFieldPtr02 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "ConflictInfo");
                     internal static IntPtr NativeFieldPtr12 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "OwnerHelper");
                     internal static IntPtr NativeFieldPtr13 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<_>>.NativeClassPtr, "Category");

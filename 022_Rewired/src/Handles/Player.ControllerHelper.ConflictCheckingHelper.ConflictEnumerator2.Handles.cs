@@ -13,14 +13,14 @@ namespace Rewired
             {
                 partial class ConflictEnumerator2
                 {
-                    internal static IntPtr NativeFieldInfoPtr_GfyfeXDjhTxBeSBoeVqtBUWClggCA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "GfyfeXDjhTxBeSBoeVqtBUWClggCA");
-                    internal static IntPtr NativeFieldInfoPtr_IsjEGtoMzUKuVVFPhDbsekmmpoqeA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IsjEGtoMzUKuVVFPhDbsekmmpoqeA");
-                    internal static IntPtr NativeFieldInfoPtr_PWMqbPqAXbgMyaSWYlRMfOnFafQFA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "PWMqbPqAXbgMyaSWYlRMfOnFafQFA");
-                    internal static IntPtr NativeFieldInfoPtr_YIajnaHfAFeRBHxKtyuZefvqJdbq => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "YIajnaHfAFeRBHxKtyuZefvqJdbq");
-                    internal static IntPtr NativeFieldInfoPtr_fFruoJrfLbhinChIhjnqGZKrwtfqA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fFruoJrfLbhinChIhjnqGZKrwtfqA");
-                    internal static IntPtr NativeFieldInfoPtr_fRuBWoyfNkAljDmnlIdgFooGJFLfb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fRuBWoyfNkAljDmnlIdgFooGJFLfb");
-                    internal static IntPtr NativeFieldInfoPtr_kcNLPxyuMoGKHqLSuqsYtBTSkTSQ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "kcNLPxyuMoGKHqLSuqsYtBTSkTSQ");
-                    internal static IntPtr NativeFieldInfoPtr_wSYcJOMkYhPRkKZctudgEdbQfULAA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "wSYcJOMkYhPRkKZctudgEdbQfULAA");
+                    internal static IntPtr NativeFieldInfoPtr_SourceControllerMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "GfyfeXDjhTxBeSBoeVqtBUWClggCA");
+                    internal static IntPtr NativeFieldInfoPtr_IsAssigned => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IsjEGtoMzUKuVVFPhDbsekmmpoqeA");
+                    internal static IntPtr NativeFieldInfoPtr_IsConflictFound => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "PWMqbPqAXbgMyaSWYlRMfOnFafQFA");
+                    internal static IntPtr NativeFieldInfoPtr_TargetControllerMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "YIajnaHfAFeRBHxKtyuZefvqJdbq");
+                    internal static IntPtr NativeFieldInfoPtr_OwnerHelper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fFruoJrfLbhinChIhjnqGZKrwtfqA");
+                    internal static IntPtr NativeFieldInfoPtr_SourceElementMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fRuBWoyfNkAljDmnlIdgFooGJFLfb");
+                    internal static IntPtr NativeFieldInfoPtr_PendingConflicts => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "kcNLPxyuMoGKHqLSuqsYtBTSkTSQ");
+                    internal static IntPtr NativeFieldInfoPtr_IsReplaced => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "wSYcJOMkYhPRkKZctudgEdbQfULAA");
                     internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     internal static IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;

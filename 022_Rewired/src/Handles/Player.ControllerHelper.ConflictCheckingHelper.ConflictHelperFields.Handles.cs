@@ -13,11 +13,11 @@ namespace Rewired
             {
                 partial class ConflictHelperFields
                 {
-                    internal static IntPtr NativeFieldInfoPtr_AERybscEpOVQPGuDnjyspHtYGPcp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "AERybscEpOVQPGuDnjyspHtYGPcp");
-                    internal static IntPtr NativeFieldInfoPtr_CVPoKPACwUcOLtDYIzYYXTVhHEEj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "CVPoKPACwUcOLtDYIzYYXTVhHEEj");
-                    internal static IntPtr NativeFieldInfoPtr_HDWlxiZtEAOIqiVTPJJCHKUcmQKX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "HDWlxiZtEAOIqiVTPJJCHKUcmQKX");
-                    internal static IntPtr NativeFieldInfoPtr_PcROcGFBjFdZLiFCCygnSihmcKhLA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "PcROcGFBjFdZLiFCCygnSihmcKhLA");
-                    internal static IntPtr NativeFieldInfoPtr_VfYNplCPDBFxtOCHGAqhaSxSmhoe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "VfYNplCPDBFxtOCHGAqhaSxSmhoe");
+                    internal static IntPtr NativeFieldInfoPtr_Conflicts => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "AERybscEpOVQPGuDnjyspHtYGPcp");
+                    internal static IntPtr NativeFieldInfoPtr_IsValid => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "CVPoKPACwUcOLtDYIzYYXTVhHEEj");
+                    internal static IntPtr NativeFieldInfoPtr_HelperReference => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "HDWlxiZtEAOIqiVTPJJCHKUcmQKX");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "PcROcGFBjFdZLiFCCygnSihmcKhLA");
+                    internal static IntPtr NativeFieldInfoPtr_IsComplete => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictHelperFields>.NativeClassPtr, "VfYNplCPDBFxtOCHGAqhaSxSmhoe");
                     internal static IntPtr NativeMethodInfoPtr_ReleaseNative_Private_Void_0;
                 }
             }

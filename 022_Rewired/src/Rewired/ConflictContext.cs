@@ -98,8 +98,8 @@ namespace Rewired
 					/// </summary>
 					public unsafe int Priority
 					{
-						get { return *(int*)FieldAddress(NativeFieldInfoPtr_FBVioGmeMKeHRSawwHoMFsmduvIG); }
-						set { *(int*)FieldAddress(NativeFieldInfoPtr_FBVioGmeMKeHRSawwHoMFsmduvIG) = value; }
+						get { return *(int*)FieldAddress(NativeFieldInfoPtr_Priority); }
+						set { *(int*)FieldAddress(NativeFieldInfoPtr_Priority) = value; }
 					}
 
 					/// <summary>
@@ -109,14 +109,14 @@ namespace Rewired
 					/// </summary>
 					public unsafe ElementAssignmentConflictInfo ConflictInfo
 					{
-						get { return *(ElementAssignmentConflictInfo*)FieldAddress(NativeFieldInfoPtr_YxCkAhmKidpWoOimcaFtidRKPxmO); }
-						set { *(ElementAssignmentConflictInfo*)FieldAddress(NativeFieldInfoPtr_YxCkAhmKidpWoOimcaFtidRKPxmO) = value; }
+						get { return *(ElementAssignmentConflictInfo*)FieldAddress(NativeFieldInfoPtr_ConflictInfo); }
+						set { *(ElementAssignmentConflictInfo*)FieldAddress(NativeFieldInfoPtr_ConflictInfo) = value; }
 					}
 
 					public unsafe int ActionId
 					{
-						get { return *(int*)FieldAddress(NativeFieldInfoPtr_FlAtIlHkkdOseFFxQdcjTINxqtRN); }
-						set { *(int*)FieldAddress(NativeFieldInfoPtr_FlAtIlHkkdOseFFxQdcjTINxqtRN) = value; }
+						get { return *(int*)FieldAddress(NativeFieldInfoPtr_ActionId); }
+						set { *(int*)FieldAddress(NativeFieldInfoPtr_ActionId) = value; }
 					}
 
 					/// <summary>
@@ -137,14 +137,14 @@ namespace Rewired
 
 					public ActionElementMap ElementMap
 					{
-						get { return GetReference<ActionElementMap>(NativeFieldInfoPtr_HIhreEzKDeABdWReQzydugysrLmv); }
-						set { SetReference(NativeFieldInfoPtr_HIhreEzKDeABdWReQzydugysrLmv, value); }
+						get { return GetReference<ActionElementMap>(NativeFieldInfoPtr_ElementMap); }
+						set { SetReference(NativeFieldInfoPtr_ElementMap, value); }
 					}
 
 					public ActionElementMap SourceElementMap
 					{
-						get { return GetReference<ActionElementMap>(NativeFieldInfoPtr_xJaimwJZzuxDRrCrcJpSjbGmLIDb); }
-						set { SetReference(NativeFieldInfoPtr_xJaimwJZzuxDRrCrcJpSjbGmLIDb, value); }
+						get { return GetReference<ActionElementMap>(NativeFieldInfoPtr_SourceElementMap); }
+						set { SetReference(NativeFieldInfoPtr_SourceElementMap, value); }
 					}
 
 					/// <summary>
@@ -153,12 +153,12 @@ namespace Rewired
 					/// </summary>
 					public _ Map
 					{
-						get { return IL2CPP.PointerToValueGeneric<_>(FieldAddress(NativeFieldInfoPtr_rINdOshVOfKdVpXVlHCFOSlYhtbC), true, false); }
+						get { return IL2CPP.PointerToValueGeneric<_>(FieldAddress(NativeFieldInfoPtr_Map), true, false); }
 					}
 
 					public _ TargetMap
 					{
-						get { return IL2CPP.PointerToValueGeneric<_>(FieldAddress(NativeFieldInfoPtr_jpPRjCibEOOtODojLnBSwOsbFIcf), true, false); }
+						get { return IL2CPP.PointerToValueGeneric<_>(FieldAddress(NativeFieldInfoPtr_TargetMap), true, false); }
 					}
 
 					/// <summary>
@@ -167,14 +167,14 @@ namespace Rewired
 					/// </summary>
 					public unsafe bool IsConflicting
 					{
-						get { return *(bool*)FieldAddress(NativeFieldInfoPtr_qRMgmNKJJMeDZOfaLNGEstqQgifP); }
-						set { *(bool*)FieldAddress(NativeFieldInfoPtr_qRMgmNKJJMeDZOfaLNGEstqQgifP) = value; }
+						get { return *(bool*)FieldAddress(NativeFieldInfoPtr_IsConflicting); }
+						set { *(bool*)FieldAddress(NativeFieldInfoPtr_IsConflicting) = value; }
 					}
 
 					public unsafe bool AllowReplace
 					{
-						get { return *(bool*)FieldAddress(NativeFieldInfoPtr_FYtTEUfKpIuzDgbvAofbbKquuaSx); }
-						set { *(bool*)FieldAddress(NativeFieldInfoPtr_FYtTEUfKpIuzDgbvAofbbKquuaSx) = value; }
+						get { return *(bool*)FieldAddress(NativeFieldInfoPtr_AllowReplace); }
+						set { *(bool*)FieldAddress(NativeFieldInfoPtr_AllowReplace) = value; }
 					}
 
 					public unsafe bool IsNew
@@ -191,8 +191,8 @@ namespace Rewired
 
 					public ConflictCheckingHelper Helper
 					{
-						get { return GetReference<ConflictCheckingHelper>(NativeFieldInfoPtr_KkKonfOqGacAAVFSmFOAAvyhEBNEb); }
-						set { SetReference(NativeFieldInfoPtr_KkKonfOqGacAAVFSmFOAAvyhEBNEb, value); }
+						get { return GetReference<ConflictCheckingHelper>(NativeFieldInfoPtr_Helper); }
+						set { SetReference(NativeFieldInfoPtr_Helper, value); }
 					}
 
 					/// <summary>
@@ -201,26 +201,26 @@ namespace Rewired
 					/// </summary>
 					public unsafe ControllerType ControllerKind
 					{
-						get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_iGjbSYkwNitJBFhHmfMYpqRDMOGGA); }
-						set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_iGjbSYkwNitJBFhHmfMYpqRDMOGGA) = value; }
+						get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind); }
+						set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind) = value; }
 					}
 
 					public unsafe ControllerType TargetControllerKind
 					{
-						get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_EzZpsMbcpCkajvDLAeaFtGZLCFbN); }
-						set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_EzZpsMbcpCkajvDLAeaFtGZLCFbN) = value; }
+						get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_TargetControllerKind); }
+						set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_TargetControllerKind) = value; }
 					}
 
 					public unsafe int ElementIndex
 					{
-						get { return *(int*)FieldAddress(NativeFieldInfoPtr_XtOFWEFIvAjXbQCDllsDOxOpuuKk); }
-						set { *(int*)FieldAddress(NativeFieldInfoPtr_XtOFWEFIvAjXbQCDllsDOxOpuuKk) = value; }
+						get { return *(int*)FieldAddress(NativeFieldInfoPtr_ElementIndex); }
+						set { *(int*)FieldAddress(NativeFieldInfoPtr_ElementIndex) = value; }
 					}
 
 					public unsafe int ControllerId
 					{
-						get { return *(int*)FieldAddress(NativeFieldInfoPtr_WIodLvGMnfnTAUdLeCYBdIWitlylB); }
-						set { *(int*)FieldAddress(NativeFieldInfoPtr_WIodLvGMnfnTAUdLeCYBdIWitlylB) = value; }
+						get { return *(int*)FieldAddress(NativeFieldInfoPtr_ControllerId); }
+						set { *(int*)FieldAddress(NativeFieldInfoPtr_ControllerId) = value; }
 					}
 
 					/// <summary>
@@ -229,8 +229,8 @@ namespace Rewired
 					/// </summary>
 					public InputMapCategory Category
 					{
-						get { return GetReference<InputMapCategory>(NativeFieldInfoPtr_paZAyvCPHflJpKeFLtxVOpOBlHdN); }
-						set { SetReference(NativeFieldInfoPtr_paZAyvCPHflJpKeFLtxVOpOBlHdN, value); }
+						get { return GetReference<InputMapCategory>(NativeFieldInfoPtr_Category); }
+						set { SetReference(NativeFieldInfoPtr_Category, value); }
 					}
 
 					/// <summary>
@@ -238,8 +238,8 @@ namespace Rewired
 					/// </summary>
 					public unsafe int Order
 					{
-						get { return *(int*)FieldAddress(NativeFieldInfoPtr_coaWFTfXbvrcsZhlRjgRBEDWtnDi); }
-						set { *(int*)FieldAddress(NativeFieldInfoPtr_coaWFTfXbvrcsZhlRjgRBEDWtnDi) = value; }
+						get { return *(int*)FieldAddress(NativeFieldInfoPtr_Order); }
+						set { *(int*)FieldAddress(NativeFieldInfoPtr_Order) = value; }
 					}
 				}
 			}

@@ -47,12 +47,12 @@ namespace Rewired {
                     /// pool supplies a managed wrapper for that native map.
                     /// </summary>
                     public unsafe ActionElementMap SourceElementMap {
-                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRuBWoyfNkAljDmnlIdgFooGJFLfb)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(objectPointer); }
+                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceElementMap)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(objectPointer); }
                         // The write goes through the runtime's write barrier instead of a plain
                         // pointer store, so the native garbage collector records the new
                         // reference. Passing null stores a zero pointer, which the getter turns
                         // back into null.
-                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRuBWoyfNkAljDmnlIdgFooGJFLfb)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe ActionElementMap TargetElementMap {
@@ -65,8 +65,8 @@ namespace Rewired {
                     /// same null-on-zero read and barrier-protected write as the element maps.
                     /// </summary>
                     public unsafe Player.ControllerHelper.ConflictCheckingHelper OwnerHelper {
-                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fFruoJrfLbhinChIhjnqGZKrwtfqA)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ConflictCheckingHelper>(objectPointer); }
-                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fFruoJrfLbhinChIhjnqGZKrwtfqA)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ConflictCheckingHelper>(objectPointer); }
+                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     /// <summary>
@@ -74,13 +74,13 @@ namespace Rewired {
                     /// reads back as null, so callers must test for null before use.
                     /// </summary>
                     public unsafe CustomControllerMap SourceControllerMap {
-                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GfyfeXDjhTxBeSBoeVqtBUWClggCA)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomControllerMap>(objectPointer); }
-                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GfyfeXDjhTxBeSBoeVqtBUWClggCA)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerMap)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomControllerMap>(objectPointer); }
+                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerMap)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe CustomControllerMap TargetControllerMap {
-                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YIajnaHfAFeRBHxKtyuZefvqJdbq)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomControllerMap>(objectPointer); }
-                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YIajnaHfAFeRBHxKtyuZefvqJdbq)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomControllerMap>(objectPointer); }
+                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     /// <summary>
@@ -89,18 +89,18 @@ namespace Rewired {
                     /// own field, so setting one flag does not change the others.
                     /// </summary>
                     public unsafe bool IsConflictFound {
-                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PWMqbPqAXbgMyaSWYlRMfOnFafQFA));
-                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PWMqbPqAXbgMyaSWYlRMfOnFafQFA)) = value;
+                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFound));
+                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFound)) = value;
                     }
 
                     public unsafe bool IsAssigned {
-                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsjEGtoMzUKuVVFPhDbsekmmpoqeA));
-                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsjEGtoMzUKuVVFPhDbsekmmpoqeA)) = value;
+                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned));
+                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = value;
                     }
 
                     public unsafe bool IsReplaced {
-                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wSYcJOMkYhPRkKZctudgEdbQfULAA));
-                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wSYcJOMkYhPRkKZctudgEdbQfULAA)) = value;
+                        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced));
+                        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) = value;
                     }
 
                     public unsafe bool IsCancelled {
@@ -124,8 +124,8 @@ namespace Rewired {
                     /// dispose the previous enumerator.
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> PendingConflicts {
-                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kcNLPxyuMoGKHqLSuqsYtBTSkTSQ)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(objectPointer); }
-                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kcNLPxyuMoGKHqLSuqsYtBTSkTSQ)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { IntPtr objectPointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingConflicts)); return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(objectPointer); }
+                        set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingConflicts)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
                 }
 

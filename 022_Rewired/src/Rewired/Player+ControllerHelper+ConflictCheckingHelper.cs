@@ -38,7 +38,7 @@ public sealed partial class Player : Object
 						// The slot address is the object's native address plus the
 						// runtime-reported offset. For an object at 4096 with an offset of 24, the
 						// pointer is read from 4120.
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HDWlxiZtEAOIqiVTPJJCHKUcmQKX);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HelperReference);
 						IntPtr num2 = *(IntPtr*)num;
 						// A zero pointer maps to null; any other value is wrapped by the object
 						// pool as the helper type.
@@ -50,7 +50,7 @@ public sealed partial class Player : Object
 						// The store goes through the GC write barrier rather than a plain pointer
 						// write, so the native collector sees the new reference. Assigning null
 						// writes a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HDWlxiZtEAOIqiVTPJJCHKUcmQKX)), (!(value != null)) ? global::System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HelperReference)), (!(value != null)) ? global::System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -100,12 +100,12 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VfYNplCPDBFxtOCHGAqhaSxSmhoe);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsComplete);
 						return *(byte*)(void*)num != 0;
 					}
 					set
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VfYNplCPDBFxtOCHGAqhaSxSmhoe);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsComplete);
 						*(byte*)(void*)num = (value ? ((byte)1) : ((byte)0));
 					}
 				}
@@ -118,12 +118,12 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CVPoKPACwUcOLtDYIzYYXTVhHEEj);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsValid);
 						return *(byte*)(void*)num != 0;
 					}
 					set
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CVPoKPACwUcOLtDYIzYYXTVhHEEj);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsValid);
 						*(byte*)(void*)num = (value ? ((byte)1) : ((byte)0));
 					}
 				}
@@ -137,13 +137,13 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PcROcGFBjFdZLiFCCygnSihmcKhLA);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
 						// Reads four bytes at the field address as a signed integer.
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PcROcGFBjFdZLiFCCygnSihmcKhLA);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
 						*(int*)(void*)num = value;
 					}
 				}
@@ -157,7 +157,7 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AERybscEpOVQPGuDnjyspHtYGPcp);
+						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts);
 						IntPtr num2 = *(IntPtr*)num;
 						// As with the helper reference, a zero pointer gives null instead of a
 						// wrapper.
@@ -169,7 +169,7 @@ public sealed partial class Player : Object
 						// The wrapper is converted to its native pointer before the barriered
 						// store, so the field holds the native object rather than anything
 						// managed.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AERybscEpOVQPGuDnjyspHtYGPcp)), (!(value != null)) ? global::System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts)), (!(value != null)) ? global::System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

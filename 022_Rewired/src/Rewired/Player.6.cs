@@ -47,11 +47,11 @@ namespace Rewired
 							// Il2CppObjectBaseToPtrNotNull needs this wrapper to still refer to a
 							// native object. The unsigned offset from the runtime is cast to int
 							// before it is added to the byte pointer.
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictCount2));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_yjiChBHaXAwrXBctXSOwxVNYvRyL)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictCount2)) = value;
 						}
 					}
 
@@ -64,14 +64,14 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS));
+							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ElementConflict2));
 						}
 						// Writes the whole struct over the field in one assignment. The managed
 						// layout of ElementAssignmentConflictInfo must match the native one, or
 						// neighbouring fields would be overwritten.
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_pcxFxxsOmUCCuDnbkcCkBbBbyjTS)) = value;
+							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ElementConflict2)) = value;
 						}
 					}
 
@@ -83,11 +83,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictIndex2));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TRAPXNjcxBCUGAKSfCdaYsBRcnJoA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictIndex2)) = value;
 						}
 					}
 
@@ -99,7 +99,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictItems2));
 							ControllerMapHandle<_> result;
 							// A zero pointer means the native field holds no object, so the getter
 							// returns C# null instead of wrapping address zero.
@@ -122,7 +122,7 @@ namespace Rewired
 							// raw pointer write, so the native garbage collector records the new
 							// reference. Il2CppObjectBaseToPtr yields zero for a null value, so
 							// assigning null clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_rXtHaEhDcBjbFhRSrZrOditZqbEk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ConflictItems2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -134,7 +134,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ReservedItems2));
 							ControllerMapHandle<_> result;
 							if (intPtr == 0)
 							{
@@ -149,7 +149,7 @@ namespace Rewired
 						set
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SYKoyllvoODsmpzDGiCEcpMhHxrL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ReservedItems2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -162,7 +162,7 @@ namespace Rewired
 						{
 							// PointerToValueGeneric converts the slot at the computed address into
 							// a TMap. Both map getters pass the same two literal flags.
-							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IykUnNHbcwAngftjGffOJlDGtZTK)), true, false);
+							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_Map2)), true, false);
 						}
 					}
 
@@ -174,7 +174,7 @@ namespace Rewired
 					{
 						get
 						{
-							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_zNiXWOXAJkqGbTekVSKxialzRvEn)), true, false);
+							return IL2CPP.PointerToValueGeneric<_>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SourceMap2)), true, false);
 						}
 					}
 
@@ -185,11 +185,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsResolved2));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_iZikCBJCnMWnKswoDZOoorfJJOrd)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsResolved2)) = value;
 						}
 					}
 
@@ -201,11 +201,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsBlocked2));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_USOpVgbMepkmcUkurHggUFhLkUpD)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsBlocked2)) = value;
 						}
 					}
 
@@ -213,11 +213,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsEnabled2));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_fIEyEOjzPaRBtiHAbNaGlktKamlI)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsEnabled2)) = value;
 						}
 					}
 
@@ -229,11 +229,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsChecked2));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_BJvyopErriSwUGBXeNNfoOydYcDb)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_IsChecked2)) = value;
 						}
 					}
 
@@ -291,11 +291,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj));
+							return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TargetType2));
 						}
 						set
 						{
-							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_XUcmNIrFMSvGMbLcIrNpaQsAsncj)) = value;
+							*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TargetType2)) = value;
 						}
 					}
 
@@ -307,11 +307,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SourceId2));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nASKBnAfJUgSVnEUzDCIEHVzjfFeb)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_SourceId2)) = value;
 						}
 					}
 
@@ -323,11 +323,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TargetId2));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_qfdVgkXxrmjFpGocqEcIEwhkWEViA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_TargetId2)) = value;
 						}
 					}
 
@@ -339,7 +339,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_Category2));
 							InputMapCategory result;
 							if (intPtr == 0)
 							{
@@ -354,7 +354,7 @@ namespace Rewired
 						set
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_nnEnMaEyfojkPkntmQXSYkYOlIoR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_Category2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -366,11 +366,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ActionId2));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_JkRjUzQffKnqAiodTwTGfInkZWOL)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ActionId2)) = value;
 						}
 					}
 
@@ -383,7 +383,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun));
+							nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_Conflicts2));
 							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 							if (intPtr == 0)
 							{
@@ -402,7 +402,7 @@ namespace Rewired
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Assigning a new enumerator replaces only the stored reference, and
 							// this setter does not dispose the previous enumerator.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_ieDwBubTmmFNJxgjZCGQyxBNnfun)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2<_>.NativeFieldInfoPtr_Conflicts2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

@@ -31,7 +31,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var valueRef = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_rgpXeONcqgEFBdLOiSREFvIkFpdZ));
+                                    NativeFieldInfoPtr_ElementIndex2));
                         // Reads four bytes as an int. For example, for an object at 0x1000 with
                         // the field at offset 0x18, the value comes from 0x1018.
                         return *(int*)valueRef;
@@ -42,7 +42,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_rgpXeONcqgEFBdLOiSREFvIkFpdZ)) = value;
+                                    NativeFieldInfoPtr_ElementIndex2)) = value;
                     }
                 }
 
@@ -56,14 +56,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var valueRef = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_TAaGvHdPMxaYMZXCjKIcWOtIZmct));
+                                    NativeFieldInfoPtr_ActionIndex2));
                         return *(int*)valueRef;
                     }
                     set
                     {
                         *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_TAaGvHdPMxaYMZXCjKIcWOtIZmct)) = value;
+                                    NativeFieldInfoPtr_ActionIndex2)) = value;
                     }
                 }
 
@@ -79,7 +79,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var objectBaseToPtrNotNull = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var fieldValue = *(nint*)(objectBaseToPtrNotNull
                             + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                NativeFieldInfoPtr_FVptsTNzNNKAvILbUbWUChXzDduGA));
+                                NativeFieldInfoPtr_PrimaryElementMap2));
                         // A zero pointer means the native field is empty, and it comes back as
                         // null. Any other pointer goes through Il2CppObjectPool, which returns a
                         // wrapper of the requested type for that native object.
@@ -97,7 +97,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull,
                             objectBaseToPtrNotNull + (int)
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_FVptsTNzNNKAvILbUbWUChXzDduGA), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                                    NativeFieldInfoPtr_PrimaryElementMap2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -112,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var objectBaseToPtrNotNull = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var fieldValue = *(nint*)(objectBaseToPtrNotNull
                             + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                NativeFieldInfoPtr_xexZGzZpVFXYgkdNJVSpaMPIaBcaA));
+                                NativeFieldInfoPtr_SecondaryElementMap2));
                         return fieldValue == 0
                             ? null
                             : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionElementMap>(fieldValue);
@@ -125,7 +125,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull,
                             objectBaseToPtrNotNull + (int)
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_xexZGzZpVFXYgkdNJVSpaMPIaBcaA), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                                    NativeFieldInfoPtr_SecondaryElementMap2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -140,7 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var objectBaseToPtrNotNull = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var fieldValue = *(nint*)(objectBaseToPtrNotNull
                             + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                NativeFieldInfoPtr_iDZldIPjbVrDcOATlGqYJiBOLQcDb));
+                                NativeFieldInfoPtr_ChildHelper2));
                         // The pool lookup is typed as the nested helper class, so the returned
                         // wrapper exposes that class's members.
                         return fieldValue == 0
@@ -153,7 +153,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull,
                             objectBaseToPtrNotNull + (int)
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_iDZldIPjbVrDcOATlGqYJiBOLQcDb), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                                    NativeFieldInfoPtr_ChildHelper2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -194,7 +194,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var objectBaseToPtrNotNull = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var fieldValue = *(nint*)(objectBaseToPtrNotNull
                             + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                NativeFieldInfoPtr_nZDHJdhhZmXBtMCCayCoBmuxKNod));
+                                NativeFieldInfoPtr_SecondaryJoystickMap2));
                         return fieldValue == 0
                             ? null
                             : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JoystickMap>(fieldValue);
@@ -205,7 +205,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull,
                             objectBaseToPtrNotNull + (int)
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_nZDHJdhhZmXBtMCCayCoBmuxKNod), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                                    NativeFieldInfoPtr_SecondaryJoystickMap2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -242,14 +242,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var valueRef = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_bcSDMKgatftGmHWyunfXffzOfQmE));
+                                    NativeFieldInfoPtr_IsSecondaryAssigned2));
                         return *(bool*)valueRef;
                     }
                     set
                     {
                         *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_bcSDMKgatftGmHWyunfXffzOfQmE)) = value;
+                                    NativeFieldInfoPtr_IsSecondaryAssigned2)) = value;
                     }
                 }
 
@@ -263,14 +263,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var valueRef = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_eSCCuADRgcLZjLeVfekCEsLxaSlIA));
+                                    NativeFieldInfoPtr_IsConflictResolved2));
                         return *(bool*)valueRef;
                     }
                     set
                     {
                         *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_eSCCuADRgcLZjLeVfekCEsLxaSlIA)) = value;
+                                    NativeFieldInfoPtr_IsConflictResolved2)) = value;
                     }
                 }
 
@@ -304,14 +304,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var valueRef = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_PlVQzGFIIbodczGzafsFiHYHCexu));
+                                    NativeFieldInfoPtr_ConflictLevel2));
                         return *(int*)valueRef;
                     }
                     set
                     {
                         *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_PlVQzGFIIbodczGzafsFiHYHCexu)) = value;
+                                    NativeFieldInfoPtr_ConflictLevel2)) = value;
                     }
                 }
 
@@ -327,7 +327,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var objectBaseToPtrNotNull = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var fieldValue = *(nint*)(objectBaseToPtrNotNull
                             + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                NativeFieldInfoPtr_TJSFXungeSEiUvkAWdhCvdYdAxnC));
+                                NativeFieldInfoPtr_ConflictInfos2));
                         // Empty slots come back as null. Otherwise the pool wraps the pointer as
                         // the generic IEnumerator type named in the property.
                         return fieldValue == 0
@@ -343,7 +343,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull,
                             objectBaseToPtrNotNull + (int)
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                                    NativeFieldInfoPtr_TJSFXungeSEiUvkAWdhCvdYdAxnC), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                                    NativeFieldInfoPtr_ConflictInfos2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

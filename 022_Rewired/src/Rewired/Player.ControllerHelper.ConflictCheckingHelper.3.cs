@@ -52,7 +52,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value2 = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyPWARyXecDteBELsHGyEEtgqjAv));
+						nint value2 = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap2));
 						return (value2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JoystickMap>(value2);
 					}
 					set
@@ -62,7 +62,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 						// pointer write, so the native garbage collector sees the new reference.
 						// Assigning null stores a zero pointer, which the getter turns back into
 						// null.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyPWARyXecDteBELsHGyEEtgqjAv)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -111,11 +111,11 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zebAmshFaOcsBtnGdOCiGpsgMkxJb));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFound2));
 					}
 					set
 					{
-						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zebAmshFaOcsBtnGdOCiGpsgMkxJb)) = (byte)(value ? 1 : 0);
+						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFound2)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -123,11 +123,11 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RDiknBGmYeGldoSXhRKRAvTTtKfx));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced2));
 					}
 					set
 					{
-						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RDiknBGmYeGldoSXhRKRAvTTtKfx)) = (byte)(value ? 1 : 0);
+						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced2)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -154,11 +154,11 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpuAqRENXkPyejhAzuxNfBZUDydb));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned2));
 					}
 					set
 					{
-						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpuAqRENXkPyejhAzuxNfBZUDydb)) = (byte)(value ? 1 : 0);
+						*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned2)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -170,11 +170,11 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eHPplrjsCGUCejBBEZqcseMUgbsx));
+						return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictTotal2));
 					}
 					set
 					{
-						*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eHPplrjsCGUCejBBEZqcseMUgbsx)) = value;
+						*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictTotal2)) = value;
 					}
 				}
 
@@ -187,13 +187,13 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value2 = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hgPHrKCAvvgCKSKXrnGrymtgzaRgA));
+						nint value2 = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator2));
 						return (value2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value2);
 					}
 					set
 					{
 						nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hgPHrKCAvvgCKSKXrnGrymtgzaRgA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -72,7 +72,7 @@ namespace Rewired
                     ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllerMap);
                     // The returned pointer is a boxed object, not a raw bool, so it has to be
                     // unboxed before use.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZMSnrXwatOJKXFUOINkdsMMJbHqEA_Private_Boolean_InputMapCategory_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasConflict_Private_Boolean_InputMapCategory_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     // Runs before the unbox so a failed native call throws instead of
                     // dereferencing a result that was never produced.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -101,7 +101,7 @@ namespace Rewired
                     {
                         // Field address is the object's base pointer plus the runtime-reported
                         // field offset; the offset is cast to int before the byte arithmetic.
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjigivZpzAPHFCyeaiNCiGwNAbWf));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPlayer2));
                         // The field holds a pointer to the referenced native object, so one
                         // dereference yields that object's address.
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -128,7 +128,7 @@ namespace Rewired
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjigivZpzAPHFCyeaiNCiGwNAbWf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPlayer2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -178,14 +178,14 @@ namespace Rewired
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rYAOvivyJUiuYdOHWnGFizplkvnR));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex2));
                         // Reads four bytes at the field address; the native field must really be a
                         // 32-bit int for this read to make sense.
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rYAOvivyJUiuYdOHWnGFizplkvnR)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex2)) = value;
                     }
                 }
 
