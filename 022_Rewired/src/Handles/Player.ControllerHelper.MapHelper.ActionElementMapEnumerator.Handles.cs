@@ -19,17 +19,17 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_Index;
                     internal static IntPtr NativeFieldInfoPtr_IsEnabled;
                     internal static IntPtr NativeFieldInfoPtr_IsLocked;
-                    internal static IntPtr NativeFieldInfoPtr_OqZODjaQPScYKpbuXdJNWHnWRbln => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "OqZODjaQPScYKpbuXdJNWHnWRbln");
+                    internal static IntPtr NativeFieldInfoPtr_IsLocked2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "OqZODjaQPScYKpbuXdJNWHnWRbln");
                     internal static IntPtr NativeFieldInfoPtr_Position;
                     internal static IntPtr NativeFieldInfoPtr_Priority;
                     internal static IntPtr NativeFieldInfoPtr_SecondaryControllerType;
                     internal static IntPtr NativeFieldInfoPtr_Sequence;
-                    internal static IntPtr NativeFieldInfoPtr_TrbalfsvoLxkTCeaZlQDDLdAelJU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "TrbalfsvoLxkTCeaZlQDDLdAelJU");
-                    internal static IntPtr NativeFieldInfoPtr_WwmPFmZgsWHdeqrEbwDTshIHBiMB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "WwmPFmZgsWHdeqrEbwDTshIHBiMB");
-                    internal static IntPtr NativeFieldInfoPtr_lWseeVMUVMowKEZmPgIAYayQfdfW => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "lWseeVMUVMowKEZmPgIAYayQfdfW");
-                    internal static IntPtr NativeFieldInfoPtr_nNkEGMELMRFELNCukfYmQKFVuYxY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "nNkEGMELMRFELNCukfYmQKFVuYxY");
-                    internal static IntPtr NativeFieldInfoPtr_rZzLFerIVLXoTLUlpwnEoBGlUesu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "rZzLFerIVLXoTLUlpwnEoBGlUesu");
-                    internal static IntPtr NativeFieldInfoPtr_ruhNVYfTrHCexEAcXinJQZQWdnPv => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ruhNVYfTrHCexEAcXinJQZQWdnPv");
+                    internal static IntPtr NativeFieldInfoPtr_Priority2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "TrbalfsvoLxkTCeaZlQDDLdAelJU");
+                    internal static IntPtr NativeFieldInfoPtr_SecondaryControllerType2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "WwmPFmZgsWHdeqrEbwDTshIHBiMB");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "lWseeVMUVMowKEZmPgIAYayQfdfW");
+                    internal static IntPtr NativeFieldInfoPtr_Sequence2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "nNkEGMELMRFELNCukfYmQKFVuYxY");
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "rZzLFerIVLXoTLUlpwnEoBGlUesu");
+                    internal static IntPtr NativeFieldInfoPtr_ActionElementMapCursor2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ruhNVYfTrHCexEAcXinJQZQWdnPv");
                     internal static IntPtr NativeMethodInfoPtr_AdvanceState_Private_Void_0;
                 }
             }

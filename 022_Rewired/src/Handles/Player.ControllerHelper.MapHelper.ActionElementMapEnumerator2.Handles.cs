@@ -16,17 +16,17 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_ControllerId;
                     internal static IntPtr NativeFieldInfoPtr_ControllerMaps;
                     internal static IntPtr NativeFieldInfoPtr_ElementMap;
-                    internal static IntPtr NativeFieldInfoPtr_EriJbxwWoglfHKBpiOoTBdgDAiXF => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "EriJbxwWoglfHKBpiOoTBdgDAiXF");
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "EriJbxwWoglfHKBpiOoTBdgDAiXF");
                     internal static IntPtr NativeFieldInfoPtr_IsDirty;
                     internal static IntPtr NativeFieldInfoPtr_IsEnabled;
                     internal static IntPtr NativeFieldInfoPtr_Length;
                     internal static IntPtr NativeFieldInfoPtr_MapCount;
                     internal static IntPtr NativeFieldInfoPtr_Position;
-                    internal static IntPtr NativeFieldInfoPtr_RIvfwGrWINsWpfqRCxxVyaHsCsZBA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "RIvfwGrWINsWpfqRCxxVyaHsCsZBA");
+                    internal static IntPtr NativeFieldInfoPtr_IsDirty2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "RIvfwGrWINsWpfqRCxxVyaHsCsZBA");
                     internal static IntPtr NativeFieldInfoPtr_Version;
-                    internal static IntPtr NativeFieldInfoPtr_hBHDUHlwyNaRoJonpWoaClJzlCyf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "hBHDUHlwyNaRoJonpWoaClJzlCyf");
-                    internal static IntPtr NativeFieldInfoPtr_qumsyrMcBgIiqcOwFZjTTvxrMmUD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "qumsyrMcBgIiqcOwFZjTTvxrMmUD");
-                    internal static IntPtr NativeFieldInfoPtr_vqZvdSXeZrOcPXXNTckmlevfRnRW => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "vqZvdSXeZrOcPXXNTckmlevfRnRW");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "hBHDUHlwyNaRoJonpWoaClJzlCyf");
+                    internal static IntPtr NativeFieldInfoPtr_MapCount2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "qumsyrMcBgIiqcOwFZjTTvxrMmUD");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "vqZvdSXeZrOcPXXNTckmlevfRnRW");
                     internal static IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
                 }
             }

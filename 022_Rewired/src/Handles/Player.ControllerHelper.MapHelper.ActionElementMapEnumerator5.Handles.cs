@@ -14,20 +14,20 @@ namespace Rewired
                 partial class ActionElementMapEnumerator5
                 {
                     internal static IntPtr NativeFieldInfoPtr_ActionElementMapSource;
-                    internal static IntPtr NativeFieldInfoPtr_BaydhJTiRuuDNLmlANptKMwLUmeS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "BaydhJTiRuuDNLmlANptKMwLUmeS");
+                    internal static IntPtr NativeFieldInfoPtr_ElementIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "BaydhJTiRuuDNLmlANptKMwLUmeS");
                     internal static IntPtr NativeFieldInfoPtr_CategoryId;
                     internal static IntPtr NativeFieldInfoPtr_ControllerKind;
                     internal static IntPtr NativeFieldInfoPtr_ControllerMaps;
                     internal static IntPtr NativeFieldInfoPtr_CurrentMap;
                     internal static IntPtr NativeFieldInfoPtr_ElementIndex;
                     internal static IntPtr NativeFieldInfoPtr_Index;
-                    internal static IntPtr NativeFieldInfoPtr_KlPOPhsrZivJTsJpxbHJwdYlBPto => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "KlPOPhsrZivJTsJpxbHJwdYlBPto");
+                    internal static IntPtr NativeFieldInfoPtr_ActionElementMapSource2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "KlPOPhsrZivJTsJpxbHJwdYlBPto");
                     internal static IntPtr NativeFieldInfoPtr_MapSettings;
                     internal static IntPtr NativeFieldInfoPtr_Version;
-                    internal static IntPtr NativeFieldInfoPtr_ViPHeVwKzOdPMeMRakSCvMBLZkvaA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "ViPHeVwKzOdPMeMRakSCvMBLZkvaA");
-                    internal static IntPtr NativeFieldInfoPtr_hPyWqfaBUPzefQlsmmNcwBurfzXfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "hPyWqfaBUPzefQlsmmNcwBurfzXfA");
-                    internal static IntPtr NativeFieldInfoPtr_kMXzNTBmAICOvcdGYgCVkXkCrfRO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kMXzNTBmAICOvcdGYgCVkXkCrfRO");
-                    internal static IntPtr NativeFieldInfoPtr_uNIuSAcTpggZWWSaYEhGDrtfWkKF => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "uNIuSAcTpggZWWSaYEhGDrtfWkKF");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "ViPHeVwKzOdPMeMRakSCvMBLZkvaA");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "hPyWqfaBUPzefQlsmmNcwBurfzXfA");
+                    internal static IntPtr NativeFieldInfoPtr_MapSettings2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kMXzNTBmAICOvcdGYgCVkXkCrfRO");
+                    internal static IntPtr NativeFieldInfoPtr_CategoryId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "uNIuSAcTpggZWWSaYEhGDrtfWkKF");
                     internal static IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
                 }
             }

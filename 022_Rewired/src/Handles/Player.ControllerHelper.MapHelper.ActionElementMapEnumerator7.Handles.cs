@@ -13,14 +13,14 @@ namespace Rewired
             {
                 partial class ActionElementMapEnumerator7
                 {
-                    internal static IntPtr NativeFieldInfoPtr_ByqrWvtCXUfNbougniYdEKdefvLpA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "ByqrWvtCXUfNbougniYdEKdefvLpA");
-                    internal static IntPtr NativeFieldInfoPtr_HyTQGOmFCmrHIoOfIDvywHaNQUaE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "HyTQGOmFCmrHIoOfIDvywHaNQUaE");
-                    internal static IntPtr NativeFieldInfoPtr_OcnHdnKPZPFvCABOmPefBlMUjPTSA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "OcnHdnKPZPFvCABOmPefBlMUjPTSA");
-                    internal static IntPtr NativeFieldInfoPtr_QDLOuRajcUVpYoMiDdzTafaHIPnD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QDLOuRajcUVpYoMiDdzTafaHIPnD");
-                    internal static IntPtr NativeFieldInfoPtr_QVGlaoTIEKOEcPHPHIkbJujVjlFG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QVGlaoTIEKOEcPHPHIkbJujVjlFG");
-                    internal static IntPtr NativeFieldInfoPtr_jUcbobiPbeJSdGSHbwCNGnupGvyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "jUcbobiPbeJSdGSHbwCNGnupGvyy");
-                    internal static IntPtr NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "mnaJSFrpkieQGDaIMqZjbpAcJLhIB");
-                    internal static IntPtr NativeFieldInfoPtr_vgOgGbELfKJxalsihezSgxfgMXyy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "vgOgGbELfKJxalsihezSgxfgMXyy");
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "ByqrWvtCXUfNbougniYdEKdefvLpA");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "HyTQGOmFCmrHIoOfIDvywHaNQUaE");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "OcnHdnKPZPFvCABOmPefBlMUjPTSA");
+                    internal static IntPtr NativeFieldInfoPtr_Capacity2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QDLOuRajcUVpYoMiDdzTafaHIPnD");
+                    internal static IntPtr NativeFieldInfoPtr_ActionMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "QVGlaoTIEKOEcPHPHIkbJujVjlFG");
+                    internal static IntPtr NativeFieldInfoPtr_ParentHelper2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "jUcbobiPbeJSdGSHbwCNGnupGvyy");
+                    internal static IntPtr NativeFieldInfoPtr_IsDefault2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "mnaJSFrpkieQGDaIMqZjbpAcJLhIB");
+                    internal static IntPtr NativeFieldInfoPtr_Version2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "vgOgGbELfKJxalsihezSgxfgMXyy");
                     internal static IntPtr NativeMethodInfoPtr_InvokeNativeVoid_Private_Void_0;
                     internal static IntPtr NativeFieldInfoPtr_CurrentIndex;
                     internal static IntPtr NativeFieldInfoPtr_CurrentElement;

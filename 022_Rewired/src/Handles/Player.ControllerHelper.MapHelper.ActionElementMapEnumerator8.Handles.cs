@@ -20,17 +20,17 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtr_InitialThreadId;
                     internal static IntPtr NativeFieldInfoPtr_IsActive;
                     internal static IntPtr NativeFieldInfoPtr_IsDefault;
-                    internal static IntPtr NativeFieldInfoPtr_OdxiIovdybIPiGLzDstAgfLnCrDO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "OdxiIovdybIPiGLzDstAgfLnCrDO");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerId => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "OdxiIovdybIPiGLzDstAgfLnCrDO");
                     internal static IntPtr NativeFieldInfoPtr_PendingActionMaps;
-                    internal static IntPtr NativeFieldInfoPtr_RTxfqScQuvMSbASoolhqwhpdDdXx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RTxfqScQuvMSbASoolhqwhpdDdXx");
+                    internal static IntPtr NativeFieldInfoPtr_SlotIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RTxfqScQuvMSbASoolhqwhpdDdXx");
                     internal static IntPtr NativeFieldInfoPtr_Revision;
                     internal static IntPtr NativeFieldInfoPtr_SlotIndex;
-                    internal static IntPtr NativeFieldInfoPtr_fEjjfzXJHwvPpsILNPGijhekNdgx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "fEjjfzXJHwvPpsILNPGijhekNdgx");
-                    internal static IntPtr NativeFieldInfoPtr_khkHHIpXbHJsQgMAKztIODtwjTsr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "khkHHIpXbHJsQgMAKztIODtwjTsr");
-                    internal static IntPtr NativeFieldInfoPtr_oSmXPrKIYdRYmbPHjfiVweonscPy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oSmXPrKIYdRYmbPHjfiVweonscPy");
-                    internal static IntPtr NativeFieldInfoPtr_qeobDmhTTJCHDWUtXmolwiSUBpoDA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "qeobDmhTTJCHDWUtXmolwiSUBpoDA");
-                    internal static IntPtr NativeFieldInfoPtr_rUfGFHdMctuzDcdxqwPykSxiAowDA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "rUfGFHdMctuzDcdxqwPykSxiAowDA");
-                    internal static IntPtr NativeFieldInfoPtr_wjiHvEmbbLYMeoaHNcyDuQpIYbhG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "wjiHvEmbbLYMeoaHNcyDuQpIYbhG");
+                    internal static IntPtr NativeFieldInfoPtr_IsDefault2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "fEjjfzXJHwvPpsILNPGijhekNdgx");
+                    internal static IntPtr NativeFieldInfoPtr_IsActive2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "khkHHIpXbHJsQgMAKztIODtwjTsr");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oSmXPrKIYdRYmbPHjfiVweonscPy");
+                    internal static IntPtr NativeFieldInfoPtr_PendingActionMaps2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "qeobDmhTTJCHDWUtXmolwiSUBpoDA");
+                    internal static IntPtr NativeFieldInfoPtr_Revision2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "rUfGFHdMctuzDcdxqwPykSxiAowDA");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "wjiHvEmbbLYMeoaHNcyDuQpIYbhG");
                     internal static IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
                 }
             }

@@ -32,8 +32,8 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The offset comes from il2cpp_field_get_offset on every call rather than
                     // being cached here. That keeps the read correct for whatever layout the
                     // loaded runtime reports.
-                    get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vqZvdSXeZrOcPXXNTckmlevfRnRW));
-                    set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vqZvdSXeZrOcPXXNTckmlevfRnRW)) = value;
+                    get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2));
+                    set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2)) = value;
                 }
 
                 /// <summary>
@@ -89,8 +89,8 @@ public sealed partial class Player : Il2CppSystem.Object
                 /// </summary>
                 public unsafe bool IsEnabled
                 {
-                    get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EriJbxwWoglfHKBpiOoTBdgDAiXF));
-                    set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EriJbxwWoglfHKBpiOoTBdgDAiXF)) = value;
+                    get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2));
+                    set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2)) = value;
                 }
 
                 /// <summary>
@@ -98,8 +98,8 @@ public sealed partial class Player : Il2CppSystem.Object
                 /// </summary>
                 public unsafe bool IsDirty
                 {
-                    get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RIvfwGrWINsWpfqRCxxVyaHsCsZBA));
-                    set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RIvfwGrWINsWpfqRCxxVyaHsCsZBA)) = value;
+                    get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty2));
+                    set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty2)) = value;
                 }
 
                 /// <summary>
@@ -130,8 +130,8 @@ public sealed partial class Player : Il2CppSystem.Object
                 /// </summary>
                 public unsafe int MapCount
                 {
-                    get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qumsyrMcBgIiqcOwFZjTTvxrMmUD));
-                    set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qumsyrMcBgIiqcOwFZjTTvxrMmUD)) = value;
+                    get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount2));
+                    set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount2)) = value;
                 }
 
                 /// <summary>
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         var intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
-                                       (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hBHDUHlwyNaRoJonpWoaClJzlCyf));
+                                       (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2));
                         if (intPtr == nint.Zero) return null;
                         return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(intPtr);
                     }
@@ -153,7 +153,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
                                                             (nint)((byte*)intPtr +
-                                                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hBHDUHlwyNaRoJonpWoaClJzlCyf)),
+                                                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2)),
                                                             IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }

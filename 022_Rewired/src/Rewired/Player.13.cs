@@ -33,14 +33,14 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_TrbalfsvoLxkTCeaZlQDDLdAelJU));
+							return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_Priority2));
 						}
 						// A plain store is enough here because the field holds an int, not an
 						// object reference the collector has to track.
 						[param: In]
 						set
 						{
-							*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_TrbalfsvoLxkTCeaZlQDDLdAelJU)) = value;
+							*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_Priority2)) = value;
 						}
 					}
 
@@ -103,12 +103,12 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_WwmPFmZgsWHdeqrEbwDTshIHBiMB));
+							return *(ControllerType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_SecondaryControllerType2));
 						}
 						[param: In]
 						set
 						{
-							*(ControllerType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_WwmPFmZgsWHdeqrEbwDTshIHBiMB)) = value;
+							*(ControllerType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_SecondaryControllerType2)) = value;
 						}
 					}
 
@@ -149,12 +149,12 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_rZzLFerIVLXoTLUlpwnEoBGlUesu));
+							return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_IsEnabled2));
 						}
 						[param: In]
 						set
 						{
-							*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_rZzLFerIVLXoTLUlpwnEoBGlUesu)) = value;
+							*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_IsEnabled2)) = value;
 						}
 					}
 
@@ -162,12 +162,12 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_OqZODjaQPScYKpbuXdJNWHnWRbln));
+							return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_IsLocked2));
 						}
 						[param: In]
 						set
 						{
-							*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_OqZODjaQPScYKpbuXdJNWHnWRbln)) = value;
+							*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_IsLocked2)) = value;
 						}
 					}
 
@@ -179,7 +179,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_lWseeVMUVMowKEZmPgIAYayQfdfW));
+							IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ControllerMaps2));
 							IList<ControllerMap> result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -196,7 +196,7 @@ namespace Rewired
 						{
 							// Like OwnerMap's setter, this stores the list pointer through the
 							// write barrier because the field holds an object reference.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_lWseeVMUVMowKEZmPgIAYayQfdfW), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ControllerMaps2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 						}
 					}
 
@@ -204,12 +204,12 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_nNkEGMELMRFELNCukfYmQKFVuYxY));
+							return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_Sequence2));
 						}
 						[param: In]
 						set
 						{
-							*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_nNkEGMELMRFELNCukfYmQKFVuYxY)) = value;
+							*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_Sequence2)) = value;
 						}
 					}
 
@@ -221,7 +221,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ruhNVYfTrHCexEAcXinJQZQWdnPv));
+							IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ActionElementMapCursor2));
 							IEnumerator<ActionElementMap> result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -238,7 +238,7 @@ namespace Rewired
 						{
 							// Replacing this reference goes through the write barrier, just like
 							// the other two object-reference setters.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ruhNVYfTrHCexEAcXinJQZQWdnPv), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ActionElementMapCursor2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 						}
 					}
 				}

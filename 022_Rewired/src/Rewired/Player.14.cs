@@ -32,13 +32,13 @@ namespace Rewired
 							// The address sum is inside checked, so an offset beyond int range or
 							// an overflowing address throws OverflowException instead of wrapping
 							// to a wrong location.
-							return *(int*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaydhJTiRuuDNLmlANptKMwLUmeS)))));
+							return *(int*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex2)))));
 						}
 						// A plain store is enough here because the field holds a value, not an
 						// object reference the garbage collector must track.
 						set
 						{
-							*(int*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaydhJTiRuuDNLmlANptKMwLUmeS)))) = value;
+							*(int*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex2)))) = value;
 						}
 					}
 
@@ -74,11 +74,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ViPHeVwKzOdPMeMRakSCvMBLZkvaA)))));
+							return *(ControllerType*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind2)))));
 						}
 						set
 						{
-							*(ControllerType*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ViPHeVwKzOdPMeMRakSCvMBLZkvaA)))) = value;
+							*(ControllerType*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind2)))) = value;
 						}
 					}
 
@@ -138,13 +138,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMXzNTBmAICOvcdGYgCVkXkCrfRO))));
+							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSettings2))));
 							return (val == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ActionMapCollection>(val);
 						}
 						set
 						{
 							nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMXzNTBmAICOvcdGYgCVkXkCrfRO))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSettings2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -172,13 +172,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPyWqfaBUPzefQlsmmNcwBurfzXfA))));
+							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2))));
 							return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(val);
 						}
 						set
 						{
 							nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPyWqfaBUPzefQlsmmNcwBurfzXfA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -190,11 +190,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNIuSAcTpggZWWSaYEhGDrtfWkKF)))));
+							return *(int*)(void*)(checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId2)))));
 						}
 						set
 						{
-							*(int*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNIuSAcTpggZWWSaYEhGDrtfWkKF)))) = value;
+							*(int*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId2)))) = value;
 						}
 					}
 
@@ -207,13 +207,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KlPOPhsrZivJTsJpxbHJwdYlBPto))));
+							nint val = *(nint*)(void*)checked(((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMapSource2))));
 							return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(val);
 						}
 						set
 						{
 							nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KlPOPhsrZivJTsJpxbHJwdYlBPto))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(obj, checked((nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMapSource2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

@@ -36,8 +36,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// </summary>
 				public unsafe Int32 SlotIndex
 				{
-					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RTxfqScQuvMSbASoolhqwhpdDdXx));
-					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RTxfqScQuvMSbASoolhqwhpdDdXx)) = value;
+					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex2));
+					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex2)) = value;
 				}
 
 				public unsafe Player.ControllerHelper.MapHelper ParentHelper
@@ -59,8 +59,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The field bytes are reinterpreted as the ControllerType enum, so the enum's
 					// size must match the native field's size.
-					get => *(ControllerType*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjiHvEmbbLYMeoaHNcyDuQpIYbhG));
-					set => *(ControllerType*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjiHvEmbbLYMeoaHNcyDuQpIYbhG)) = value;
+					get => *(ControllerType*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind2));
+					set => *(ControllerType*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind2)) = value;
 				}
 
 				public unsafe ControllerType SourceKind
@@ -71,8 +71,8 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				public unsafe Int32 ControllerId
 				{
-					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OdxiIovdybIPiGLzDstAgfLnCrDO));
-					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OdxiIovdybIPiGLzDstAgfLnCrDO)) = value;
+					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
+					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 				}
 
 				public unsafe Int32 Capacity
@@ -86,14 +86,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe Boolean IsActive
 				{
 					// A Boolean is read from or written to the single byte at the field's offset.
-					get => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_khkHHIpXbHJsQgMAKztIODtwjTsr));
-					set => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_khkHHIpXbHJsQgMAKztIODtwjTsr)) = value;
+					get => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive2));
+					set => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive2)) = value;
 				}
 
 				public unsafe Boolean IsDefault
 				{
-					get => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fEjjfzXJHwvPpsILNPGijhekNdgx));
-					set => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fEjjfzXJHwvPpsILNPGijhekNdgx)) = value;
+					get => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDefault2));
+					set => *(Boolean*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDefault2)) = value;
 				}
 
 				public unsafe IList ControllerMaps
@@ -102,19 +102,19 @@ public sealed partial class Player : Il2CppSystem.Object
 					// System.Collections.IList. Null handling matches ParentHelper: a zero address
 					// gives null.
 					get {
-						var object_pointer = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oSmXPrKIYdRYmbPHjfiVweonscPy));
+						var object_pointer = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2));
 						return object_pointer ==IntPtr.Zero ? null : Il2CppObjectPool.Get<IList>(object_pointer);
 
 					}
 					// Like the other reference setters, this goes through the write barrier so the
 					// collector sees the stored list.
-					set =>  IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oSmXPrKIYdRYmbPHjfiVweonscPy)) ,IL2CPP.Il2CppObjectBaseToPtr(value));
+					set =>  IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps2)) ,IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 
 				public unsafe Int32 Revision
 				{
-					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUfGFHdMctuzDcdxqwPykSxiAowDA));
-					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUfGFHdMctuzDcdxqwPykSxiAowDA)) = value;
+					get => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision2));
+					set => *(Int32*)(((IntPtr) this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision2)) = value;
 				}
 
 				public unsafe IEnumerator<ActionElementMap> PendingActionMaps
@@ -123,11 +123,11 @@ public sealed partial class Player : Il2CppSystem.Object
 					// using directive, so the returned wrapper is the native enumerator type, not
 					// System's.
 					get {
-						var object_pointer = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qeobDmhTTJCHDWUtXmolwiSUBpoDA));
+						var object_pointer = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingActionMaps2));
 						return object_pointer ==IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator<ActionElementMap>>(object_pointer);
 
 					}
-					set =>  IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qeobDmhTTJCHDWUtXmolwiSUBpoDA)) ,IL2CPP.Il2CppObjectBaseToPtr(value));
+					set =>  IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingActionMaps2)) ,IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

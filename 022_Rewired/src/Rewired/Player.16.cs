@@ -49,7 +49,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_jUcbobiPbeJSdGSHbwCNGnupGvyy);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ParentHelper2);
                             nint obj = *(nint*)ptr;
                             // A zero pointer means the native field is empty, and returning null
                             // here avoids asking the pool to wrap address zero.
@@ -65,7 +65,7 @@ namespace Rewired
                             // The owner's pointer is kept in its own variable because the write
                             // barrier below needs both the owning object and the field address.
                             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_jUcbobiPbeJSdGSHbwCNGnupGvyy);
+                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ParentHelper2);
                             // The store goes through il2cpp_gc_wbarrier_set_field instead of a raw
                             // pointer write, so the garbage collector records the new reference.
                             // Il2CppObjectBaseToPtr turns a null value into a zero pointer, so
@@ -83,13 +83,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_HyTQGOmFCmrHIoOfIDvywHaNQUaE);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ControllerKind2);
                             return *(ControllerType*)ptr;
                         }
 
                         set
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_HyTQGOmFCmrHIoOfIDvywHaNQUaE);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ControllerKind2);
                             *(ControllerType*)ptr = value;
                         }
                     }
@@ -122,13 +122,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ByqrWvtCXUfNbougniYdEKdefvLpA);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_IsEnabled2);
                             return *(bool*)ptr;
                         }
 
                         set
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ByqrWvtCXUfNbougniYdEKdefvLpA);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_IsEnabled2);
                             *(bool*)ptr = value;
                         }
                     }
@@ -142,13 +142,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_IsDefault2);
                             return *(bool*)ptr;
                         }
 
                         set
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_IsDefault2);
                             *(bool*)ptr = value;
                         }
                     }
@@ -161,7 +161,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_QVGlaoTIEKOEcPHPHIkbJujVjlFG);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ActionMaps2);
                             nint obj = *(nint*)ptr;
                             if (obj == 0) return null;
                             return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.ActionMapCollection>(obj);
@@ -170,7 +170,7 @@ namespace Rewired
                         set
                         {
                             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_QVGlaoTIEKOEcPHPHIkbJujVjlFG);
+                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ActionMaps2);
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -183,13 +183,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_QDLOuRajcUVpYoMiDdzTafaHIPnD);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_Capacity2);
                             return *(int*)ptr;
                         }
 
                         set
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_QDLOuRajcUVpYoMiDdzTafaHIPnD);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_Capacity2);
                             *(int*)ptr = value;
                         }
                     }
@@ -202,7 +202,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_OcnHdnKPZPFvCABOmPefBlMUjPTSA);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ControllerMaps2);
                             nint obj = *(nint*)ptr;
                             // An empty native field yields null here, so callers must check before
                             // indexing or enumerating the result.
@@ -213,7 +213,7 @@ namespace Rewired
                         set
                         {
                             nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_OcnHdnKPZPFvCABOmPefBlMUjPTSA);
+                            nint ptr = (nint)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_ControllerMaps2);
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -226,13 +226,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_vgOgGbELfKJxalsihezSgxfgMXyy);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_Version2);
                             return *(int*)ptr;
                         }
 
                         set
                         {
-                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_vgOgGbELfKJxalsihezSgxfgMXyy);
+                            nint ptr = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeFieldInfoPtr_Version2);
                             *(int*)ptr = value;
                         }
                     }
