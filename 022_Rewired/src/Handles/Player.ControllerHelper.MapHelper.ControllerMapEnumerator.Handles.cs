@@ -13,14 +13,14 @@ namespace Rewired
             {
                 partial class ControllerMapEnumerator<T>
                 {
-                    internal static IntPtr NativeFieldInfoPtr_PCpnnHSomLCpFtucTYQsKYySgSWI => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "PCpnnHSomLCpFtucTYQsKYySgSWI");
-                    internal static IntPtr NativeFieldInfoPtr_UHFjameIBoTeULZNjLaqGUljDQho => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "UHFjameIBoTeULZNjLaqGUljDQho");
-                    internal static IntPtr NativeFieldInfoPtr_JTZSAMvzZffvIuErRcOPQGbdBXmr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "JTZSAMvzZffvIuErRcOPQGbdBXmr");
-                    internal static IntPtr NativeFieldInfoPtr_iheMlaqBvksQpCfovaFFQKuLJJFx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "iheMlaqBvksQpCfovaFFQKuLJJFx");
-                    internal static IntPtr NativeFieldInfoPtr_ohaDVyUpVQBTNPGFHcREFdwXpHRzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "ohaDVyUpVQBTNPGFHcREFdwXpHRzA");
-                    internal static IntPtr NativeFieldInfoPtr_kIielDhbLxLxDVPaAsQWaBzQNeWHA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "kIielDhbLxLxDVPaAsQWaBzQNeWHA");
-                    internal static IntPtr NativeFieldInfoPtr_sjfWybyNPthUsVSJFtNlTosKatfD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "sjfWybyNPthUsVSJFtNlTosKatfD");
-                    internal static IntPtr NativeFieldInfoPtr_kWRMzerdnHOrNZuQUaYqqolHZYqg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "kWRMzerdnHOrNZuQUaYqqolHZYqg");
+                    internal static IntPtr NativeFieldInfoPtr_Selected => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "PCpnnHSomLCpFtucTYQsKYySgSWI");
+                    internal static IntPtr NativeFieldInfoPtr_Left => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "UHFjameIBoTeULZNjLaqGUljDQho");
+                    internal static IntPtr NativeFieldInfoPtr_Length => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "JTZSAMvzZffvIuErRcOPQGbdBXmr");
+                    internal static IntPtr NativeFieldInfoPtr_Columns => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "iheMlaqBvksQpCfovaFFQKuLJJFx");
+                    internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "ohaDVyUpVQBTNPGFHcREFdwXpHRzA");
+                    internal static IntPtr NativeFieldInfoPtr_Flags => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "kIielDhbLxLxDVPaAsQWaBzQNeWHA");
+                    internal static IntPtr NativeFieldInfoPtr_Position => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "sjfWybyNPthUsVSJFtNlTosKatfD");
+                    internal static IntPtr NativeFieldInfoPtr_Helper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator<T>>.NativeClassPtr, "kWRMzerdnHOrNZuQUaYqqolHZYqg");
                 }
             }
         }

@@ -18,16 +18,16 @@ namespace Rewired
                         Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_BNbWrPoSkCkgjClKSvBZTMPoTfhj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "BNbWrPoSkCkgjClKSvBZTMPoTfhj");
-                    internal static IntPtr NativeFieldInfoPtr_HbCRVHCXCsnALhoCUUjUmiFjrNpc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "HbCRVHCXCsnALhoCUUjUmiFjrNpc");
-                    internal static IntPtr NativeFieldInfoPtr_NXfKSluUbpwxtrIuofodzCHxTMtV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "NXfKSluUbpwxtrIuofodzCHxTMtV");
-                    internal static IntPtr NativeFieldInfoPtr_cgJZhJswBclBeuevcPiQgcLyBRxHA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "cgJZhJswBclBeuevcPiQgcLyBRxHA");
-                    internal static IntPtr NativeFieldInfoPtr_eePGklArUlluWtozTEdyouDufCwlA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "eePGklArUlluWtozTEdyouDufCwlA");
-                    internal static IntPtr NativeFieldInfoPtr_kBhTYKwqFOLyUGFvnBSgRvruLuSU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "kBhTYKwqFOLyUGFvnBSgRvruLuSU");
-                    internal static IntPtr NativeFieldInfoPtr_lWJYmvPrJjRrIKhxqZLdiZTEftRK => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "lWJYmvPrJjRrIKhxqZLdiZTEftRK");
-                    internal static IntPtr NativeFieldInfoPtr_pOjbZcMUXsPOFQDBrQVzEoYIveNd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "pOjbZcMUXsPOFQDBrQVzEoYIveNd");
-                    internal static IntPtr NativeFieldInfoPtr_swKxojCKoWoBeUAwsmUGYtBhhcse => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "swKxojCKoWoBeUAwsmUGYtBhhcse");
-                    internal static IntPtr NativeFieldInfoPtr_ueKDyVxmEOuGBJRjVCYhhrIejMfR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "ueKDyVxmEOuGBJRjVCYhhrIejMfR");
+                    internal static IntPtr NativeFieldInfoPtr_SelectedMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "BNbWrPoSkCkgjClKSvBZTMPoTfhj");
+                    internal static IntPtr NativeFieldInfoPtr_Slot => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "HbCRVHCXCsnALhoCUUjUmiFjrNpc");
+                    internal static IntPtr NativeFieldInfoPtr_Offset => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "NXfKSluUbpwxtrIuofodzCHxTMtV");
+                    internal static IntPtr NativeFieldInfoPtr_Capacity => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "cgJZhJswBclBeuevcPiQgcLyBRxHA");
+                    internal static IntPtr NativeFieldInfoPtr_Priority => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "eePGklArUlluWtozTEdyouDufCwlA");
+                    internal static IntPtr NativeFieldInfoPtr_Mode => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "kBhTYKwqFOLyUGFvnBSgRvruLuSU");
+                    internal static IntPtr NativeFieldInfoPtr_Maps => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "lWJYmvPrJjRrIKhxqZLdiZTEftRK");
+                    internal static IntPtr NativeFieldInfoPtr_Flags => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "pOjbZcMUXsPOFQDBrQVzEoYIveNd");
+                    internal static IntPtr NativeFieldInfoPtr_Position => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "swKxojCKoWoBeUAwsmUGYtBhhcse");
+                    internal static IntPtr NativeFieldInfoPtr_SourceType => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "ueKDyVxmEOuGBJRjVCYhhrIejMfR");
                     internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "MoveNext", "");
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>.GetEnumerator", "");
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Rewired.ControllerMap>.get_Current", "");

@@ -13,17 +13,17 @@ namespace Rewired
             {
                 partial class ControllerMapEnumerator3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_yMvfrfDHyMDLOokYbDnnNortMVOj => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "yMvfrfDHyMDLOokYbDnnNortMVOj");
-                    internal static IntPtr NativeFieldInfoPtr_HBioAGzEXrxgeQWeiSwTyufxuiWJ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "HBioAGzEXrxgeQWeiSwTyufxuiWJ");
-                    internal static IntPtr NativeFieldInfoPtr_DKYOPTOGIenmxgcRnluicjlHvcfg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "DKYOPTOGIenmxgcRnluicjlHvcfg");
-                    internal static IntPtr NativeFieldInfoPtr_liIVpdJpdySZQSSTbJZeeQGglEVw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "liIVpdJpdySZQSSTbJZeeQGglEVw");
-                    internal static IntPtr NativeFieldInfoPtr_tmmEkKltEbkKPCmhyGoozckEdgJo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "tmmEkKltEbkKPCmhyGoozckEdgJo");
-                    internal static IntPtr NativeFieldInfoPtr_uceOZDOFOCADFAgcbJQxpDbwkKSgb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "uceOZDOFOCADFAgcbJQxpDbwkKSgb");
-                    internal static IntPtr NativeFieldInfoPtr_URRhblSGgZGvoBqXtWuDFOXQmuUIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "URRhblSGgZGvoBqXtWuDFOXQmuUIA");
-                    internal static IntPtr NativeFieldInfoPtr_cfiCPHGFkpOfKrpgsldzYRGOXGFaA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "cfiCPHGFkpOfKrpgsldzYRGOXGFaA");
-                    internal static IntPtr NativeFieldInfoPtr_kwYtiwaeLSYmNpvKUEsWmRfimMcd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "kwYtiwaeLSYmNpvKUEsWmRfimMcd");
-                    internal static IntPtr NativeFieldInfoPtr_EfApDQZYKmLNiLeTaMMHyzvkvyNd => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "EfApDQZYKmLNiLeTaMMHyzvkvyNd");
-                    internal static IntPtr NativeFieldInfoPtr_ETxZdTBXydarbAqBoqSrMrdUTUpA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "ETxZdTBXydarbAqBoqSrMrdUTUpA");
+                    internal static IntPtr NativeFieldInfoPtr_MapIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "yMvfrfDHyMDLOokYbDnnNortMVOj");
+                    internal static IntPtr NativeFieldInfoPtr_Position2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "HBioAGzEXrxgeQWeiSwTyufxuiWJ");
+                    internal static IntPtr NativeFieldInfoPtr_Helper2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "DKYOPTOGIenmxgcRnluicjlHvcfg");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerKind2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "liIVpdJpdySZQSSTbJZeeQGglEVw");
+                    internal static IntPtr NativeFieldInfoPtr_Priority2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "tmmEkKltEbkKPCmhyGoozckEdgJo");
+                    internal static IntPtr NativeFieldInfoPtr_Capacity2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "uceOZDOFOCADFAgcbJQxpDbwkKSgb");
+                    internal static IntPtr NativeFieldInfoPtr_MapSet2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "URRhblSGgZGvoBqXtWuDFOXQmuUIA");
+                    internal static IntPtr NativeFieldInfoPtr_Generation2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "cfiCPHGFkpOfKrpgsldzYRGOXGFaA");
+                    internal static IntPtr NativeFieldInfoPtr_Revision2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "kwYtiwaeLSYmNpvKUEsWmRfimMcd");
+                    internal static IntPtr NativeFieldInfoPtr_Binding2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "EfApDQZYKmLNiLeTaMMHyzvkvyNd");
+                    internal static IntPtr NativeFieldInfoPtr_Tally2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "ETxZdTBXydarbAqBoqSrMrdUTUpA");
                 }
             }
         }

@@ -33,9 +33,9 @@ namespace Rewired
                     internal static IntPtr NativeFieldInfoPtrLayout;
                     internal static IntPtr NativeFieldInfoPtrController;
                     internal static IntPtr NativeFieldInfoPtrWidth;
-                    internal static IntPtr NativeFieldInfoPtr_uElLDjtvwnnSFMGUDQzdEvbmKuzc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "uElLDjtvwnnSFMGUDQzdEvbmKuzc");
-                    internal static IntPtr NativeFieldInfoPtr_iZGInGTtfxydHvnWYDcBhPEyhXpc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "iZGInGTtfxydHvnWYDcBhPEyhXpc");
-                    internal static IntPtr NativeFieldInfoPtr_YiFjHxfMYMyPkThfnktZRAuoFuMdA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "YiFjHxfMYMyPkThfnktZRAuoFuMdA");
+                    internal static IntPtr NativeFieldInfoPtr_OffsetY2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "uElLDjtvwnnSFMGUDQzdEvbmKuzc");
+                    internal static IntPtr NativeFieldInfoPtr_Height2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "iZGInGTtfxydHvnWYDcBhPEyhXpc");
+                    internal static IntPtr NativeFieldInfoPtr_OffsetX2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "YiFjHxfMYMyPkThfnktZRAuoFuMdA");
                 }
             }
         }

@@ -20,10 +20,10 @@ namespace Rewired
                         nativeLengthEnumInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeLengthEnumInfo");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "XMyqgMYuCzKAAVFXjuDFtLvkHhoV");
-                    internal static IntPtr NativeFieldInfoPtr_NlVgDleuOXcvwFBZcoCXSwGHSitJ => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "NlVgDleuOXcvwFBZcoCXSwGHSitJ");
-                    internal static IntPtr NativeFieldInfoPtr_pPwDaCPxDeRQmfYNuUIIIZQdiCXe => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "pPwDaCPxDeRQmfYNuUIIIZQdiCXe");
-                    internal static IntPtr NativeFieldInfoPtr_cEDyxaeXIAedVdgpYLxBIqRrsPYX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "cEDyxaeXIAedVdgpYLxBIqRrsPYX");
+                    internal static IntPtr NativeFieldInfoPtr_SecondaryHelper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "XMyqgMYuCzKAAVFXjuDFtLvkHhoV");
+                    internal static IntPtr NativeFieldInfoPtr_Revision => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "NlVgDleuOXcvwFBZcoCXSwGHSitJ");
+                    internal static IntPtr NativeFieldInfoPtr_PrimaryIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "pPwDaCPxDeRQmfYNuUIIIZQdiCXe");
+                    internal static IntPtr NativeFieldInfoPtr_SecondaryIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "cEDyxaeXIAedVdgpYLxBIqRrsPYX");
                 }
             }
         }

@@ -38,13 +38,13 @@ namespace Rewired
                     // Player.ControllerHelper.MapHelper.ControllerMapEnumerator6.cs calls the fields that Player.21.cs's static constructor
                     // stores as Field6..Field13 under their native names, so each reads the stored handle; its friendly-named
                     // nativeBufferFieldInfoPtr looks up the field of the property calling it (BufferIndex).
-                    internal static IntPtr NativeFieldInfoPtr_ekbcfQJdnsvBuWaaCRCQOddxrEEEA => NativeFieldInfoPtr_Field6;
-                    internal static IntPtr NativeFieldInfoPtr_eiQOAjgXzttIJSoYlyHeXFGcDeLH => NativeFieldInfoPtr_Field7;
-                    internal static IntPtr NativeFieldInfoPtr_qmuXWbScIxNbytcxkCzKVrPoARtp => NativeFieldInfoPtr_Field8;
-                    internal static IntPtr NativeFieldInfoPtr_UNthnTNnRCIHMDvaZHSBiKZaXiMA => NativeFieldInfoPtr_Field9;
-                    internal static IntPtr NativeFieldInfoPtr_uxpZRgIyFcRZsLihRpQHoSckDLct => NativeFieldInfoPtr_Field11;
-                    internal static IntPtr NativeFieldInfoPtr_bcTAfBclmbNXqcslRbxRKDpwrezm => NativeFieldInfoPtr_Field12;
-                    internal static IntPtr NativeFieldInfoPtr_afkXzAPecoCYrmxJUnrFcafbTFKV => NativeFieldInfoPtr_Field13;
+                    internal static IntPtr NativeFieldInfoPtr_MapSet => NativeFieldInfoPtr_Field6;
+                    internal static IntPtr NativeFieldInfoPtr_State2 => NativeFieldInfoPtr_Field7;
+                    internal static IntPtr NativeFieldInfoPtr_Position => NativeFieldInfoPtr_Field8;
+                    internal static IntPtr NativeFieldInfoPtr_Binding => NativeFieldInfoPtr_Field9;
+                    internal static IntPtr NativeFieldInfoPtr_Priority => NativeFieldInfoPtr_Field11;
+                    internal static IntPtr NativeFieldInfoPtr_Generation => NativeFieldInfoPtr_Field12;
+                    internal static IntPtr NativeFieldInfoPtr_Count => NativeFieldInfoPtr_Field13;
                     internal static IntPtr nativeBufferFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator6<T>>.NativeClassPtr, "BufferIndex");
                 }
             }

@@ -13,9 +13,9 @@ namespace Rewired
             {
                 partial class ControllerMapView<T>
                 {
-                    internal static IntPtr NativeFieldInfoPtr_FfVcoMOJYPbColKSMsnRJznSMTFr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "FfVcoMOJYPbColKSMsnRJznSMTFr");
-                    internal static IntPtr NativeFieldInfoPtr_JdWPCzCFEkxrwomWSHDTsAQlSag => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "JdWPCzCFEkxrwomWSHDTsAQlSag");
-                    internal static IntPtr NativeFieldInfoPtr_xaAfLEjWolNSiTpvUthDnwVKJucGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "xaAfLEjWolNSiTpvUthDnwVKJucGA");
+                    internal static IntPtr NativeFieldInfoPtr_Version3 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "FfVcoMOJYPbColKSMsnRJznSMTFr");
+                    internal static IntPtr NativeFieldInfoPtr_Elements2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "JdWPCzCFEkxrwomWSHDTsAQlSag");
+                    internal static IntPtr NativeFieldInfoPtr_Index22 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapView<T>>.NativeClassPtr, "xaAfLEjWolNSiTpvUthDnwVKJucGA");
                 }
             }
         }

@@ -82,14 +82,14 @@ namespace Rewired
                             // reports for this field handle. For example, an object at 0x1000 with
                             // an offset of 0x18 gives a field at 0x1018, read as a 32-bit int. The
                             // offset is fetched again on every access rather than cached.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_swKxojCKoWoBeUAwsmUGYtBhhcse));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Position));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
                             // Writes straight into native memory with no barrier; none is needed,
                             // because an int is not a reference the garbage collector traces.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_swKxojCKoWoBeUAwsmUGYtBhhcse));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Position));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -102,7 +102,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_BNbWrPoSkCkgjClKSvBZTMPoTfhj));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_SelectedMap));
                             // Loads the raw object reference stored in the field.
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             // A zero reference means the field holds nothing, and it maps to null
@@ -123,7 +123,7 @@ namespace Rewired
                             // Stores the reference through the runtime's write barrier, because
                             // the field holds a traced object pointer; a plain pointer store would
                             // bypass the collector's bookkeeping for this field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_BNbWrPoSkCkgjClKSvBZTMPoTfhj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_SelectedMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
                     
@@ -135,12 +135,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_HbCRVHCXCsnALhoCUUjUmiFjrNpc));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Slot));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_HbCRVHCXCsnALhoCUUjUmiFjrNpc));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Slot));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -180,7 +180,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_ueKDyVxmEOuGBJRjVCYhhrIejMfR));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_SourceType));
                             // The enum is read by reinterpreting the bytes at the field address,
                             // so any stored number comes back, even one with no named
                             // ControllerType member.
@@ -188,7 +188,7 @@ namespace Rewired
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_ueKDyVxmEOuGBJRjVCYhhrIejMfR));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_SourceType));
                             *(ControllerType*)((void*)intPtr) = value;
                         }
                     }
@@ -219,12 +219,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_pOjbZcMUXsPOFQDBrQVzEoYIveNd));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Flags));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_pOjbZcMUXsPOFQDBrQVzEoYIveNd));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Flags));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -237,12 +237,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_eePGklArUlluWtozTEdyouDufCwlA));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Priority));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_eePGklArUlluWtozTEdyouDufCwlA));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Priority));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -255,12 +255,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_NXfKSluUbpwxtrIuofodzCHxTMtV));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Offset));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_NXfKSluUbpwxtrIuofodzCHxTMtV));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Offset));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -273,12 +273,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_cgJZhJswBclBeuevcPiQgcLyBRxHA));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Capacity));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_cgJZhJswBclBeuevcPiQgcLyBRxHA));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Capacity));
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -440,7 +440,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_lWJYmvPrJjRrIKhxqZLdiZTEftRK));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Maps));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             if (intPtr2 == global::System.IntPtr.Zero)
                             {
@@ -456,7 +456,7 @@ namespace Rewired
                             // Replacing the list goes through the write barrier like the other
                             // reference fields; it changes only this enumerator's reference, not
                             // the list object.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_lWJYmvPrJjRrIKhxqZLdiZTEftRK)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Maps)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
                     
@@ -468,12 +468,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_kBhTYKwqFOLyUGFvnBSgRvruLuSU));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Mode));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_kBhTYKwqFOLyUGFvnBSgRvruLuSU));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_Mode));
                             *(int*)((void*)intPtr) = value;
                         }
                     }

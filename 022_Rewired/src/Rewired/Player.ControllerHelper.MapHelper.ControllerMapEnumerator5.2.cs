@@ -63,7 +63,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pPwDaCPxDeRQmfYNuUIIIZQdiCXe);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex);
                 return *(int*)valuePtr;
             }
             set
@@ -71,7 +71,7 @@ namespace Rewired
                 // An int holds no object reference, so a plain store is enough and no write
                 // barrier is needed, unlike the reference-typed properties.
                 var unboxedValue = value;
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pPwDaCPxDeRQmfYNuUIIIZQdiCXe);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex);
                 *(int*)valuePtr = unboxedValue;
             }
         }
@@ -80,13 +80,13 @@ namespace Rewired
         {
             get
             {
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cEDyxaeXIAedVdgpYLxBIqRrsPYX);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryIndex);
                 return *(int*)valuePtr;
             }
             set
             {
                 var unboxedValue = value;
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cEDyxaeXIAedVdgpYLxBIqRrsPYX);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryIndex);
                 *(int*)valuePtr = unboxedValue;
             }
         }
@@ -98,7 +98,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHelper);
                 IntPtr __result = *(IntPtr*) valuePtr;
                 EnumeratorState returnValue;
                 if (__result == IntPtr.Zero) returnValue = null;
@@ -108,7 +108,7 @@ namespace Rewired
             set
             {
                 IntPtr managedValuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XMyqgMYuCzKAAVFXjuDFtLvkHhoV), managedValuePtr);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHelper), managedValuePtr);
             }
         }
 
@@ -119,13 +119,13 @@ namespace Rewired
         {
             get
             {
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlVgDleuOXcvwFBZcoCXSwGHSitJ);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision);
                 return *(int*)valuePtr;
             }
             set
             {
                 var unboxedValue = value;
-                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlVgDleuOXcvwFBZcoCXSwGHSitJ);
+                IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision);
                 *(int*)valuePtr = unboxedValue;
             }
         }

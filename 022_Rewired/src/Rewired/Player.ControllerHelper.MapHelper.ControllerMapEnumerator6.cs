@@ -36,7 +36,7 @@ namespace Rewired
                             // The address is the native object's base plus the offset the runtime
                             // reports for this field; the pointer-sized value stored there is the
                             // address of the referenced object.
-                            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ekbcfQJdnsvBuWaaCRCQOddxrEEEA));
+                            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSet));
                             // Zero means the field holds no object, so null is returned rather
                             // than asking the pool to wrap a zero pointer.
                             return value == 0 ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ActionMapCollection>(value);
@@ -47,7 +47,7 @@ namespace Rewired
                             // The store goes through il2cpp_gc_wbarrier_set_field instead of a
                             // plain pointer write, so the native garbage collector records the new
                             // reference held by this object.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ekbcfQJdnsvBuWaaCRCQOddxrEEEA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSet)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -57,14 +57,14 @@ namespace Rewired
                     /// </summary>
                     public unsafe int State2
                     {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eiQOAjgXzttIJSoYlyHeXFGcDeLH));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eiQOAjgXzttIJSoYlyHeXFGcDeLH)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State2));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State2)) = value;
                     }
 
                     public unsafe int Position
                     {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qmuXWbScIxNbytcxkCzKVrPoARtp));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qmuXWbScIxNbytcxkCzKVrPoARtp)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
                     }
 
                     /// <summary>
@@ -75,13 +75,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNthnTNnRCIHMDvaZHSBiKZaXiMA));
+                            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Binding));
                             return value == 0 ? null : Il2CppObjectPool.Get<EnumeratorState>(value);
                         }
                         set
                         {
                             var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNthnTNnRCIHMDvaZHSBiKZaXiMA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Binding)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -97,20 +97,20 @@ namespace Rewired
 
                     public unsafe int Priority
                     {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uxpZRgIyFcRZsLihRpQHoSckDLct));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uxpZRgIyFcRZsLihRpQHoSckDLct)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                     }
 
                     public unsafe int Generation
                     {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bcTAfBclmbNXqcslRbxRKDpwrezm));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bcTAfBclmbNXqcslRbxRKDpwrezm)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Generation));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Generation)) = value;
                     }
 
                     public unsafe int Count
                     {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_afkXzAPecoCYrmxJUnrFcafbTFKV));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_afkXzAPecoCYrmxJUnrFcafbTFKV)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
                     }
                 }
             }

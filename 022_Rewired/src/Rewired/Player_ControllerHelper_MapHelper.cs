@@ -37,13 +37,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FfVcoMOJYPbColKSMsnRJznSMTFr));
+						return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version3));
 					}
 					// A plain store is enough here because an int holds no reference the garbage
 					// collector must track, unlike the Elements setter below.
 					set
 					{
-						*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FfVcoMOJYPbColKSMsnRJznSMTFr)) = value;
+						*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version3)) = value;
 					}
 				}
 
@@ -53,7 +53,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The field holds a raw pointer to a native list object, or zero when the
 						// native field is null.
-						IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JdWPCzCFEkxrwomWSHDTsAQlSag));
+						IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2));
 						IList<T> result;
 						// A zero pointer is mapped to managed null instead of being wrapped, so
 						// callers must null-check Elements.
@@ -76,7 +76,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// native garbage collector records the new reference. A null value is
 						// stored as a zero pointer. For example, setting Elements to null writes
 						// 0, and the next get returns null.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JdWPCzCFEkxrwomWSHDTsAQlSag)), ((Il2CppObjectBase)value)?.Pointer ?? ((nint)0L));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2)), ((Il2CppObjectBase)value)?.Pointer ?? ((nint)0L));
 					}
 				}
 
@@ -88,11 +88,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xaAfLEjWolNSiTpvUthDnwVKJucGA));
+						return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index22));
 					}
 					set
 					{
-						*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xaAfLEjWolNSiTpvUthDnwVKJucGA)) = value;
+						*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index22)) = value;
 					}
 				}
 			}

@@ -111,8 +111,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// </summary>
 				public unsafe int MapIndex
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_yMvfrfDHyMDLOokYbDnnNortMVOj); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_yMvfrfDHyMDLOokYbDnnNortMVOj) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_MapIndex2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_MapIndex2) = value; }
 				}
 
 				/// <summary>
@@ -127,20 +127,20 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				public unsafe int Position
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_HBioAGzEXrxgeQWeiSwTyufxuiWJ); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_HBioAGzEXrxgeQWeiSwTyufxuiWJ) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Position2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Position2) = value; }
 				}
 
 				public MapHelper Helper
 				{
-					get { return GetReference<MapHelper>(NativeFieldInfoPtr_DKYOPTOGIenmxgcRnluicjlHvcfg); }
-					set { SetReference(NativeFieldInfoPtr_DKYOPTOGIenmxgcRnluicjlHvcfg, value); }
+					get { return GetReference<MapHelper>(NativeFieldInfoPtr_Helper2); }
+					set { SetReference(NativeFieldInfoPtr_Helper2, value); }
 				}
 
 				public unsafe ControllerType ControllerKind
 				{
-					get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_liIVpdJpdySZQSSTbJZeeQGglEVw); }
-					set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_liIVpdJpdySZQSSTbJZeeQGglEVw) = value; }
+					get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind2); }
+					set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind2) = value; }
 				}
 
 				public unsafe ControllerType SourceType
@@ -151,14 +151,14 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				public unsafe int Priority
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_tmmEkKltEbkKPCmhyGoozckEdgJo); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_tmmEkKltEbkKPCmhyGoozckEdgJo) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Priority2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Priority2) = value; }
 				}
 
 				public unsafe int Capacity
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_uceOZDOFOCADFAgcbJQxpDbwkKSgb); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_uceOZDOFOCADFAgcbJQxpDbwkKSgb) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Capacity2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Capacity2) = value; }
 				}
 
 				/// <summary>
@@ -167,20 +167,20 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// </summary>
 				public Player.ControllerHelper.ActionMapCollection MapSet
 				{
-					get { return GetReference<Player.ControllerHelper.ActionMapCollection>(NativeFieldInfoPtr_URRhblSGgZGvoBqXtWuDFOXQmuUIA); }
-					set { SetReference(NativeFieldInfoPtr_URRhblSGgZGvoBqXtWuDFOXQmuUIA, value); }
+					get { return GetReference<Player.ControllerHelper.ActionMapCollection>(NativeFieldInfoPtr_MapSet2); }
+					set { SetReference(NativeFieldInfoPtr_MapSet2, value); }
 				}
 
 				public unsafe int Generation
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_cfiCPHGFkpOfKrpgsldzYRGOXGFaA); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_cfiCPHGFkpOfKrpgsldzYRGOXGFaA) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Generation2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Generation2) = value; }
 				}
 
 				public unsafe int Revision
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_kwYtiwaeLSYmNpvKUEsWmRfimMcd); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_kwYtiwaeLSYmNpvKUEsWmRfimMcd) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Revision2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Revision2) = value; }
 				}
 
 				/// <summary>
@@ -189,14 +189,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// </summary>
 				public EnumeratorState Binding
 				{
-					get { return GetReference<EnumeratorState>(NativeFieldInfoPtr_EfApDQZYKmLNiLeTaMMHyzvkvyNd); }
-					set { SetReference(NativeFieldInfoPtr_EfApDQZYKmLNiLeTaMMHyzvkvyNd, value); }
+					get { return GetReference<EnumeratorState>(NativeFieldInfoPtr_Binding2); }
+					set { SetReference(NativeFieldInfoPtr_Binding2, value); }
 				}
 
 				public unsafe int Tally
 				{
-					get { return *(int*)FieldAddress(NativeFieldInfoPtr_ETxZdTBXydarbAqBoqSrMrdUTUpA); }
-					set { *(int*)FieldAddress(NativeFieldInfoPtr_ETxZdTBXydarbAqBoqSrMrdUTUpA) = value; }
+					get { return *(int*)FieldAddress(NativeFieldInfoPtr_Tally2); }
+					set { *(int*)FieldAddress(NativeFieldInfoPtr_Tally2) = value; }
 				}
 
 				public unsafe int Weight
