@@ -12,11 +12,11 @@ namespace Rewired
         {
             partial class MapHelper
             {
-                internal static IntPtr NativeFieldInfoPtr_hIUdxPiJkzzwMniBaGspAmVWYBpDA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "hIUdxPiJkzzwMniBaGspAmVWYBpDA");
+                internal static IntPtr NativeFieldInfoPtr_OwnerPlayer => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "hIUdxPiJkzzwMniBaGspAmVWYBpDA");
                 internal static IntPtr FieldInfoPointerThree => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ParentHelper");
-                internal static IntPtr NativeFieldInfoPtr_BzoEVmkFzWoLiXDbvANzqcaxGILS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "BzoEVmkFzWoLiXDbvANzqcaxGILS");
-                internal static IntPtr NativeFieldInfoPtr_XBGmqYuRMPcbxGurrHRZtTaSFlQO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "XBGmqYuRMPcbxGurrHRZtTaSFlQO");
-                internal static IntPtr NativeFieldInfoPtr_MUfpEiqygGgMiNQDuSWClpiuBuic => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "MUfpEiqygGgMiNQDuSWClpiuBuic");
+                internal static IntPtr NativeFieldInfoPtr_MapEnabler => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "BzoEVmkFzWoLiXDbvANzqcaxGILS");
+                internal static IntPtr NativeFieldInfoPtr_LayoutManager => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "XBGmqYuRMPcbxGurrHRZtTaSFlQO");
+                internal static IntPtr NativeFieldInfoPtr_MapIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "MUfpEiqygGgMiNQDuSWClpiuBuic");
 
                 partial class ActionElementMapEnumerator6
                 {

@@ -32,7 +32,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so
                     // a stale wrapper fails here rather than reading from address zero plus the
                     // offset.
-                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hIUdxPiJkzzwMniBaGspAmVWYBpDA));
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer));
                     nint objectPointer = *(nint*)fieldAddress;
                     // A zero pointer means the native field holds null, so no wrapper is built.
                     // Otherwise the pool supplies a managed Player wrapper for that native object.
@@ -44,7 +44,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     // The store goes through il2cpp_gc_wbarrier_set_field rather than a plain
                     // pointer write so the native garbage collector records the new reference. A
                     // null value becomes a zero pointer and clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hIUdxPiJkzzwMniBaGspAmVWYBpDA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -75,7 +75,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 {
                     // Reads the enabler reference at its own offset, and returns null when the
                     // slot is zero.
-                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BzoEVmkFzWoLiXDbvANzqcaxGILS));
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapEnabler));
                     nint objectPointer = *(nint*)fieldAddress;
                     return objectPointer == 0 ? null : Il2CppObjectPool.Get<ControllerMapEnabler>(objectPointer);
                 }
@@ -84,7 +84,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     nint selfPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Assigning null here clears the native reference, just as in the other
                     // reference setters.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BzoEVmkFzWoLiXDbvANzqcaxGILS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapEnabler)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -94,14 +94,14 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 {
                     // Reads the layout manager reference with the same null-or-pooled-wrapper rule
                     // as the other reference properties.
-                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XBGmqYuRMPcbxGurrHRZtTaSFlQO));
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutManager));
                     nint objectPointer = *(nint*)fieldAddress;
                     return objectPointer == 0 ? null : Il2CppObjectPool.Get<ControllerMapLayoutManager>(objectPointer);
                 }
                 set
                 {
                     nint selfPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XBGmqYuRMPcbxGurrHRZtTaSFlQO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(selfPointer, (nint)((byte*)selfPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -111,14 +111,14 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 {
                     // The field holds a plain 32-bit integer inside the object, so its value is
                     // read straight from the computed address, with no unboxing or wrapper.
-                    byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MUfpEiqygGgMiNQDuSWClpiuBuic);
+                    byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
                     return *(int*)fieldAddress;
                 }
                 set
                 {
                     // No write barrier is used because an int holds no object reference for the
                     // collector to track.
-                    byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MUfpEiqygGgMiNQDuSWClpiuBuic);
+                    byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
                     *(int*)fieldAddress = value;
                 }
             }

@@ -112,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
             public unsafe void ReloadMaps()
             {
                 nint il2cppException = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HLmEzKlOOuHieSRjqefvIcNqaOxSA_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadMaps_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -143,7 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
                 // The void result of the invocation is ignored; only the exception pointer is
                 // checked afterwards.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NnhFHdcvDdZZhDqoCXXywvEaJxwS_Internal_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignControllerMap_Internal_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -176,7 +176,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 nint il2cppException = default;
                 nint* __args = stackalloc nint[1];
                 __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZKjySEpaacHITqtXbkcVKEsEMcaw_Private_IList_1_ControllerMap_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerMaps_Private_IList_1_ControllerMap_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(__retval);
             }
@@ -195,7 +195,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // emptiness here, so any handling of such values is left to the native method.
                 __args[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 __args[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JrJKBKeaKqJdheBPButuRgsuEEcM_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenameMap_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -210,7 +210,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                 __args[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 __args[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LfkMaWxjnhDOorWgHuyCVHLAXOjh_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMapBinding_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -225,7 +225,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 nint* __args = stackalloc nint[2];
                 __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                 __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dWcWaAykxwqjHXFbSRPzNGpqsFZw_Private_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveControllerMap_Private_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -241,7 +241,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                 __args[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 __args[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wbUNOoNBuYSGfcEgLoIptKnDVGyg_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMapBinding_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             /// <summary>
@@ -274,7 +274,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 nint* __args = stackalloc nint[2];
                 __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                 __args[1] = IL2CPP.ManagedStringToIl2Cpp(mapName);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hbHAzvFtHWfJfNakAFUqrlXipnfwA_Private_ControllerMap_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerMapByName_Private_ControllerMap_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerMap>(__retval);
             }
@@ -290,7 +290,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // the native method adds appear in results after the call; a null list is passed
                 // as a zero pointer.
                 __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QWBKUpYfdwLGlFmDbcGIhcCcHBlCb_Private_Int32_Controller_String_List_1_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectControllerMaps_Private_Int32_Controller_String_List_1_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The int return is unboxed just as the bool results are, and only after the
                 // exception check, so a failed call throws instead of reading a missing result.
@@ -314,7 +314,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The field's address is this object's native address plus the offset the
                     // runtime reports for the field; for example, an object at 0x1000 with a
                     // reported offset of 16 puts the field at 0x1010.
-                    System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerHelper.MapHelper.NativeFieldInfoPtr_bRjrQqMfyTYOXVFtOrygKGRGMxNN));
+                    System.IntPtr ptr = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerHelper.MapHelper.NativeFieldInfoPtr_Settings));
                     // The field holds a reference, so its contents are read as a raw object
                     // pointer.
                     var __result = *(nint*) ptr;
@@ -330,7 +330,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Stores through the GC write barrier rather than a plain pointer write so the
                     // garbage collector is told about the new reference; assigning null stores a
                     // zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(ControllerHelper.MapHelper.NativeFieldInfoPtr_bRjrQqMfyTYOXVFtOrygKGRGMxNN)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(ControllerHelper.MapHelper.NativeFieldInfoPtr_Settings)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
