@@ -13,7 +13,7 @@ namespace Rewired
             {
                 partial class ControllerPollingInfoEnumerator
                 {
-                    internal static IntPtr NativeFieldInfoPtr_hDfCxkcEPEfjzjRBaspORSoMojwEA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "hDfCxkcEPEfjzjRBaspORSoMojwEA");
+                    internal static IntPtr NativeFieldInfoPtr_Enumerator2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "hDfCxkcEPEfjzjRBaspORSoMojwEA");
                 }
             }
         }

@@ -11,18 +11,18 @@ namespace Rewired
         {
             partial class PollingHelper
             {
-                internal static IntPtr NativeFieldInfoPtr_GALayqYyGJvICjxphFBNPTmSSaQL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "GALayqYyGJvICjxphFBNPTmSSaQL");
+                internal static IntPtr NativeFieldInfoPtr_Owner2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "GALayqYyGJvICjxphFBNPTmSSaQL");
                 internal static IntPtr NativeFieldInfoPtr_Owner;
                 internal static IntPtr NativeFieldInfoPtr_ParentController;
-                internal static IntPtr NativeFieldInfoPtr_UiVtMiGqkCeljvdgeLyYPGbOFuWE => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "UiVtMiGqkCeljvdgeLyYPGbOFuWE");
-                internal static IntPtr NativeMethodInfoPtr_ACNnjLPzvUeteXmGAbOIHaulDfqT_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "ACNnjLPzvUeteXmGAbOIHaulDfqT", "");
-                internal static IntPtr NativeMethodInfoPtr_CJxAFjtgewaXTKpUDytpwRIYoASd_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "CJxAFjtgewaXTKpUDytpwRIYoASd", "");
-                internal static IntPtr NativeMethodInfoPtr_EWbPkosTGNhoQZXysYqYIlIclYOg_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EWbPkosTGNhoQZXysYqYIlIclYOg", "");
-                internal static IntPtr NativeMethodInfoPtr_EvsTOtRCqAYwmXUtkhyzuCKsgZIh_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EvsTOtRCqAYwmXUtkhyzuCKsgZIh", "");
-                internal static IntPtr NativeMethodInfoPtr_JRomsCcQZvgYFlSaDFVXAWnkcbCAb_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "JRomsCcQZvgYFlSaDFVXAWnkcbCAb", "");
-                internal static IntPtr NativeMethodInfoPtr_KtFNijZXnbblguDXYfNzvMlMggHg_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "KtFNijZXnbblguDXYfNzvMlMggHg", "");
-                internal static IntPtr NativeMethodInfoPtr_MAAHwRDqIigEogZjtyTHhKWvgsmmA_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "MAAHwRDqIigEogZjtyTHhKWvgsmmA", "");
-                internal static IntPtr NativeMethodInfoPtr_MVGdZhKLEGbybEcYRAmJxLaWSZUxA_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "MVGdZhKLEGbybEcYRAmJxLaWSZUxA", "");
+                internal static IntPtr NativeFieldInfoPtr_ParentController2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "UiVtMiGqkCeljvdgeLyYPGbOFuWE");
+                internal static IntPtr NativeMethodInfoPtr_GetControllerPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "ACNnjLPzvUeteXmGAbOIHaulDfqT", "");
+                internal static IntPtr NativeMethodInfoPtr_GetTouchPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "CJxAFjtgewaXTKpUDytpwRIYoASd", "");
+                internal static IntPtr NativeMethodInfoPtr_GetInputPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EWbPkosTGNhoQZXysYqYIlIclYOg", "");
+                internal static IntPtr NativeMethodInfoPtr_GetNextPollingInfo_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EvsTOtRCqAYwmXUtkhyzuCKsgZIh", "");
+                internal static IntPtr NativeMethodInfoPtr_GetPreviousPollingInfo_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "JRomsCcQZvgYFlSaDFVXAWnkcbCAb", "");
+                internal static IntPtr NativeMethodInfoPtr_GetActivePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "KtFNijZXnbblguDXYfNzvMlMggHg", "");
+                internal static IntPtr NativeMethodInfoPtr_GetButtonPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "MAAHwRDqIigEogZjtyTHhKWvgsmmA", "");
+                internal static IntPtr NativeMethodInfoPtr_GetMotionPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "MVGdZhKLEGbybEcYRAmJxLaWSZUxA", "");
                 internal static IntPtr NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0;
                 internal static IntPtr NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0;
                 internal static IntPtr NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0;
@@ -97,13 +97,13 @@ namespace Rewired
                 internal static IntPtr NativeMethodInfoPtr_PollFirstForId8_Private_ControllerPollingInfo_Int32_0;
                 internal static IntPtr NativeMethodInfoPtr_PollFirstForId9_Private_ControllerPollingInfo_Int32_0;
                 internal static IntPtr NativeMethodInfoPtr_RvDXsrqGMosaXCbgXOjqkXTiSasn_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RvDXsrqGMosaXCbgXOjqkXTiSasn", "");
-                internal static IntPtr NativeMethodInfoPtr_YKIuKDjUjnBgHRrFbWSrkCIVUjKQ_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "YKIuKDjUjnBgHRrFbWSrkCIVUjKQ", "");
+                internal static IntPtr NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "YKIuKDjUjnBgHRrFbWSrkCIVUjKQ", "");
                 internal static IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
-                internal static IntPtr NativeMethodInfoPtr_gQjZtrFVDOWgdEgyGSyZboKSWBUy_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gQjZtrFVDOWgdEgyGSyZboKSWBUy", "");
-                internal static IntPtr NativeMethodInfoPtr_jAucBqmCMCSarunbpPbPicLAMnCY_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jAucBqmCMCSarunbpPbPicLAMnCY", "");
-                internal static IntPtr NativeMethodInfoPtr_jYQptacoiQAfZXzkQaNTgQBjocdD_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jYQptacoiQAfZXzkQaNTgQBjocdD", "");
-                internal static IntPtr NativeMethodInfoPtr_twlkFDQqehthpevClZThKzhObYxD_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "twlkFDQqehthpevClZThKzhObYxD", "");
-                internal static IntPtr NativeMethodInfoPtr_yQtDsCFBizEmBJfFeZaXeGikdYXdA_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yQtDsCFBizEmBJfFeZaXeGikdYXdA", "");
+                internal static IntPtr NativeMethodInfoPtr_GetLastPollingInfo_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gQjZtrFVDOWgdEgyGSyZboKSWBUy", "");
+                internal static IntPtr NativeMethodInfoPtr_GetAxisPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jAucBqmCMCSarunbpPbPicLAMnCY", "");
+                internal static IntPtr NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jYQptacoiQAfZXzkQaNTgQBjocdD", "");
+                internal static IntPtr NativeMethodInfoPtr_GetCompletedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "twlkFDQqehthpevClZThKzhObYxD", "");
+                internal static IntPtr NativeMethodInfoPtr_GetPendingPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yQtDsCFBizEmBJfFeZaXeGikdYXdA", "");
                 // No piece of this class in the build holds its pointer constructor; the proxies' usual one:
                 internal static IntPtr FieldInfoPointerThree;
             }

@@ -14,13 +14,13 @@ namespace Rewired
                 partial class JoystickPollingIterator
                 {
                     internal static IntPtr NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb;
-                    internal static IntPtr NativeFieldInfoPtr_FwqeiEGtESszHGPfWooWkajmnkZxA;
-                    internal static IntPtr NativeFieldInfoPtr_RXhRcvcEAMCugJobyQzHRwpTMdeI;
-                    internal static IntPtr NativeFieldInfoPtr_ceVYtBikJVeMXNnyVMufNIIHkKWm;
-                    internal static IntPtr NativeFieldInfoPtr_gsJIPlFyZCsYVkKYcePJGZthrsKJ;
-                    internal static IntPtr NativeFieldInfoPtr_mXupIgPOGIqbGSmjhALOAOJMiqOG;
-                    internal static IntPtr NativeFieldInfoPtr_yQiAQwazlfDsnYDeqyylEXAvepKwA;
-                    internal static IntPtr NativeMethodInfoPtr_GFDjYXbKUSBqyRzAScuuDcSZFhlab_Private_Void_0;
+                    internal static IntPtr NativeFieldInfoPtr_Index;
+                    internal static IntPtr NativeFieldInfoPtr_Mode;
+                    internal static IntPtr NativeFieldInfoPtr_Offset;
+                    internal static IntPtr NativeFieldInfoPtr_Position;
+                    internal static IntPtr NativeFieldInfoPtr_Owner;
+                    internal static IntPtr NativeFieldInfoPtr_LastPollingInfo;
+                    internal static IntPtr NativeMethodInfoPtr_Poll_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;

@@ -13,10 +13,10 @@ namespace Rewired
             {
                 partial class PollingCollection
                 {
-                    internal static IntPtr NativeFieldInfoPtr_LudmazKqRtNUIZiSnSdkMlPdbGRD => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "LudmazKqRtNUIZiSnSdkMlPdbGRD");
-                    internal static IntPtr NativeFieldInfoPtr_MSFQGAIUnHhgAQuhUatJKwbomEcc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "MSFQGAIUnHhgAQuhUatJKwbomEcc");
-                    internal static IntPtr NativeFieldInfoPtr_OilEBduuOAIEeBkoCffyOxAORbNGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "OilEBduuOAIEeBkoCffyOxAORbNGA");
-                    internal static IntPtr NativeFieldInfoPtr_TeUryaLixnvhLpOrBAXzKlATzxwh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "TeUryaLixnvhLpOrBAXzKlATzxwh");
+                    internal static IntPtr NativeFieldInfoPtr_PollCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "LudmazKqRtNUIZiSnSdkMlPdbGRD");
+                    internal static IntPtr NativeFieldInfoPtr_PollFlags => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "MSFQGAIUnHhgAQuhUatJKwbomEcc");
+                    internal static IntPtr NativeFieldInfoPtr_LastPollingInfo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "OilEBduuOAIEeBkoCffyOxAORbNGA");
+                    internal static IntPtr NativeFieldInfoPtr_OwnerHelper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingCollection>.NativeClassPtr, "TeUryaLixnvhLpOrBAXzKlATzxwh");
                 }
             }
         }

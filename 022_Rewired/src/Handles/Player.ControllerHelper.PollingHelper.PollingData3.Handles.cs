@@ -13,9 +13,9 @@ namespace Rewired
             {
                 partial class PollingData3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_UqVyCGcHLtWnIqUUSKPrmBAmFRBKA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "UqVyCGcHLtWnIqUUSKPrmBAmFRBKA");
-                    internal static IntPtr NativeFieldInfoPtr_bzUKFyJCLcMGYHMDYLEhsScozlGB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "bzUKFyJCLcMGYHMDYLEhsScozlGB");
-                    internal static IntPtr NativeFieldInfoPtr_nyDnmPoEVrpAdgFQTIGhZdUOJjRN => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "nyDnmPoEVrpAdgFQTIGhZdUOJjRN");
+                    internal static IntPtr NativeFieldInfoPtr_Joysticks72 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "UqVyCGcHLtWnIqUUSKPrmBAmFRBKA");
+                    internal static IntPtr NativeFieldInfoPtr_PollingInfos2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "bzUKFyJCLcMGYHMDYLEhsScozlGB");
+                    internal static IntPtr NativeFieldInfoPtr_PollIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "nyDnmPoEVrpAdgFQTIGhZdUOJjRN");
                     internal static IntPtr NativeFieldInfoPtr_rKUamchewTWrGPpplBFbaJXysQoo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData3>.NativeClassPtr, "rKUamchewTWrGPpplBFbaJXysQoo");
                 }
             }

@@ -16,10 +16,10 @@ namespace Rewired
                     static PollingEnumeratorHolder()
                     {
                         Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumeratorHolder");
-                        NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr, "DZbaxIDARgvWPknHyyTQiPaWGybAb");
+                        NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumeratorHolder>.NativeClassPtr, "DZbaxIDARgvWPknHyyTQiPaWGybAb");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb;
+                    internal static IntPtr NativeFieldInfoPtr_Enumerator;
                 }
             }
         }

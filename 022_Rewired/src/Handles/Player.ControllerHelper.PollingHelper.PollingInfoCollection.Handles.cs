@@ -13,13 +13,13 @@ namespace Rewired
             {
                 partial class PollingInfoCollection
                 {
-                    internal static IntPtr NativeFieldInfoPtr_GsrqBZKdeCFJrAUIDfOmiSgpWrmrA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "GsrqBZKdeCFJrAUIDfOmiSgpWrmrA");
-                    internal static IntPtr NativeFieldInfoPtr_LvSPLDklOexnVvUjrcDecBJSGzWL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "LvSPLDklOexnVvUjrcDecBJSGzWL");
-                    internal static IntPtr NativeFieldInfoPtr_NuAceYoQzcwAAwGhFNyMPvPveezF => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "NuAceYoQzcwAAwGhFNyMPvPveezF");
-                    internal static IntPtr NativeFieldInfoPtr_earJQJIlhFHnqwPrLTJkexNmllPw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "earJQJIlhFHnqwPrLTJkexNmllPw");
-                    internal static IntPtr NativeFieldInfoPtr_gIRgGIipkPYvHjWnZIpnEByTLLgzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "gIRgGIipkPYvHjWnZIpnEByTLLgzA");
-                    internal static IntPtr NativeFieldInfoPtr_oydDiDcgABJooQDuQGSoGQSinFAQB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "oydDiDcgABJooQDuQGSoGQSinFAQB");
-                    internal static IntPtr NativeFieldInfoPtr_wWNtTeOvKBGSZJiCQvXGiOiMCaCr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "wWNtTeOvKBGSZJiCQvXGiOiMCaCr");
+                    internal static IntPtr NativeFieldInfoPtr_Version2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "GsrqBZKdeCFJrAUIDfOmiSgpWrmrA");
+                    internal static IntPtr NativeFieldInfoPtr_StartIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "LvSPLDklOexnVvUjrcDecBJSGzWL");
+                    internal static IntPtr NativeFieldInfoPtr_EndIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "NuAceYoQzcwAAwGhFNyMPvPveezF");
+                    internal static IntPtr NativeFieldInfoPtr_Helper2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "earJQJIlhFHnqwPrLTJkexNmllPw");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentInfo2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "gIRgGIipkPYvHjWnZIpnEByTLLgzA");
+                    internal static IntPtr NativeFieldInfoPtr_Position2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "oydDiDcgABJooQDuQGSoGQSinFAQB");
+                    internal static IntPtr NativeFieldInfoPtr_Inner2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection>.NativeClassPtr, "wWNtTeOvKBGSZJiCQvXGiOiMCaCr");
                 }
             }
         }

@@ -13,10 +13,10 @@ namespace Rewired
             {
                 partial class PollingInfoEnumerable
                 {
-                    internal static IntPtr NativeFieldInfoPtr_ILnNglEAyXKewRhecPvAquXZROgU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ILnNglEAyXKewRhecPvAquXZROgU");
-                    internal static IntPtr NativeFieldInfoPtr_ZwrHEHkELhRljVGVyybRfIzNfkgGA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ZwrHEHkELhRljVGVyybRfIzNfkgGA");
-                    internal static IntPtr NativeFieldInfoPtr_eRVvmnqCsqhMBswgyyrYJZKicAag => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "eRVvmnqCsqhMBswgyyrYJZKicAag");
-                    internal static IntPtr NativeFieldInfoPtr_jnAKqIMooiiCAmWcyHAkqaIJNBko => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "jnAKqIMooiiCAmWcyHAkqaIJNBko");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentInfo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ILnNglEAyXKewRhecPvAquXZROgU");
+                    internal static IntPtr NativeFieldInfoPtr_Helper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ZwrHEHkELhRljVGVyybRfIzNfkgGA");
+                    internal static IntPtr NativeFieldInfoPtr_Id => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "eRVvmnqCsqhMBswgyyrYJZKicAag");
+                    internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "jnAKqIMooiiCAmWcyHAkqaIJNBko");
                 }
             }
         }

@@ -18,11 +18,11 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_EKyKLiseXSGjlxyHkadwWSwoOIIu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "EKyKLiseXSGjlxyHkadwWSwoOIIu");
-                    internal static IntPtr NativeFieldInfoPtr_SQlyAlUCYLIFfgBHpAGZDCwdTXHiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "SQlyAlUCYLIFfgBHpAGZDCwdTXHiA");
-                    internal static IntPtr NativeFieldInfoPtr_XvWesIoqFSbIikiYOImWKlsUPuhfA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "XvWesIoqFSbIikiYOImWKlsUPuhfA");
-                    internal static IntPtr NativeFieldInfoPtr_rrEiFKftpjeHUbWvQVzBkORAwnFH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "rrEiFKftpjeHUbWvQVzBkORAwnFH");
-                    internal static IntPtr NativeFieldInfoPtr_sRbAqOpLplNGUoaySrllXPBopgFt => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "sRbAqOpLplNGUoaySrllXPBopgFt");
+                    internal static IntPtr NativeFieldInfoPtr_Enumerator => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "EKyKLiseXSGjlxyHkadwWSwoOIIu");
+                    internal static IntPtr NativeFieldInfoPtr_Timestamp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "SQlyAlUCYLIFfgBHpAGZDCwdTXHiA");
+                    internal static IntPtr NativeFieldInfoPtr_Sequence => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "XvWesIoqFSbIikiYOImWKlsUPuhfA");
+                    internal static IntPtr NativeFieldInfoPtr_Flags => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "rrEiFKftpjeHUbWvQVzBkORAwnFH");
+                    internal static IntPtr NativeFieldInfoPtr_PollCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "sRbAqOpLplNGUoaySrllXPBopgFt");
                     internal static IntPtr nativeOwnerField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "Owner");
                     internal static IntPtr nativeSnapshotField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "Snapshot");
                 }

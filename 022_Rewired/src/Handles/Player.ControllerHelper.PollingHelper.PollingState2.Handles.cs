@@ -18,9 +18,9 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingState2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState2");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_CXhMEbBkQZxQIxOIfucyCeLnjJVAA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "CXhMEbBkQZxQIxOIfucyCeLnjJVAA");
-                    internal static IntPtr NativeFieldInfoPtr_IgawUzdnyCDUFEODdlmOniZVAJhT => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "IgawUzdnyCDUFEODdlmOniZVAJhT");
-                    internal static IntPtr NativeFieldInfoPtr_qImIjlJlBPFaUZtXsdateSKqUidX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "qImIjlJlBPFaUZtXsdateSKqUidX");
+                    internal static IntPtr NativeFieldInfoPtr_Position => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "CXhMEbBkQZxQIxOIfucyCeLnjJVAA");
+                    internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "IgawUzdnyCDUFEODdlmOniZVAJhT");
+                    internal static IntPtr NativeFieldInfoPtr_Helper => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "qImIjlJlBPFaUZtXsdateSKqUidX");
                     internal static IntPtr pollsFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "Polls");
                 }
             }

@@ -13,12 +13,12 @@ namespace Rewired
             {
                 partial class hlssEsOtapQNYkTovDnbubyuAEon
                 {
-                    internal static IntPtr NativeFieldInfoPtr_DFhwikCXHDQlliPyRcbUIBvJnhrn;
-                    internal static IntPtr NativeFieldInfoPtr_HNlMvXzCpeCLDgsUBqlEasOsGQoDA;
-                    internal static IntPtr NativeFieldInfoPtr_ROHfdpfFdtJpMvxaCCMPUOXakePI;
-                    internal static IntPtr NativeFieldInfoPtr_XXZBSOUSTboxhPYhDWWRiQeQBXyf;
-                    internal static IntPtr NativeFieldInfoPtr_kOQUlUMtPPaecMbREaPcodiyTEwR;
-                    internal static IntPtr NativeFieldInfoPtr_rZTUirBitWAMwVtufdsojNFhBLMm;
+                    internal static IntPtr NativeFieldInfoPtr_Version;
+                    internal static IntPtr NativeFieldInfoPtr_Index;
+                    internal static IntPtr NativeFieldInfoPtr_Limit;
+                    internal static IntPtr NativeFieldInfoPtr_Owner;
+                    internal static IntPtr NativeFieldInfoPtr_Step;
+                    internal static IntPtr NativeFieldInfoPtr_Source;
                     internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
@@ -26,7 +26,7 @@ namespace Rewired
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    internal static IntPtr NativeMethodInfoPtr_XoxQTlhFQrJzmXBzFVSBdtEeHnNX_Private_Void_0;
+                    internal static IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                     internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     internal static IntPtr nativePollingInfoFieldPtr;
                 }

@@ -129,14 +129,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oydDiDcgABJooQDuQGSoGQSinFAQB);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position2);
 						return *(int*)ptr;
 					}
 					set
 					{
 						// Writes straight into native memory; an int holds no object reference, so
 						// no GC write barrier is needed.
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oydDiDcgABJooQDuQGSoGQSinFAQB);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position2);
 						*(int*)ptr = value;
 					}
 				}
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gIRgGIipkPYvHjWnZIpnEByTLLgzA);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo2);
 						// il2cpp_value_box is given the struct's native class pointer and the
 						// field address, which produces a native boxed object that the
 						// ControllerPollingInfo constructor can wrap.
@@ -164,12 +164,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GsrqBZKdeCFJrAUIDfOmiSgpWrmrA);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2);
 						return *(int*)ptr;
 					}
 					set
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GsrqBZKdeCFJrAUIDfOmiSgpWrmrA);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2);
 						*(int*)ptr = value;
 					}
 				}
@@ -181,12 +181,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvSPLDklOexnVvUjrcDecBJSGzWL);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex2);
 						return *(int*)ptr;
 					}
 					set
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvSPLDklOexnVvUjrcDecBJSGzWL);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex2);
 						*(int*)ptr = value;
 					}
 				}
@@ -198,12 +198,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NuAceYoQzcwAAwGhFNyMPvPveezF);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndIndex2);
 						return *(int*)ptr;
 					}
 					set
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NuAceYoQzcwAAwGhFNyMPvPveezF);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndIndex2);
 						*(int*)ptr = value;
 					}
 				}
@@ -216,7 +216,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_earJQJIlhFHnqwPrLTJkexNmllPw);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper2);
 						IntPtr intPtr = *(IntPtr*)ptr;
 						PollingHelper result;
 						if (intPtr == IntPtr.Zero)
@@ -235,7 +235,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Il2CppObjectBaseToPtr is used for the value instead of the NotNull
 						// variant, so assigning null stores a zero pointer and clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_earJQJIlhFHnqwPrLTJkexNmllPw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -247,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWNtTeOvKBGSZJiCQvXGiOiMCaCr);
+						byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inner2);
 						IntPtr intPtr = *(IntPtr*)ptr;
 						IEnumerator<ControllerPollingInfo> result;
 						if (intPtr == IntPtr.Zero)
@@ -261,7 +261,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWNtTeOvKBGSZJiCQvXGiOiMCaCr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inner2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}
@@ -273,19 +273,19 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// constructor and stay fixed afterwards; each instance member passes one of them
 				/// to the runtime.
 				/// </summary>
-				private static readonly IntPtr NativeFieldInfoPtr_dsptCDaHjZbltsvTXvhjDAMDsQwE;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-				private static readonly IntPtr NativeFieldInfoPtr_tGYfovbcqZpYujkPxAkMAJVJhETX;
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
 
-				private static readonly IntPtr NativeFieldInfoPtr_dGmGxJQAyitzECqLaKFeRAdVvNxK;
+				private static readonly IntPtr NativeFieldInfoPtr_State;
 
-				private static readonly IntPtr NativeFieldInfoPtr_jsJqNKvCiejMoaBNvIjnmeZRGPqV;
+				private static readonly IntPtr NativeFieldInfoPtr_Stage;
 
-				private static readonly IntPtr NativeFieldInfoPtr_gCiokynAOMyoBdfQScPofXCgQItA;
+				private static readonly IntPtr NativeFieldInfoPtr_Marker;
 
-				private static readonly IntPtr NativeFieldInfoPtr_KKoCGHSoeOnZdgnmttVSiDdtyCYn;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-				private static readonly IntPtr NativeFieldInfoPtr_dRdTvSQpkngcFjPYoVMOuBuJOlehb;
+				private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -319,13 +319,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr);
 					// Fields are looked up by their native names, exactly as the strings are
 					// written.
-					NativeFieldInfoPtr_dsptCDaHjZbltsvTXvhjDAMDsQwE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dsptCDaHjZbltsvTXvhjDAMDsQwE");
-					NativeFieldInfoPtr_tGYfovbcqZpYujkPxAkMAJVJhETX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "tGYfovbcqZpYujkPxAkMAJVJhETX");
-					NativeFieldInfoPtr_dGmGxJQAyitzECqLaKFeRAdVvNxK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dGmGxJQAyitzECqLaKFeRAdVvNxK");
-					NativeFieldInfoPtr_jsJqNKvCiejMoaBNvIjnmeZRGPqV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "jsJqNKvCiejMoaBNvIjnmeZRGPqV");
-					NativeFieldInfoPtr_gCiokynAOMyoBdfQScPofXCgQItA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "gCiokynAOMyoBdfQScPofXCgQItA");
-					NativeFieldInfoPtr_KKoCGHSoeOnZdgnmttVSiDdtyCYn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "KKoCGHSoeOnZdgnmttVSiDdtyCYn");
-					NativeFieldInfoPtr_dRdTvSQpkngcFjPYoVMOuBuJOlehb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dRdTvSQpkngcFjPYoVMOuBuJOlehb");
+					NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dsptCDaHjZbltsvTXvhjDAMDsQwE");
+					NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "tGYfovbcqZpYujkPxAkMAJVJhETX");
+					NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dGmGxJQAyitzECqLaKFeRAdVvNxK");
+					NativeFieldInfoPtr_Stage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "jsJqNKvCiejMoaBNvIjnmeZRGPqV");
+					NativeFieldInfoPtr_Marker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "gCiokynAOMyoBdfQScPofXCgQItA");
+					NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "KKoCGHSoeOnZdgnmttVSiDdtyCYn");
+					NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "dRdTvSQpkngcFjPYoVMOuBuJOlehb");
 					// Methods are looked up by metadata token rather than by name; each pointer
 					// feeds the matching wrapper below.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100668506);

@@ -337,7 +337,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_hDfCxkcEPEfjzjRBaspORSoMojwEA)));
+							IntPtr ptr = (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Enumerator2)));
 							IntPtr intPtr = *(IntPtr*)((void*)ptr);
 							// A zero pointer returns null; any other value is wrapped through the
 							// object pool as the generic enumerator interface.
@@ -348,7 +348,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_hDfCxkcEPEfjzjRBaspORSoMojwEA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Enumerator2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

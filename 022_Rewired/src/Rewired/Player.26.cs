@@ -42,7 +42,7 @@ namespace Rewired
                             // The field's address is the native base pointer of this object plus
                             // the byte offset the runtime reports for the field handle. For
                             // example, an offset of 16 puts the field at base + 16.
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UqVyCGcHLtWnIqUUSKPrmBAmFRBKA));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks72));
                             // The field holds a native object pointer, so one dereference gives
                             // the referenced object's address.
                             IntPtr valuePtr = *(IntPtr*)fieldPtr;
@@ -66,7 +66,7 @@ namespace Rewired
                             // write, so the native garbage collector is told a reference was
                             // written into this object. A plain pointer store could leave the
                             // collector unaware of the new reference.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UqVyCGcHLtWnIqUUSKPrmBAmFRBKA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks72)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -78,7 +78,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nyDnmPoEVrpAdgFQTIGhZdUOJjRN));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex2));
                             // The four bytes at the field's address are read as an int in native
                             // byte order.
                             return *(int*)fieldPtr;
@@ -87,7 +87,7 @@ namespace Rewired
                         // whatever value is assigned is what the native side sees.
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nyDnmPoEVrpAdgFQTIGhZdUOJjRN)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex2)) = value;
                         }
                     }
 
@@ -117,7 +117,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bzUKFyJCLcMGYHMDYLEhsScozlGB));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos2));
                             IntPtr valuePtr = *(IntPtr*)fieldPtr;
                             IEnumerator<ControllerPollingInfo> result;
                             // A zero pointer means the native field is unset, and the caller gets
@@ -137,7 +137,7 @@ namespace Rewired
                             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // As in the Joysticks7 setter, the reference is written under a write
                             // barrier so the collector tracks it.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bzUKFyJCLcMGYHMDYLEhsScozlGB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -148,14 +148,14 @@ namespace Rewired
                     /// Native field handles, filled by name lookup in the static constructor and
                     /// readonly afterwards.
                     /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtr_iZutCmuxcvWQOqLdhspUjvEhwyhG;
-                    private static readonly IntPtr NativeFieldInfoPtr_ZTDDPtxfsetihWmAdKRQAALRLPqF;
-                    private static readonly IntPtr NativeFieldInfoPtr_GOcvfcqIeClNnyhLbTryDNWkgkwIA;
-                    private static readonly IntPtr NativeFieldInfoPtr_UyWRAXuhPoAJBIAhLgVprYeoUZwG;
-                    private static readonly IntPtr NativeFieldInfoPtr_iIaPMAOogBhZEjoWTHzMJdhjuaKg;
-                    private static readonly IntPtr NativeFieldInfoPtr_fcQiCoGsOwdOCZqKZBXNciogYAiQb;
-                    private static readonly IntPtr NativeFieldInfoPtr_IScuqnJmJWhjJmQtUelOkGqbztGsA;
-                    private static readonly IntPtr NativeFieldInfoPtr_vaQJyqVNpIFkENLLvpulRPdCeKYl;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_SampleCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Joysticks5;
+                    private static readonly IntPtr NativeFieldInfoPtr_Mode;
+                    private static readonly IntPtr NativeFieldInfoPtr_Phase;
+                    private static readonly IntPtr NativeFieldInfoPtr_Samples;
                     /// <summary>
                     /// Native method handles, filled by token lookup in the static constructor. A
                     /// wrapper below passes its handle to il2cpp_runtime_invoke to call the native
@@ -188,14 +188,14 @@ namespace Rewired
                         IntPtr classPtr = Il2CppClassPointerStore<PollingData>.NativeClassPtr;
                         // Each field handle is looked up by its exact native field name within
                         // this class.
-                        NativeFieldInfoPtr_iZutCmuxcvWQOqLdhspUjvEhwyhG = IL2CPP.GetIl2CppField(classPtr, "iZutCmuxcvWQOqLdhspUjvEhwyhG");
-                        NativeFieldInfoPtr_ZTDDPtxfsetihWmAdKRQAALRLPqF = IL2CPP.GetIl2CppField(classPtr, "ZTDDPtxfsetihWmAdKRQAALRLPqF");
-                        NativeFieldInfoPtr_GOcvfcqIeClNnyhLbTryDNWkgkwIA = IL2CPP.GetIl2CppField(classPtr, "GOcvfcqIeClNnyhLbTryDNWkgkwIA");
-                        NativeFieldInfoPtr_UyWRAXuhPoAJBIAhLgVprYeoUZwG = IL2CPP.GetIl2CppField(classPtr, "UyWRAXuhPoAJBIAhLgVprYeoUZwG");
-                        NativeFieldInfoPtr_iIaPMAOogBhZEjoWTHzMJdhjuaKg = IL2CPP.GetIl2CppField(classPtr, "iIaPMAOogBhZEjoWTHzMJdhjuaKg");
-                        NativeFieldInfoPtr_fcQiCoGsOwdOCZqKZBXNciogYAiQb = IL2CPP.GetIl2CppField(classPtr, "fcQiCoGsOwdOCZqKZBXNciogYAiQb");
-                        NativeFieldInfoPtr_IScuqnJmJWhjJmQtUelOkGqbztGsA = IL2CPP.GetIl2CppField(classPtr, "IScuqnJmJWhjJmQtUelOkGqbztGsA");
-                        NativeFieldInfoPtr_vaQJyqVNpIFkENLLvpulRPdCeKYl = IL2CPP.GetIl2CppField(classPtr, "vaQJyqVNpIFkENLLvpulRPdCeKYl");
+                        NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(classPtr, "iZutCmuxcvWQOqLdhspUjvEhwyhG");
+                        NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(classPtr, "ZTDDPtxfsetihWmAdKRQAALRLPqF");
+                        NativeFieldInfoPtr_SampleCount = IL2CPP.GetIl2CppField(classPtr, "GOcvfcqIeClNnyhLbTryDNWkgkwIA");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(classPtr, "UyWRAXuhPoAJBIAhLgVprYeoUZwG");
+                        NativeFieldInfoPtr_Joysticks5 = IL2CPP.GetIl2CppField(classPtr, "iIaPMAOogBhZEjoWTHzMJdhjuaKg");
+                        NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(classPtr, "fcQiCoGsOwdOCZqKZBXNciogYAiQb");
+                        NativeFieldInfoPtr_Phase = IL2CPP.GetIl2CppField(classPtr, "IScuqnJmJWhjJmQtUelOkGqbztGsA");
+                        NativeFieldInfoPtr_Samples = IL2CPP.GetIl2CppField(classPtr, "vaQJyqVNpIFkENLLvpulRPdCeKYl");
                         // Methods are found by metadata token within this class rather than by
                         // name. Each handle is paired with the token on its own line.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668398);

@@ -40,19 +40,19 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Field handles are looked up by their exact native names. Their byte offsets
                     // are asked for later, on each property access, through
                     // il2cpp_field_get_offset.
-                    NativeFieldInfoPtr_HNlMvXzCpeCLDgsUBqlEasOsGQoDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "HNlMvXzCpeCLDgsUBqlEasOsGQoDA");
+                    NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "HNlMvXzCpeCLDgsUBqlEasOsGQoDA");
                     nativePollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "yFpHknKlFQjXvwlwdpbzDpvxtKXbb");
-                    NativeFieldInfoPtr_kOQUlUMtPPaecMbREaPcodiyTEwR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "kOQUlUMtPPaecMbREaPcodiyTEwR");
-                    NativeFieldInfoPtr_ROHfdpfFdtJpMvxaCCMPUOXakePI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "ROHfdpfFdtJpMvxaCCMPUOXakePI");
-                    NativeFieldInfoPtr_DFhwikCXHDQlliPyRcbUIBvJnhrn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "DFhwikCXHDQlliPyRcbUIBvJnhrn");
-                    NativeFieldInfoPtr_XXZBSOUSTboxhPYhDWWRiQeQBXyf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "XXZBSOUSTboxhPYhDWWRiQeQBXyf");
-                    NativeFieldInfoPtr_rZTUirBitWAMwVtufdsojNFhBLMm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "rZTUirBitWAMwVtufdsojNFhBLMm");
+                    NativeFieldInfoPtr_Step = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "kOQUlUMtPPaecMbREaPcodiyTEwR");
+                    NativeFieldInfoPtr_Limit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "ROHfdpfFdtJpMvxaCCMPUOXakePI");
+                    NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "DFhwikCXHDQlliPyRcbUIBvJnhrn");
+                    NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "XXZBSOUSTboxhPYhDWWRiQeQBXyf");
+                    NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, "rZTUirBitWAMwVtufdsojNFhBLMm");
                     // Methods are resolved by metadata token rather than by name. The tokens used
                     // for this class are consecutive, from 100668425 to 100668433.
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668425);
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668426);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668427);
-                    NativeMethodInfoPtr_XoxQTlhFQrJzmXBzFVSBdtEeHnNX_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668428);
+                    NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668428);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668429);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668430);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.hlssEsOtapQNYkTovDnbubyuAEon>.NativeClassPtr, 100668431);
@@ -112,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default(IntPtr);
                     void** param = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XoxQTlhFQrJzmXBzFVSBdtEeHnNX_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -233,11 +233,11 @@ public sealed partial class Player : Il2CppSystem.Object
                         // The address is the object's base plus the field offset. For example,
                         // with an offset of 16 the getter reads the 4 bytes that start 16 bytes
                         // past the object's address.
-                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HNlMvXzCpeCLDgsUBqlEasOsGQoDA));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HNlMvXzCpeCLDgsUBqlEasOsGQoDA)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
                     }
                 }
 
@@ -256,11 +256,11 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOQUlUMtPPaecMbREaPcodiyTEwR));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOQUlUMtPPaecMbREaPcodiyTEwR)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step)) = value;
                     }
                 }
 
@@ -272,11 +272,11 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ROHfdpfFdtJpMvxaCCMPUOXakePI));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ROHfdpfFdtJpMvxaCCMPUOXakePI)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
                     }
                 }
 
@@ -288,11 +288,11 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DFhwikCXHDQlliPyRcbUIBvJnhrn));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DFhwikCXHDQlliPyRcbUIBvJnhrn)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
                     }
                 }
 
@@ -304,7 +304,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XXZBSOUSTboxhPYhDWWRiQeQBXyf));
+                        IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         // A zero stored pointer reads as null; any other pointer is wrapped
                         // through Il2CppObjectPool.
                         return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(ptr);
@@ -318,7 +318,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Stores the reference through the IL2CPP garbage-collector write barrier
                         // instead of a raw pointer store, so the collector records the new
                         // reference.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XXZBSOUSTboxhPYhDWWRiQeQBXyf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -330,7 +330,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rZTUirBitWAMwVtufdsojNFhBLMm));
+                        IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
                         // A zero pointer yields null; any other pointer is wrapped as an
                         // IEnumerator of ControllerPollingInfo.
                         return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(ptr);
@@ -340,7 +340,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Writes through the garbage-collector write barrier, as in Owner's
                         // setter, and a null value is stored as a zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rZTUirBitWAMwVtufdsojNFhBLMm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -79,7 +79,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // The offset is looked up again on every access instead of being stored in
                         // the wrapper.
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LudmazKqRtNUIZiSnSdkMlPdbGRD));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount));
                         // Raw pointer read with no type or bounds check, so this gives a correct
                         // value only if the native field really is a 4-byte int.
                         return *(int*)(void*)(ulong)num;
@@ -88,7 +88,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // An int is a value type, so a plain store is enough here and no GC write
                         // barrier is needed, unlike the reference setters below.
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LudmazKqRtNUIZiSnSdkMlPdbGRD));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount));
                         *(int*)(void*)(ulong)num = value;
                     }
                 }
@@ -102,7 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OilEBduuOAIEeBkoCffyOxAORbNGA));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
                         return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
                     }
                 }
@@ -115,12 +115,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MSFQGAIUnHhgAQuhUatJKwbomEcc));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollFlags));
                         return *(int*)(void*)(ulong)num;
                     }
                     set
                     {
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MSFQGAIUnHhgAQuhUatJKwbomEcc));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollFlags));
                         *(int*)(void*)(ulong)num = value;
                     }
                 }
@@ -169,7 +169,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeUryaLixnvhLpOrBAXzKlATzxwh));
+                        nint num = (nint)((IntPtr)((byte*)(ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper));
                         // One extra dereference gets the referenced object's address out of the
                         // field slot.
                         nint intPtr = *(nint*)(void*)(ulong)num;
@@ -196,7 +196,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // collector records the new reference; a raw pointer store would skip that
                         // bookkeeping. Il2CppObjectBaseToPtr gives zero for a null value, so
                         // assigning null clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(ulong)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeUryaLixnvhLpOrBAXzKlATzxwh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(ulong)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

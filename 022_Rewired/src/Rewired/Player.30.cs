@@ -81,12 +81,12 @@ namespace Rewired
 					{
 						get
 						{
-							var address = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jnAKqIMooiiCAmWcyHAkqaIJNBko));
+							var address = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							return *(int*)address;
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jnAKqIMooiiCAmWcyHAkqaIJNBko)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -116,7 +116,7 @@ namespace Rewired
 					{
 						get
 						{
-							void* ptr = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ILnNglEAyXKewRhecPvAquXZROgU));
+							void* ptr = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 							// The class pointer gives the runtime the struct's type, which it
 							// needs in order to box the raw bytes at ptr.
 							IntPtr ptrValue = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)ptr);
@@ -171,12 +171,12 @@ namespace Rewired
 					{
 						get
 						{
-							var address = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eRVvmnqCsqhMBswgyyrYJZKicAag));
+							var address = (void*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
 							return *(int*)address;
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eRVvmnqCsqhMBswgyyrYJZKicAag)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
 						}
 					}
 
@@ -188,7 +188,7 @@ namespace Rewired
 					{
 						get
 						{
-							var address = (IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZwrHEHkELhRljVGVyybRfIzNfkgGA));
+							var address = (IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
 							var ptr = *address;
 							if (ptr == IntPtr.Zero)
 								return null;
@@ -197,7 +197,7 @@ namespace Rewired
 						set
 						{
 							var owner = this.Pointer;
-							IL2CPP.il2cpp_gc_wbarrier_set_field(owner, (IntPtr)((long)owner + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZwrHEHkELhRljVGVyybRfIzNfkgGA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(owner, (IntPtr)((long)owner + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

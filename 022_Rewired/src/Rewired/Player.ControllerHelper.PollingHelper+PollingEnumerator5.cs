@@ -22,21 +22,21 @@ public sealed partial class Player
                 /// constructor and zero until then. Passing it to il2cpp_field_get_offset yields
                 /// the field's byte offset inside the object.
                 /// </summary>
-                private static readonly nint NativeFieldInfoPtr_hgiRNiSsSEpLlscHBJCiiaykqHydA;
+                private static readonly nint NativeFieldInfoPtr_CurrentIndex;
 
-                private static readonly nint NativeFieldInfoPtr_gojWmkmPoaXJxZMZOrWJYohrddbR;
+                private static readonly nint NativeFieldInfoPtr_Current;
 
-                private static readonly nint NativeFieldInfoPtr_lRqcHfbridiJBoLwNCurVpadMwcG;
+                private static readonly nint NativeFieldInfoPtr_InitialThreadId;
 
-                private static readonly nint NativeFieldInfoPtr_wpeozKJkQFSCNYqmWpWKPJFraTCl;
+                private static readonly nint NativeFieldInfoPtr_Owner;
 
-                private static readonly nint NativeFieldInfoPtr_xuWApFNHkzJRndApZWAXlQWkGdmW;
+                private static readonly nint NativeFieldInfoPtr_Joysticks8;
 
-                private static readonly nint NativeFieldInfoPtr_VNXfQiWocWMWWEHsOgtEqrZhdNVs;
+                private static readonly nint NativeFieldInfoPtr_Index;
 
-                private static readonly nint NativeFieldInfoPtr_WfcKQFyvkMBOnhLRvuskFEJGkkGR;
+                private static readonly nint NativeFieldInfoPtr_Length;
 
-                private static readonly nint NativeFieldInfoPtr_SbmdbaDncqJKEpcrVrIbmJnhYAQCA;
+                private static readonly nint NativeFieldInfoPtr_InnerEnumerator;
 
                 /// <summary>
                 /// This is a method handle, bound once by metadata token in the static constructor.
@@ -84,35 +84,35 @@ public sealed partial class Player
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr);
                     // Field handles are looked up by native field name, so each string must match
                     // the field exactly as the runtime lists it.
-                    NativeFieldInfoPtr_hgiRNiSsSEpLlscHBJCiiaykqHydA =
+                    NativeFieldInfoPtr_CurrentIndex =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "hgiRNiSsSEpLlscHBJCiiaykqHydA");
-                    NativeFieldInfoPtr_gojWmkmPoaXJxZMZOrWJYohrddbR =
+                    NativeFieldInfoPtr_Current =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "gojWmkmPoaXJxZMZOrWJYohrddbR");
-                    NativeFieldInfoPtr_lRqcHfbridiJBoLwNCurVpadMwcG =
+                    NativeFieldInfoPtr_InitialThreadId =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "lRqcHfbridiJBoLwNCurVpadMwcG");
-                    NativeFieldInfoPtr_wpeozKJkQFSCNYqmWpWKPJFraTCl =
+                    NativeFieldInfoPtr_Owner =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "wpeozKJkQFSCNYqmWpWKPJFraTCl");
-                    NativeFieldInfoPtr_xuWApFNHkzJRndApZWAXlQWkGdmW =
+                    NativeFieldInfoPtr_Joysticks8 =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "xuWApFNHkzJRndApZWAXlQWkGdmW");
-                    NativeFieldInfoPtr_VNXfQiWocWMWWEHsOgtEqrZhdNVs =
+                    NativeFieldInfoPtr_Index =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "VNXfQiWocWMWWEHsOgtEqrZhdNVs");
-                    NativeFieldInfoPtr_WfcKQFyvkMBOnhLRvuskFEJGkkGR =
+                    NativeFieldInfoPtr_Length =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "WfcKQFyvkMBOnhLRvuskFEJGkkGR");
-                    NativeFieldInfoPtr_SbmdbaDncqJKEpcrVrIbmJnhYAQCA =
+                    NativeFieldInfoPtr_InnerEnumerator =
                         Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(
                             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumerator5>.NativeClassPtr,
                             "SbmdbaDncqJKEpcrVrIbmJnhYAQCA");

@@ -36,20 +36,20 @@ namespace Rewired
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr);
 						// Field handles are looked up by their native names as they stand. The
 						// properties below turn a handle into a byte offset on every access.
-						NativeFieldInfoPtr_FwqeiEGtESszHGPfWooWkajmnkZxA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "FwqeiEGtESszHGPfWooWkajmnkZxA");
-						NativeFieldInfoPtr_yQiAQwazlfDsnYDeqyylEXAvepKwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "yQiAQwazlfDsnYDeqyylEXAvepKwA");
-						NativeFieldInfoPtr_gsJIPlFyZCsYVkKYcePJGZthrsKJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "gsJIPlFyZCsYVkKYcePJGZthrsKJ");
-						NativeFieldInfoPtr_mXupIgPOGIqbGSmjhALOAOJMiqOG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "mXupIgPOGIqbGSmjhALOAOJMiqOG");
+						NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "FwqeiEGtESszHGPfWooWkajmnkZxA");
+						NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "yQiAQwazlfDsnYDeqyylEXAvepKwA");
+						NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "gsJIPlFyZCsYVkKYcePJGZthrsKJ");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "mXupIgPOGIqbGSmjhALOAOJMiqOG");
 						nativeFieldPtrForJoysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "VsSMlQPYgCWZgYCLGRMxbFWCOdgy");
-						NativeFieldInfoPtr_RXhRcvcEAMCugJobyQzHRwpTMdeI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "RXhRcvcEAMCugJobyQzHRwpTMdeI");
-						NativeFieldInfoPtr_ceVYtBikJVeMXNnyVMufNIIHkKWm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "ceVYtBikJVeMXNnyVMufNIIHkKWm");
+						NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "RXhRcvcEAMCugJobyQzHRwpTMdeI");
+						NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "ceVYtBikJVeMXNnyVMufNIIHkKWm");
 						NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, "DZbaxIDARgvWPknHyyTQiPaWGybAb");
 						// Method handles are resolved from the class pointer and the numeric token
 						// passed in. Each wrapper below invokes one of these handles.
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668380);
 						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668381);
 						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668382);
-						NativeMethodInfoPtr_GFDjYXbKUSBqyRzAScuuDcSZFhlab_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668383);
+						NativeMethodInfoPtr_Poll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668383);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668384);
 						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668385);
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPollingIterator>.NativeClassPtr, 100668386);
@@ -109,7 +109,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
 						IntPtr* args = null;
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GFDjYXbKUSBqyRzAScuuDcSZFhlab_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -253,12 +253,12 @@ namespace Rewired
 							// The address is the object's native base plus the runtime's field
 							// offset. For example, base 0x1000 with offset 0x10 gives 0x1010, and
 							// four bytes there are read as the int.
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FwqeiEGtESszHGPfWooWkajmnkZxA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FwqeiEGtESszHGPfWooWkajmnkZxA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -270,7 +270,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yQiAQwazlfDsnYDeqyylEXAvepKwA));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
 							// il2cpp_value_box copies the struct bytes at that address into a new
 							// boxed object, so the wrapper holds a snapshot. Changes made through
 							// it do not reach the iterator's field.
@@ -285,12 +285,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gsJIPlFyZCsYVkKYcePJGZthrsKJ));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gsJIPlFyZCsYVkKYcePJGZthrsKJ)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 						}
 					}
 
@@ -302,7 +302,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXupIgPOGIqbGSmjhALOAOJMiqOG));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							// This dereference reads the stored pointer itself, not the object it
 							// points to.
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -327,7 +327,7 @@ namespace Rewired
 							// garbage collector learns of the new reference, which a plain pointer
 							// write would bypass. value is converted with Il2CppObjectBaseToPtr
 							// rather than the NotNull form used for this.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXupIgPOGIqbGSmjhALOAOJMiqOG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -370,12 +370,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RXhRcvcEAMCugJobyQzHRwpTMdeI));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RXhRcvcEAMCugJobyQzHRwpTMdeI)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
 						}
 					}
 
@@ -387,12 +387,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ceVYtBikJVeMXNnyVMufNIIHkKWm));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ceVYtBikJVeMXNnyVMufNIIHkKWm)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 						}
 					}
 				}

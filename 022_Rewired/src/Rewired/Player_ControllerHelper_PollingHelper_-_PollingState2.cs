@@ -34,12 +34,12 @@ namespace Rewired
                             // The offset is asked of the runtime on every access rather than
                             // cached. Il2CppObjectBaseToPtrNotNull throws before any memory is
                             // read if this wrapper has no native object.
-                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgawUzdnyCDUFEODdlmOniZVAJhT));
+                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             return *(int*)intPtr;
                         }
                         set
                         {
-                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgawUzdnyCDUFEODdlmOniZVAJhT));
+                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             *(int*)intPtr = value;
                         }
                     }
@@ -51,12 +51,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CXhMEbBkQZxQIxOIfucyCeLnjJVAA));
+                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                             return *(int*)intPtr;
                         }
                         set
                         {
-                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CXhMEbBkQZxQIxOIfucyCeLnjJVAA));
+                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                             *(int*)intPtr = value;
                         }
                     }
@@ -65,7 +65,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qImIjlJlBPFaUZtXsdateSKqUidX));
+                            System.IntPtr intPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                             // The stored value is itself a pointer to another native object. Zero
                             // means the field holds null, and then null is returned instead of a
                             // wrapper around address zero.
@@ -90,7 +90,7 @@ namespace Rewired
                             // native garbage collector sees the new reference. The plain
                             // Il2CppObjectBaseToPtr form lets a null value store zero and clear
                             // the field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qImIjlJlBPFaUZtXsdateSKqUidX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

@@ -29,7 +29,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
 						// Reads the raw reference stored at the object pointer plus the field
 						// offset, which is looked up on every access.
-						IntPtr intPtr = *(IntPtr*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb));
+						IntPtr intPtr = *(IntPtr*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 						// A zero pointer means no enumerator is stored and becomes null; otherwise
 						// the pool returns a managed wrapper for that pointer.
 						return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr) : null;
@@ -39,7 +39,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
 						// The field holds an object reference, so it is stored through the GC
 						// write barrier, which lets the collector record the new reference.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DZbaxIDARgvWPknHyyTQiPaWGybAb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

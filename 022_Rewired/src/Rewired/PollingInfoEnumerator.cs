@@ -57,21 +57,21 @@ namespace Rewired
 					/// static constructor. The seven fields declared after it are filled the same
 					/// way and stay zero until that constructor runs.
 					/// </summary>
-					private static readonly IntPtr NativeFieldInfoPtr_RgcdvHUmqcNPYbAKNfgiibtVALEpA;
+					private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
 
-					private static readonly IntPtr NativeFieldInfoPtr_zWXOWWLeYmAgBZXoPcdyxAnbiCMhA;
+					private static readonly IntPtr NativeFieldInfoPtr_Current2;
 
-					private static readonly IntPtr NativeFieldInfoPtr_aaXlLxBSfdMgIYRcbsMPbUhhwMsq;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 
-					private static readonly IntPtr NativeFieldInfoPtr_KSQGPhWpXKBqHAalOXNFrvQYjdXjA;
+					private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-					private static readonly IntPtr NativeFieldInfoPtr_YrDkaBhzdrNKEXauIeCUkuLJxQuTA;
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks4;
 
-					private static readonly IntPtr NativeFieldInfoPtr_pAUKmnwgbgyqEsMuNHhqJPlrJQGd;
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-					private static readonly IntPtr NativeFieldInfoPtr_cydXXnyoeMtZiLDWRUOaeSktSIwg;
+					private static readonly IntPtr NativeFieldInfoPtr_Length;
 
-					private static readonly IntPtr NativeFieldInfoPtr_PJCUQeZgnxrckmcrclApNTCOEVPw;
+					private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 					/// <summary>
 					/// Handle of the native constructor. It and the eight method handles below are
@@ -87,7 +87,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-					private static readonly IntPtr NativeMethodInfoPtr_VUjEkWBImNMWTeJXbHWMGtEZTzpvB_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ReleaseState_Private_Void_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
 
@@ -117,21 +117,21 @@ namespace Rewired
 						// of the static field it is stored in. For example, the handle for
 						// RgcdvHUmqcNPYbAKNfgiibtVALEpA is found under
 						// "RgcdvHUmqcNPYbAKNfgiibtVALEpA".
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_RgcdvHUmqcNPYbAKNfgiibtVALEpA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "RgcdvHUmqcNPYbAKNfgiibtVALEpA");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_zWXOWWLeYmAgBZXoPcdyxAnbiCMhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "zWXOWWLeYmAgBZXoPcdyxAnbiCMhA");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_aaXlLxBSfdMgIYRcbsMPbUhhwMsq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "aaXlLxBSfdMgIYRcbsMPbUhhwMsq");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_KSQGPhWpXKBqHAalOXNFrvQYjdXjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "KSQGPhWpXKBqHAalOXNFrvQYjdXjA");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_YrDkaBhzdrNKEXauIeCUkuLJxQuTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "YrDkaBhzdrNKEXauIeCUkuLJxQuTA");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_pAUKmnwgbgyqEsMuNHhqJPlrJQGd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "pAUKmnwgbgyqEsMuNHhqJPlrJQGd");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_cydXXnyoeMtZiLDWRUOaeSktSIwg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "cydXXnyoeMtZiLDWRUOaeSktSIwg");
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_PJCUQeZgnxrckmcrclApNTCOEVPw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "PJCUQeZgnxrckmcrclApNTCOEVPw");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "RgcdvHUmqcNPYbAKNfgiibtVALEpA");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Current2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "zWXOWWLeYmAgBZXoPcdyxAnbiCMhA");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "aaXlLxBSfdMgIYRcbsMPbUhhwMsq");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "KSQGPhWpXKBqHAalOXNFrvQYjdXjA");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Joysticks4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "YrDkaBhzdrNKEXauIeCUkuLJxQuTA");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "pAUKmnwgbgyqEsMuNHhqJPlrJQGd");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "cydXXnyoeMtZiLDWRUOaeSktSIwg");
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "PJCUQeZgnxrckmcrclApNTCOEVPw");
 						// Method handles are resolved by tokens that rise by one per call, from
 						// 100668416 to 100668424. They are assigned in the same order in which the
 						// static fields are declared above.
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668416U);
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668417U);
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668418U);
-						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_VUjEkWBImNMWTeJXbHWMGtEZTzpvB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668419U);
+						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668419U);
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668420U);
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668421U);
 						global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668422U);
@@ -213,11 +213,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_hgiRNiSsSEpLlscHBJCiiaykqHydA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_CurrentIndex));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_hgiRNiSsSEpLlscHBJCiiaykqHydA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_CurrentIndex)) = value;
 						}
 					}
 
@@ -232,7 +232,7 @@ namespace Rewired
 						{
 							// structPtr points inside the native object at the start of the struct
 							// field, not at a separate allocation.
-							IntPtr structPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_gojWmkmPoaXJxZMZOrWJYohrddbR));
+							IntPtr structPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Current));
 							// il2cpp_value_box needs ControllerPollingInfo's native class pointer
 							// to build a boxed object from the struct bytes. The wrapper is then
 							// constructed around that boxed object.
@@ -249,11 +249,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_lRqcHfbridiJBoLwNCurVpadMwcG));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_InitialThreadId));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_lRqcHfbridiJBoLwNCurVpadMwcG)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_InitialThreadId)) = value;
 						}
 					}
 
@@ -265,7 +265,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_wpeozKJkQFSCNYqmWpWKPJFraTCl));
+							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Owner));
 							return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.Player.ControllerHelper.PollingHelper>(fieldValue);
 						}
 						set
@@ -275,7 +275,7 @@ namespace Rewired
 							// write, so the runtime's collector learns about the new reference.
 							// Il2CppObjectBaseToPtr, unlike the NotNull variant used for this,
 							// accepts null, so assigning null clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_wpeozKJkQFSCNYqmWpWKPJFraTCl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -288,13 +288,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_xuWApFNHkzJRndApZWAXlQWkGdmW));
+							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Joysticks8));
 							return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.Joystick>>(fieldValue);
 						}
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_xuWApFNHkzJRndApZWAXlQWkGdmW)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Joysticks8)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -306,11 +306,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_VNXfQiWocWMWWEHsOgtEqrZhdNVs));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Index));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_VNXfQiWocWMWWEHsOgtEqrZhdNVs)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -322,11 +322,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_WfcKQFyvkMBOnhLRvuskFEJGkkGR));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Length));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_WfcKQFyvkMBOnhLRvuskFEJGkkGR)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_Length)) = value;
 						}
 					}
 
@@ -339,13 +339,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_SbmdbaDncqJKEpcrVrIbmJnhYAQCA));
+							IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_InnerEnumerator));
 							return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(fieldValue);
 						}
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_SbmdbaDncqJKEpcrVrIbmJnhYAQCA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingEnumerator5.NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

@@ -52,7 +52,7 @@ public sealed partial class Player : Il2CppSystem.Object {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr value = default;
 					System.Byte* ptr = null;
-					System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UlLQpnApjsezOGGBJgyWAjjCgxpsB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 				}
 
@@ -155,11 +155,11 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe System.Int32 State {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDMuSJcZnBfyGDFRceVXYudoxNtl));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 						return *(int*)(void*)value;
 					}
 					set {
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDMuSJcZnBfyGDFRceVXYudoxNtl)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 					}
 				}
 
@@ -181,11 +181,11 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe System.Int32 ThreadId {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YwEgikUGKoiXNVDfTOlhllwlNPOR));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId));
 						return *(int*)(void*)value;
 					}
 					set {
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YwEgikUGKoiXNVDfTOlhllwlNPOR)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId)) = value;
 					}
 				}
 
@@ -197,13 +197,13 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe PollingHelper Owner {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qKIJuOJunTPwnkuJjjSARfJsrfkI));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 						System.IntPtr intPtr = *(System.IntPtr*)(void*)value;
 						return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<PollingHelper>(intPtr) : null;
 					}
 					set {
 						System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qKIJuOJunTPwnkuJjjSARfJsrfkI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -229,11 +229,11 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe System.Int32 Index {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MNuzzDALhSKOuLvFMSBUTleggkeX));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)(void*)value;
 					}
 					set {
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MNuzzDALhSKOuLvFMSBUTleggkeX)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -242,11 +242,11 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe System.Int32 Limit {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vLnegmjdDMAGzgRDLRDcuCWXhyVc));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
 						return *(int*)(void*)value;
 					}
 					set {
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vLnegmjdDMAGzgRDLRDcuCWXhyVc)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
 					}
 				}
 
@@ -256,13 +256,13 @@ public sealed partial class Player : Il2CppSystem.Object {
 				/// </summary>
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Enumerator {
 					get {
-						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeWahRwxTliDaNsgLSmeHoeUXAxf));
+						System.IntPtr value = (System.IntPtr)((System.Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 						System.IntPtr intPtr = *(System.IntPtr*)(void*)value;
 						return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr) : null;
 					}
 					set {
 						System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeWahRwxTliDaNsgLSmeHoeUXAxf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

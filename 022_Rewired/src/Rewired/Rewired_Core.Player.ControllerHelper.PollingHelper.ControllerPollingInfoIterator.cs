@@ -169,7 +169,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The address is the object base plus the field offset the runtime reports
 						// for this field handle. For example, a base of 0x1000 with an offset of
 						// 0x18 gives 0x1018.
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dsptCDaHjZbltsvTXvhjDAMDsQwE));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						// Reads four bytes at that address as an int. This is correct only because
 						// the native field is a 32-bit int.
 						return *(int*)(void*)intPtr2;
@@ -179,7 +179,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// A plain store is enough for an int; the write barrier used for the
 						// reference fields below is not needed for value data.
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dsptCDaHjZbltsvTXvhjDAMDsQwE))) = value;
+						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index))) = value;
 					}
 				}
 
@@ -192,7 +192,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tGYfovbcqZpYujkPxAkMAJVJhETX));
+						IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 						// The field address points at the struct's bytes, so they are boxed with
 						// the struct's native class into a new native object before being wrapped.
 						// The wrapper therefore refers to that box, not to this iterator's field.
@@ -209,13 +209,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dGmGxJQAyitzECqLaKFeRAdVvNxK));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 						return *(int*)(void*)intPtr2;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dGmGxJQAyitzECqLaKFeRAdVvNxK))) = value;
+						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State))) = value;
 					}
 				}
 
@@ -228,13 +228,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jsJqNKvCiejMoaBNvIjnmeZRGPqV));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage));
 						return *(int*)(void*)intPtr2;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jsJqNKvCiejMoaBNvIjnmeZRGPqV))) = value;
+						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage))) = value;
 					}
 				}
 
@@ -247,13 +247,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gCiokynAOMyoBdfQScPofXCgQItA));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Marker));
 						return *(int*)(void*)intPtr2;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gCiokynAOMyoBdfQScPofXCgQItA))) = value;
+						*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Marker))) = value;
 					}
 				}
 
@@ -265,7 +265,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KKoCGHSoeOnZdgnmttVSiDdtyCYn));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 						// Unlike the int fields, this slot holds a pointer to another native
 						// object, so it is read as an IntPtr and then wrapped.
 						IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
@@ -288,7 +288,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Stores a reference, so the store goes through the garbage collector's
 						// write barrier. Il2CppObjectBaseToPtr, rather than the NotNull variant,
 						// lets a null value clear the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KKoCGHSoeOnZdgnmttVSiDdtyCYn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -301,7 +301,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dRdTvSQpkngcFjPYoVMOuBuJOlehb));
+						IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
 						IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						if (intPtr3 == (IntPtr)0)
@@ -318,7 +318,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dRdTvSQpkngcFjPYoVMOuBuJOlehb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}
