@@ -13,12 +13,12 @@ namespace Rewired
             {
                 partial class ConflictCheckData
                 {
-                    internal static IntPtr NativeFieldInfoPtr_POCaQGCVzzTgtZJchpTtAXyKShwx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "POCaQGCVzzTgtZJchpTtAXyKShwx");
-                    internal static IntPtr NativeFieldInfoPtr_hOsiBBbBmAeTyCfwymfKihihNxsQB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "hOsiBBbBmAeTyCfwymfKihihNxsQB");
+                    internal static IntPtr NativeFieldInfoPtr_IsResolved => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "POCaQGCVzzTgtZJchpTtAXyKShwx");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCheckSetting => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "hOsiBBbBmAeTyCfwymfKihihNxsQB");
                     internal static IntPtr NativeFieldInfoPtr_lepBzpGctuovMroKInIAhbRovCmx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "lepBzpGctuovMroKInIAhbRovCmx");
-                    internal static IntPtr NativeFieldInfoPtr_mDjipXDBOZIoIGbDIgJecALALkJOb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "mDjipXDBOZIoIGbDIgJecALALkJOb");
-                    internal static IntPtr NativeFieldInfoPtr_tSdvxwHNmQBnFmqZxHRdHSavcprCA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "tSdvxwHNmQBnFmqZxHRdHSavcprCA");
-                    internal static IntPtr NativeFieldInfoPtr_wXMBbVgmBhUGoaRxlECBavKXRegfb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "wXMBbVgmBhUGoaRxlECBavKXRegfb");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCheckEnabled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "mDjipXDBOZIoIGbDIgJecALALkJOb");
+                    internal static IntPtr NativeFieldInfoPtr_SkipDuplicateCheck => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "tSdvxwHNmQBnFmqZxHRdHSavcprCA");
+                    internal static IntPtr NativeFieldInfoPtr_IgnoreElementOrder => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "wXMBbVgmBhUGoaRxlECBavKXRegfb");
                 }
             }
         }

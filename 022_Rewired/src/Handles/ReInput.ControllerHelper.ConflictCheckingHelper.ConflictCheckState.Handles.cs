@@ -13,17 +13,17 @@ namespace Rewired
             {
                 partial class ConflictCheckState
                 {
-                    internal static IntPtr NativeFieldInfoPtr_CdrsOAzmWJbjNhdwglfoklgKYrdn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "CdrsOAzmWJbjNhdwglfoklgKYrdn");
-                    internal static IntPtr NativeFieldInfoPtr_FCkhUFFANSAnTEypzsmfkiePpffm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "FCkhUFFANSAnTEypzsmfkiePpffm");
-                    internal static IntPtr NativeFieldInfoPtr_TPzbPacafbBmmucSJfLmlFMALyPfb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "TPzbPacafbBmmucSJfLmlFMALyPfb");
-                    internal static IntPtr NativeFieldInfoPtr_UJBTPHALCgLSuQnIgTnieKOOHmqY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "UJBTPHALCgLSuQnIgTnieKOOHmqY");
-                    internal static IntPtr NativeFieldInfoPtr_pCtTEYsCpdcdPAQRMRxqjUZTiyFNA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "pCtTEYsCpdcdPAQRMRxqjUZTiyFNA");
-                    internal static IntPtr NativeFieldInfoPtr_qYSWdhFLiTXAeSqLsZOlOpDETiDX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "qYSWdhFLiTXAeSqLsZOlOpDETiDX");
-                    internal static IntPtr NativeFieldInfoPtr_rkyVsDLvrvoDjiXVpEaPckYOpTuk => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "rkyVsDLvrvoDjiXVpEaPckYOpTuk");
-                    internal static IntPtr NativeFieldInfoPtr_swbeAFRJAHBWIofcurfcJgNEcQhU => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "swbeAFRJAHBWIofcurfcJgNEcQhU");
-                    internal static IntPtr NativeFieldInfoPtr_uJdfzIySjgPIgiNTeHKfZvrSldcx => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uJdfzIySjgPIgiNTeHKfZvrSldcx");
-                    internal static IntPtr NativeFieldInfoPtr_uRPkiunjiTgzjqdyDVdJriNlGTZIA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uRPkiunjiTgzjqdyDVdJriNlGTZIA");
-                    internal static IntPtr NativeFieldInfoPtr_wUmzryNtBjcsWYiiavqjFaNcPFmo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "wUmzryNtBjcsWYiiavqjFaNcPFmo");
+                    internal static IntPtr NativeFieldInfoPtr_PlayerIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "CdrsOAzmWJbjNhdwglfoklgKYrdn");
+                    internal static IntPtr NativeFieldInfoPtr_Status => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "FCkhUFFANSAnTEypzsmfkiePpffm");
+                    internal static IntPtr NativeFieldInfoPtr_Players3 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "TPzbPacafbBmmucSJfLmlFMALyPfb");
+                    internal static IntPtr NativeFieldInfoPtr_IsResolved => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "UJBTPHALCgLSuQnIgTnieKOOHmqY");
+                    internal static IntPtr NativeFieldInfoPtr_IsPending => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "pCtTEYsCpdcdPAQRMRxqjUZTiyFNA");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentConflict => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "qYSWdhFLiTXAeSqLsZOlOpDETiDX");
+                    internal static IntPtr NativeFieldInfoPtr_Check => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "rkyVsDLvrvoDjiXVpEaPckYOpTuk");
+                    internal static IntPtr NativeFieldInfoPtr_IsDone => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "swbeAFRJAHBWIofcurfcJgNEcQhU");
+                    internal static IntPtr NativeFieldInfoPtr_IsActive => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uJdfzIySjgPIgiNTeHKfZvrSldcx");
+                    internal static IntPtr NativeFieldInfoPtr_IsInitialized => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "uRPkiunjiTgzjqdyDVdJriNlGTZIA");
+                    internal static IntPtr NativeFieldInfoPtr_HasConflicts => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "wUmzryNtBjcsWYiiavqjFaNcPFmo");
                 }
             }
         }

@@ -13,23 +13,23 @@ namespace Rewired
             {
                 partial class ConflictCheckState2
                 {
-                    internal static IntPtr NativeFieldInfoPtr_ArVmjNtnEczRQTQqPbPwLfrffMdb;
-                    internal static IntPtr NativeFieldInfoPtr_HLXqXzdoUJRmWMfBoblLaMTLPsDt;
-                    internal static IntPtr NativeFieldInfoPtr_KiAcbmltwIfpEUuOCdMIsPSOMwkj;
-                    internal static IntPtr NativeFieldInfoPtr_NFOVxmpbHaXnmrpIacnqIyxceFdSA;
-                    internal static IntPtr NativeFieldInfoPtr_YSaBflMqFsiLMfdBGfsMlvDYgubcb;
-                    internal static IntPtr NativeFieldInfoPtr_ZMBIavLAijAmvfVlEaKzHjagfeDCA;
-                    internal static IntPtr NativeFieldInfoPtr_aMbCJkIQPhSpUZKokdoQerNCBWLJ;
-                    internal static IntPtr NativeFieldInfoPtr_aNqAIpCNeTMjkDvxMyKEPlCZgAIYA;
-                    internal static IntPtr NativeFieldInfoPtr_drokovmZvqaNnGQMEgWsKFkdfMnp;
-                    internal static IntPtr NativeFieldInfoPtr_fVLdNeFUtmKTyACYOZpunQrkHoIU;
-                    internal static IntPtr NativeFieldInfoPtr_hsEGLCkCugMshTHkkGaHiJPoTeSU;
-                    internal static IntPtr NativeFieldInfoPtr_ljMFBjhoTQWfaNcfzmBOFnoVVxxm;
-                    internal static IntPtr NativeFieldInfoPtr_tDkJKfbeGOfvmrgupypQAfOWaigEA;
-                    internal static IntPtr NativeFieldInfoPtr_usDSPFKihEPoHhcSyUgRhzIVykqd;
-                    internal static IntPtr NativeFieldInfoPtr_veUxMBWkzBqGhNFWSRfiPqLEIpaT;
-                    internal static IntPtr NativeFieldInfoPtr_vwTHysZADPurSTzahLTDrLWFLGtC;
-                    internal static IntPtr NativeMethodInfoPtr_KdMewUGfVJuzceGecxSNBMFWYkEW_Private_Void_0;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+                    internal static IntPtr NativeFieldInfoPtr_ScanCount;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictMap;
+                    internal static IntPtr NativeFieldInfoPtr_IsCleared;
+                    internal static IntPtr NativeFieldInfoPtr_ReplacementMap;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictIndex;
+                    internal static IntPtr NativeFieldInfoPtr_IsAssigned;
+                    internal static IntPtr NativeFieldInfoPtr_IsConflicting;
+                    internal static IntPtr NativeFieldInfoPtr_IsMouseConflict;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictPriority;
+                    internal static IntPtr NativeFieldInfoPtr_AffectedPlayers;
+                    internal static IntPtr NativeFieldInfoPtr_CurrentConflict;
+                    internal static IntPtr NativeFieldInfoPtr_IsKeyboardConflict;
+                    internal static IntPtr NativeFieldInfoPtr_IsReplaced;
+                    internal static IntPtr NativeFieldInfoPtr_PrimaryMouseMap;
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount;
+                    internal static IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                 }
             }
         }

@@ -22,12 +22,12 @@ namespace Rewired
                         conflictInfosFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "conflictInfosFieldPtr");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EhMwLSzqEMzGsZsCojjaOckrtuTu");
-                    internal static IntPtr NativeFieldInfoPtr_GibigRcCIDrhgreMYiLbwHefRBFu => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "GibigRcCIDrhgreMYiLbwHefRBFu");
-                    internal static IntPtr NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "NplLbgizINhbiorsMJxGKEenVAb");
-                    internal static IntPtr NativeFieldInfoPtr_QAIqVNKNlGFjnMgnSitpdRiWLAbzA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "QAIqVNKNlGFjnMgnSitpdRiWLAbzA");
-                    internal static IntPtr NativeFieldInfoPtr_lBnJrSHiqaSgELkNtuSrgrQucGSR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "lBnJrSHiqaSgELkNtuSrgrQucGSR");
-                    internal static IntPtr NativeFieldInfoPtr_zWaksVIUKZQKZxNSfENiEcodnQVcb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "zWaksVIUKZQKZxNSfENiEcodnQVcb");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCheck => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EhMwLSzqEMzGsZsCojjaOckrtuTu");
+                    internal static IntPtr NativeFieldInfoPtr_CheckFlagA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "GibigRcCIDrhgreMYiLbwHefRBFu");
+                    internal static IntPtr NativeFieldInfoPtr_CheckFlagB => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "NplLbgizINhbiorsMJxGKEenVAb");
+                    internal static IntPtr NativeFieldInfoPtr_AllowPartialMatch => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "QAIqVNKNlGFjnMgnSitpdRiWLAbzA");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "lBnJrSHiqaSgELkNtuSrgrQucGSR");
+                    internal static IntPtr NativeFieldInfoPtr_HasPendingConflicts => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "zWaksVIUKZQKZxNSfENiEcodnQVcb");
                 }
             }
         }

@@ -13,17 +13,17 @@ namespace Rewired
             {
                 partial class ConflictEnumerator
                 {
-                    internal static IntPtr NativeFieldInfoPtr_EgWFgaCHOSZEPrJNDllubxYAcgci => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "EgWFgaCHOSZEPrJNDllubxYAcgci");
-                    internal static IntPtr NativeFieldInfoPtr_LsQnXDgtHcBRApnvqPakkbljjMWR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "LsQnXDgtHcBRApnvqPakkbljjMWR");
-                    internal static IntPtr NativeFieldInfoPtr_TjZCyIEfFyJBDKDIRfcCwHeYJTeA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "TjZCyIEfFyJBDKDIRfcCwHeYJTeA");
-                    internal static IntPtr NativeFieldInfoPtr_VSTRaXZPpuGMXxTUjBnGaKoLnCazA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "VSTRaXZPpuGMXxTUjBnGaKoLnCazA");
-                    internal static IntPtr NativeFieldInfoPtr_YGQBQDEdmfenDGccpHupAOVmCwUX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "YGQBQDEdmfenDGccpHupAOVmCwUX");
-                    internal static IntPtr NativeFieldInfoPtr_YNJcVoGashPlKylcHkKdtzCOOJXm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "YNJcVoGashPlKylcHkKdtzCOOJXm");
+                    internal static IntPtr NativeFieldInfoPtr_IsSwap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "EgWFgaCHOSZEPrJNDllubxYAcgci");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "LsQnXDgtHcBRApnvqPakkbljjMWR");
+                    internal static IntPtr NativeFieldInfoPtr_IsConflictResolved => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "TjZCyIEfFyJBDKDIRfcCwHeYJTeA");
+                    internal static IntPtr NativeFieldInfoPtr_IsCancelled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "VSTRaXZPpuGMXxTUjBnGaKoLnCazA");
+                    internal static IntPtr NativeFieldInfoPtr_IsReassigned => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "YGQBQDEdmfenDGccpHupAOVmCwUX");
+                    internal static IntPtr NativeFieldInfoPtr_PlayerId => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "YNJcVoGashPlKylcHkKdtzCOOJXm");
                     internal static IntPtr NativeFieldInfoPtr_ZBuBqcoNAnwcjEBpugSEhvAvgzHc => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ZBuBqcoNAnwcjEBpugSEhvAvgzHc");
-                    internal static IntPtr NativeFieldInfoPtr_aEgYdAFDMGHKtKpDULeMutgFPNRz => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "aEgYdAFDMGHKtKpDULeMutgFPNRz");
-                    internal static IntPtr NativeFieldInfoPtr_ckwGnFjfVarLnrCQJtOFeivqOqfq => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ckwGnFjfVarLnrCQJtOFeivqOqfq");
-                    internal static IntPtr NativeFieldInfoPtr_hCQBhcSmmuJbcSKDdcsrdYHstOAW => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "hCQBhcSmmuJbcSKDdcsrdYHstOAW");
-                    internal static IntPtr NativeFieldInfoPtr_iizapkWswmbrvuZBMFNkOfSuEImM => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "iizapkWswmbrvuZBMFNkOfSuEImM");
+                    internal static IntPtr NativeFieldInfoPtr_IsReplacement => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "aEgYdAFDMGHKtKpDULeMutgFPNRz");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerId => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ckwGnFjfVarLnrCQJtOFeivqOqfq");
+                    internal static IntPtr NativeFieldInfoPtr_ReplacementMap => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "hCQBhcSmmuJbcSKDdcsrdYHstOAW");
+                    internal static IntPtr NativeFieldInfoPtr_Conflict => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "iizapkWswmbrvuZBMFNkOfSuEImM");
                 }
             }
         }

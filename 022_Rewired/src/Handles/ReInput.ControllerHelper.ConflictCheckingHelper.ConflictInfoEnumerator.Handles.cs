@@ -19,15 +19,15 @@ namespace Rewired
                         ResultsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "ResultsFieldPtr");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_GcxeHfkyrGqYCroQzgeQjpLTHlKiA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "GcxeHfkyrGqYCroQzgeQjpLTHlKiA");
-                    internal static IntPtr NativeFieldInfoPtr_QGLXmIRIGVWHNVamLIFymqFizcsA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "QGLXmIRIGVWHNVamLIFymqFizcsA");
-                    internal static IntPtr NativeFieldInfoPtr_RDjWHuaVghqEcGjUyvChNVuIRznS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "RDjWHuaVghqEcGjUyvChNVuIRznS");
-                    internal static IntPtr NativeFieldInfoPtr_UparmnBcmgiGYapzvqhMAMUmSqrn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "UparmnBcmgiGYapzvqhMAMUmSqrn");
-                    internal static IntPtr NativeFieldInfoPtr_axHEiMqartGZijDzKTdgKpCWaVheA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "axHEiMqartGZijDzKTdgKpCWaVheA");
-                    internal static IntPtr NativeFieldInfoPtr_eJrBeqLjAHKWylHsoaHJxYEAfBKn => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "eJrBeqLjAHKWylHsoaHJxYEAfBKn");
-                    internal static IntPtr NativeFieldInfoPtr_mBlngRXDnqkMFQHGheECKmjimDsFA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "mBlngRXDnqkMFQHGheECKmjimDsFA");
-                    internal static IntPtr NativeFieldInfoPtr_osmtTkiXujMIWYOEjLAYsuNAncBt => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "osmtTkiXujMIWYOEjLAYsuNAncBt");
-                    internal static IntPtr NativeFieldInfoPtr_yNmVxsPCVRigdyghrrOffHfGjRTm => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "yNmVxsPCVRigdyghrrOffHfGjRTm");
+                    internal static IntPtr NativeFieldInfoPtr_IsLocked => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "GcxeHfkyrGqYCroQzgeQjpLTHlKiA");
+                    internal static IntPtr NativeFieldInfoPtr_IsDirty => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "QGLXmIRIGVWHNVamLIFymqFizcsA");
+                    internal static IntPtr NativeFieldInfoPtr_Players4 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "RDjWHuaVghqEcGjUyvChNVuIRznS");
+                    internal static IntPtr NativeFieldInfoPtr_IsChecked => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "UparmnBcmgiGYapzvqhMAMUmSqrn");
+                    internal static IntPtr NativeFieldInfoPtr_IsEnabled => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "axHEiMqartGZijDzKTdgKpCWaVheA");
+                    internal static IntPtr NativeFieldInfoPtr_HasConflict => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "eJrBeqLjAHKWylHsoaHJxYEAfBKn");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCount => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "mBlngRXDnqkMFQHGheECKmjimDsFA");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictCheck => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "osmtTkiXujMIWYOEjLAYsuNAncBt");
+                    internal static IntPtr NativeFieldInfoPtr_IsSuspended => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "yNmVxsPCVRigdyghrrOffHfGjRTm");
                 }
             }
         }

@@ -13,21 +13,21 @@ namespace Rewired
             {
                 partial class ConflictInfoEnumerator2
                 {
-                    internal static IntPtr NativeFieldInfoPtr_CSclqCaWYVXmfJIRNiflPlqJgWly => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "CSclqCaWYVXmfJIRNiflPlqJgWly");
-                    internal static IntPtr NativeFieldInfoPtr_FNqmritJwHpOrGOxxdAIwypqVGYR => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "FNqmritJwHpOrGOxxdAIwypqVGYR");
-                    internal static IntPtr NativeFieldInfoPtr_IGlWUWbcPaWpELrlAoqSmdKMeDco => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "IGlWUWbcPaWpELrlAoqSmdKMeDco");
-                    internal static IntPtr NativeFieldInfoPtr_KQRtIqsBlkvNcdWtUrpQHaTPpchy => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "KQRtIqsBlkvNcdWtUrpQHaTPpchy");
-                    internal static IntPtr NativeFieldInfoPtr_LDoriFuoOwsBjLFIrArqAbbbUChw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "LDoriFuoOwsBjLFIrArqAbbbUChw");
-                    internal static IntPtr NativeFieldInfoPtr_MlrHppKYjtIoGbeFwpksoGUuZrpb => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "MlrHppKYjtIoGbeFwpksoGUuZrpb");
-                    internal static IntPtr NativeFieldInfoPtr_UvHiyrxSxVnMsGOFIeYvIqyuDLlr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "UvHiyrxSxVnMsGOFIeYvIqyuDLlr");
-                    internal static IntPtr NativeFieldInfoPtr_VbUIctdEJLAYDevGpUiNmYFKTsccA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "VbUIctdEJLAYDevGpUiNmYFKTsccA");
-                    internal static IntPtr NativeFieldInfoPtr_ZVGxvwsuFTejXikpbJOYAKKSUmGEA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ZVGxvwsuFTejXikpbJOYAKKSUmGEA");
-                    internal static IntPtr NativeFieldInfoPtr_coNFGseismvwbbPNOxFazTZQXMSK => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "coNFGseismvwbbPNOxFazTZQXMSK");
-                    internal static IntPtr NativeFieldInfoPtr_dUpgTLmEeMfhgAyAoLkYSgQGWWJL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "dUpgTLmEeMfhgAyAoLkYSgQGWWJL");
-                    internal static IntPtr NativeFieldInfoPtr_phhLaaVIKVLZiXkqwngyvBUmKsN => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "phhLaaVIKVLZiXkqwngyvBUmKsN");
-                    internal static IntPtr NativeFieldInfoPtr_prCwMIoUphNKvkYKwmYNtQhkBDAH => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "prCwMIoUphNKvkYKwmYNtQhkBDAH");
-                    internal static IntPtr NativeFieldInfoPtr_qyzzFPgCCGBjrIlBgNTVvDEraoxK => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "qyzzFPgCCGBjrIlBgNTVvDEraoxK");
-                    internal static IntPtr NativeFieldInfoPtr_uYlyaRjDHstnRvVdAxnaONsbwVKX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "uYlyaRjDHstnRvVdAxnaONsbwVKX");
+                    internal static IntPtr NativeFieldInfoPtr_IsLocked2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "CSclqCaWYVXmfJIRNiflPlqJgWly");
+                    internal static IntPtr NativeFieldInfoPtr_IsReplacing2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "FNqmritJwHpOrGOxxdAIwypqVGYR");
+                    internal static IntPtr NativeFieldInfoPtr_AllowModifiers2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "IGlWUWbcPaWpELrlAoqSmdKMeDco");
+                    internal static IntPtr NativeFieldInfoPtr_ActionId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "KQRtIqsBlkvNcdWtUrpQHaTPpchy");
+                    internal static IntPtr NativeFieldInfoPtr_InnerEnumerator => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "LDoriFuoOwsBjLFIrArqAbbbUChw");
+                    internal static IntPtr NativeFieldInfoPtr_Players52 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "MlrHppKYjtIoGbeFwpksoGUuZrpb");
+                    internal static IntPtr NativeFieldInfoPtr_IgnoreDuplicates2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "UvHiyrxSxVnMsGOFIeYvIqyuDLlr");
+                    internal static IntPtr NativeFieldInfoPtr_ControllerId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "VbUIctdEJLAYDevGpUiNmYFKTsccA");
+                    internal static IntPtr NativeFieldInfoPtr_AlternateKeyboardMap2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ZVGxvwsuFTejXikpbJOYAKKSUmGEA");
+                    internal static IntPtr NativeFieldInfoPtr_ReplacementMap2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "coNFGseismvwbbPNOxFazTZQXMSK");
+                    internal static IntPtr NativeFieldInfoPtr_ConflictingMap2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "dUpgTLmEeMfhgAyAoLkYSgQGWWJL");
+                    internal static IntPtr NativeFieldInfoPtr_KeyboardConflictMap2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "phhLaaVIKVLZiXkqwngyvBUmKsN");
+                    internal static IntPtr NativeFieldInfoPtr_IsModified2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "prCwMIoUphNKvkYKwmYNtQhkBDAH");
+                    internal static IntPtr NativeFieldInfoPtr_ElementIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "qyzzFPgCCGBjrIlBgNTVvDEraoxK");
+                    internal static IntPtr NativeFieldInfoPtr_ModifierIndex2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "uYlyaRjDHstnRvVdAxnaONsbwVKX");
                 }
             }
         }

@@ -13,9 +13,9 @@ namespace Rewired
             {
                 partial class ConflictInfoEnumerator3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_ARXEOVOdevfeLhRqecetytxxEwAhA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ARXEOVOdevfeLhRqecetytxxEwAhA");
-                    internal static IntPtr NativeFieldInfoPtr_BwqHsxONENrTSBxBsffuuCbKvTOp => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "BwqHsxONENrTSBxBsffuuCbKvTOp");
-                    internal static IntPtr NativeFieldInfoPtr_quClFWzgHltSTLZKDfwZLaNHogSC => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "quClFWzgHltSTLZKDfwZLaNHogSC");
+                    internal static IntPtr NativeFieldInfoPtr_PlayerId2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ARXEOVOdevfeLhRqecetytxxEwAhA");
+                    internal static IntPtr NativeFieldInfoPtr_Conflicts2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "BwqHsxONENrTSBxBsffuuCbKvTOp");
+                    internal static IntPtr NativeFieldInfoPtr_Players72 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "quClFWzgHltSTLZKDfwZLaNHogSC");
                 }
             }
         }

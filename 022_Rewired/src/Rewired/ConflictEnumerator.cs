@@ -36,13 +36,13 @@ namespace Rewired
                             // object's address. For example, an object at address A whose field
                             // offset is 0x18 reads sizeof(ElementAssignmentConflictInfo) bytes
                             // starting at A + 0x18.
-                            return *(ElementAssignmentConflictInfo*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iizapkWswmbrvuZBMFNkOfSuEImM));
+                            return *(ElementAssignmentConflictInfo*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflict));
                         }
                         // Writes the struct bytes in place with a plain store. The reference-typed
                         // properties further down use il2cpp_gc_wbarrier_set_field instead.
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iizapkWswmbrvuZBMFNkOfSuEImM)) = value;
+                            *(ElementAssignmentConflictInfo*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflict)) = value;
                         }
                     }
                     /// <summary>
@@ -68,11 +68,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ckwGnFjfVarLnrCQJtOFeivqOqfq));
+                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
                         }
                         set
                         {
-                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ckwGnFjfVarLnrCQJtOFeivqOqfq)) = value;
+                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
                         }
                     }
                     /// <summary>
@@ -100,7 +100,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr;
-                            byte* ptr = (byte*)(this).Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hCQBhcSmmuJbcSKDdcsrdYHstOAW);
+                            byte* ptr = (byte*)(this).Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap);
                             // Reads a pointer-sized slot. nint has the platform's pointer width,
                             // so the read is correct on both 32-bit and 64-bit runtimes.
                             intPtr = (IntPtr)(*(nint*)ptr);
@@ -119,7 +119,7 @@ namespace Rewired
                             // stores IntPtr.Zero, which the getter turns back into null.
                             IL2CPP.il2cpp_gc_wbarrier_set_field(
                                 thisPtr,
-                                (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hCQBhcSmmuJbcSKDdcsrdYHstOAW)),
+                                (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap)),
                                 (value) != null ? (value).Pointer : IntPtr.Zero);
                         }
                     }
@@ -153,22 +153,22 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aEgYdAFDMGHKtKpDULeMutgFPNRz));
+                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacement));
                         }
                         set
                         {
-                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aEgYdAFDMGHKtKpDULeMutgFPNRz)) = value;
+                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacement)) = value;
                         }
                     }
                     public unsafe bool IsSwap
                     {
                         get
                         {
-                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EgWFgaCHOSZEPrJNDllubxYAcgci));
+                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwap));
                         }
                         set
                         {
-                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EgWFgaCHOSZEPrJNDllubxYAcgci)) = value;
+                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwap)) = value;
                         }
                     }
                     public unsafe int ActionId
@@ -186,11 +186,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YNJcVoGashPlKylcHkKdtzCOOJXm));
+                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId));
                         }
                         set
                         {
-                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YNJcVoGashPlKylcHkKdtzCOOJXm)) = value;
+                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId)) = value;
                         }
                     }
                     /// <summary>
@@ -241,22 +241,22 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VSTRaXZPpuGMXxTUjBnGaKoLnCazA));
+                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCancelled));
                         }
                         set
                         {
-                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VSTRaXZPpuGMXxTUjBnGaKoLnCazA)) = value;
+                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCancelled)) = value;
                         }
                     }
                     public unsafe bool IsReassigned
                     {
                         get
                         {
-                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YGQBQDEdmfenDGccpHupAOVmCwUX));
+                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReassigned));
                         }
                         set
                         {
-                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YGQBQDEdmfenDGccpHupAOVmCwUX)) = value;
+                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReassigned)) = value;
                         }
                     }
                     /// <summary>
@@ -278,11 +278,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TjZCyIEfFyJBDKDIRfcCwHeYJTeA));
+                            return *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictResolved));
                         }
                         set
                         {
-                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TjZCyIEfFyJBDKDIRfcCwHeYJTeA)) = value;
+                            *(bool*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictResolved)) = value;
                         }
                     }
                     /// <summary>
@@ -316,11 +316,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LsQnXDgtHcBRApnvqPakkbljjMWR));
+                            return *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
                         }
                         set
                         {
-                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LsQnXDgtHcBRApnvqPakkbljjMWR)) = value;
+                            *(int*)(((byte*)(this).Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
                     /// <summary>

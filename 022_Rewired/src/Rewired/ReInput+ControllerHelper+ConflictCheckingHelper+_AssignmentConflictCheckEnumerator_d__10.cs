@@ -37,7 +37,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The field's address is the object's native base pointer plus the
                         // runtime-reported offset of its field handle. Dereferencing that address
                         // gives the stored object pointer, which is zero when no list is assigned.
-                        IntPtr value = *(IntPtr*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quClFWzgHltSTLZKDfwZLaNHogSC)));
+                        IntPtr value = *(IntPtr*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players72)));
                         if (!(value == IntPtr.Zero))
                         {
                             // The object pool hands back a managed wrapper for the native pointer,
@@ -54,7 +54,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // with a plain pointer store, so the native garbage collector records the
                         // new reference. A direct write could let the collector miss the list and
                         // free it while it is still referenced.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quClFWzgHltSTLZKDfwZLaNHogSC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players72)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -66,14 +66,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        return *(int*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ARXEOVOdevfeLhRqecetytxxEwAhA)));
+                        return *(int*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId2)));
                     }
                     // The write goes straight to the field's address, computed as base pointer
                     // plus offset in the same way as the getter. For example, an offset of 0x18
                     // means the int at base+0x18 is overwritten.
                     set
                     {
-                        *(int*)((nint)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ARXEOVOdevfeLhRqecetytxxEwAhA))) = value;
+                        *(int*)((nint)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId2))) = value;
                     }
                 }
 
@@ -88,7 +88,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // The field offset comes from the runtime on every access rather than
                         // being held in a managed field.
-                        IntPtr value = *(IntPtr*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BwqHsxONENrTSBxBsffuuCbKvTOp)));
+                        IntPtr value = *(IntPtr*)((nint)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts2)));
                         if (!(value == IntPtr.Zero))
                         {
                             return Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo>>(value);
@@ -100,7 +100,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Uses the write barrier for the same reason as the Players7 setter: the
                         // field holds a reference the native collector must track.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BwqHsxONENrTSBxBsffuuCbKvTOp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

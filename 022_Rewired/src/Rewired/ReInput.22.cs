@@ -88,13 +88,13 @@ namespace Rewired {
                     /// </summary>
                     public unsafe ElementAssignmentConflictInfo CurrentConflict {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qYSWdhFLiTXAeSqLsZOlOpDETiDX);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
                             return *(ElementAssignmentConflictInfo*) ptr;
                         }
                         set {
                             // The setter overwrites the whole struct in place at the field's
                             // address in a single assignment.
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qYSWdhFLiTXAeSqLsZOlOpDETiDX);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
                             *(ElementAssignmentConflictInfo*) ptr = value;
                         }
                     }
@@ -105,11 +105,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int Status {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FCkhUFFANSAnTEypzsmfkiePpffm);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status);
                             return *(int*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FCkhUFFANSAnTEypzsmfkiePpffm);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status);
                             *(int*) ptr = value;
                         }
                     }
@@ -120,11 +120,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe ElementAssignmentConflictCheck Check {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rkyVsDLvrvoDjiXVpEaPckYOpTuk);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check);
                             return *(ElementAssignmentConflictCheck*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rkyVsDLvrvoDjiXVpEaPckYOpTuk);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check);
                             *(ElementAssignmentConflictCheck*) ptr = value;
                         }
                     }
@@ -151,11 +151,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsResolved {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UJBTPHALCgLSuQnIgTnieKOOHmqY);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UJBTPHALCgLSuQnIgTnieKOOHmqY);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved);
                             *(bool*) ptr = value;
                         }
                     }
@@ -167,11 +167,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsPending {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pCtTEYsCpdcdPAQRMRxqjUZTiyFNA);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPending);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pCtTEYsCpdcdPAQRMRxqjUZTiyFNA);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPending);
                             *(bool*) ptr = value;
                         }
                     }
@@ -182,22 +182,22 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool HasConflicts {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wUmzryNtBjcsWYiiavqjFaNcPFmo);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConflicts);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wUmzryNtBjcsWYiiavqjFaNcPFmo);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConflicts);
                             *(bool*) ptr = value;
                         }
                     }
 
                     public unsafe bool IsActive {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uJdfzIySjgPIgiNTeHKfZvrSldcx);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uJdfzIySjgPIgiNTeHKfZvrSldcx);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                             *(bool*) ptr = value;
                         }
                     }
@@ -208,11 +208,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsInitialized {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uRPkiunjiTgzjqdyDVdJriNlGTZIA);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uRPkiunjiTgzjqdyDVdJriNlGTZIA);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
                             *(bool*) ptr = value;
                         }
                     }
@@ -223,11 +223,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsDone {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swbeAFRJAHBWIofcurfcJgNEcQhU);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone);
                             return *(bool*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swbeAFRJAHBWIofcurfcJgNEcQhU);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone);
                             *(bool*) ptr = value;
                         }
                     }
@@ -239,7 +239,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IList<Player> Players3 {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TPzbPacafbBmmucSJfLmlFMALyPfb);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players3);
                             // The field holds only the native object's address, so it is read as a
                             // pointer-sized integer before it is wrapped.
                             var stored = *(nint*) ptr;
@@ -255,7 +255,7 @@ namespace Rewired {
                             // The store goes through the garbage-collector write barrier instead
                             // of a raw pointer write, so the collector records the new reference
                             // held by this object.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint) ((byte*) self + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TPzbPacafbBmmucSJfLmlFMALyPfb)),
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint) ((byte*) self + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players3)),
                                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
                         }
                     }
@@ -266,11 +266,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int PlayerIndex {
                         get {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CdrsOAzmWJbjNhdwglfoklgKYrdn);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
                             return *(int*) ptr;
                         }
                         set {
-                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CdrsOAzmWJbjNhdwglfoklgKYrdn);
+                            var ptr = (byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
                             *(int*) ptr = value;
                         }
                     }

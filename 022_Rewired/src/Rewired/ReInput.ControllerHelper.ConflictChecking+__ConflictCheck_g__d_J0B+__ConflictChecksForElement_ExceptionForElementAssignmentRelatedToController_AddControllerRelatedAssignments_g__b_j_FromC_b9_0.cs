@@ -33,12 +33,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // The offset is looked up again on every access rather than cached. Casting to byte*
             // makes the addition count bytes: a base of 0x1000 plus an offset of 0x18 gives
             // 0x1018, the address the struct is read from.
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck));
             return *(ElementAssignmentConflictCheck*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EhMwLSzqEMzGsZsCojjaOckrtuTu));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck));
             *(ElementAssignmentConflictCheck*)ptr = value;
           }
         }
@@ -51,12 +51,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
           get
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GibigRcCIDrhgreMYiLbwHefRBFu));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckFlagA));
             return *(bool*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GibigRcCIDrhgreMYiLbwHefRBFu));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckFlagA));
             *(bool*)ptr = value;
           }
         }
@@ -69,12 +69,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
           get
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckFlagB));
             return *(bool*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckFlagB));
             *(bool*)ptr = value;
           }
         }
@@ -101,12 +101,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
           get
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAIqVNKNlGFjnMgnSitpdRiWLAbzA));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowPartialMatch));
             return *(bool*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAIqVNKNlGFjnMgnSitpdRiWLAbzA));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowPartialMatch));
             *(bool*)ptr = value;
           }
         }
@@ -137,12 +137,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
           get
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zWaksVIUKZQKZxNSfENiEcodnQVcb));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasPendingConflicts));
             return *(bool*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zWaksVIUKZQKZxNSfENiEcodnQVcb));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasPendingConflicts));
             *(bool*)ptr = value;
           }
         }
@@ -179,12 +179,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
           get
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lBnJrSHiqaSgELkNtuSrgrQucGSR));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
             return *(int*)ptr;
           }
           set
           {
-            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lBnJrSHiqaSgELkNtuSrgrQucGSR));
+            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
             *(int*)ptr = value;
           }
         }

@@ -35,14 +35,14 @@ namespace Rewired
                             // object, so no access ever reads through a zero base address. The
                             // offset is looked up again on every call and nothing is cached, so
                             // each read sees the field's current native value.
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hOsiBBbBmAeTyCfwymfKihihNxsQB));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheckSetting));
                             return *(global::Rewired.ElementAssignmentConflictCheck*)ptr;
                         }
                         set
                         {
                             // The value is written straight into the object's memory with no write
                             // barrier, unlike the reference-typed setters further down.
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hOsiBBbBmAeTyCfwymfKihihNxsQB));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheckSetting));
                             *(global::Rewired.ElementAssignmentConflictCheck*)ptr = value;
                         }
                     }
@@ -54,12 +54,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDjipXDBOZIoIGbDIgJecALALkJOb));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheckEnabled));
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDjipXDBOZIoIGbDIgJecALALkJOb));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheckEnabled));
                             *(bool*)ptr = value;
                         }
                     }
@@ -87,12 +87,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSdvxwHNmQBnFmqZxHRdHSavcprCA));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkipDuplicateCheck));
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSdvxwHNmQBnFmqZxHRdHSavcprCA));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkipDuplicateCheck));
                             *(bool*)ptr = value;
                         }
                     }
@@ -123,12 +123,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wXMBbVgmBhUGoaRxlECBavKXRegfb));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreElementOrder));
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wXMBbVgmBhUGoaRxlECBavKXRegfb));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreElementOrder));
                             *(bool*)ptr = value;
                         }
                     }
@@ -140,12 +140,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POCaQGCVzzTgtZJchpTtAXyKShwx));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved));
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POCaQGCVzzTgtZJchpTtAXyKShwx));
+                            var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved));
                             *(bool*)ptr = value;
                         }
                     }

@@ -27,7 +27,7 @@ namespace Rewired {
                             // offset of 0x10, the int is read from 0x1010.
                             // Il2CppObjectBaseToPtrNotNull throws for a missing object instead of
                             // returning zero, so this arithmetic never starts from address zero.
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vwTHysZADPurSTzahLTDrLWFLGtC));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
                             // The value is read straight through the pointer, so it is a snapshot;
                             // native code can change the field later without the wrapper noticing.
                             return *(int*)第0引数;
@@ -37,7 +37,7 @@ namespace Rewired {
                             // The setter recomputes the same address and overwrites the int. No
                             // write barrier is needed because this field holds no object
                             // reference.
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vwTHysZADPurSTzahLTDrLWFLGtC));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
                             *(int*)第0引数 = value;
                         }
                     }
@@ -48,12 +48,12 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int ConflictIndex {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZMBIavLAijAmvfVlEaKzHjagfeDCA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex));
                             return *(int*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZMBIavLAijAmvfVlEaKzHjagfeDCA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex));
                             *(int*)第0引数 = value;
                         }
                     }
@@ -64,19 +64,19 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int ConflictPriority {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVLdNeFUtmKTyACYOZpunQrkHoIU));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority));
                             return *(int*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVLdNeFUtmKTyACYOZpunQrkHoIU));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority));
                             *(int*)第0引数 = value;
                         }
                     }
 
                     public unsafe Rewired.ActionElementMap ReplacementMap {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YSaBflMqFsiLMfdBGfsMlvDYgubcb));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap));
                             // The field holds a raw pointer to a native ActionElementMap, which is
                             // read as a pointer-sized integer before any wrapping.
                             var 本来の戻り値 = *(nint*)第0引数;
@@ -97,7 +97,7 @@ namespace Rewired {
                             // it. Unlike the NotNull variant used for this object,
                             // Il2CppObjectBaseToPtr accepts null, so assigning null clears the
                             // field.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YSaBflMqFsiLMfdBGfsMlvDYgubcb)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -108,7 +108,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Rewired.ActionElementMap ConflictMap {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KiAcbmltwIfpEUuOCdMIsPSOMwkj));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictMap));
                             var 本来の戻り値 = *(nint*)第0引数;
                             var 差し替え後 = 本来の戻り値 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.ActionElementMap>(本来の戻り値) : null;
                             return 差し替え後;
@@ -116,7 +116,7 @@ namespace Rewired {
 
                         set {
                             var 第0引数インスタンス = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KiAcbmltwIfpEUuOCdMIsPSOMwkj)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictMap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -126,24 +126,24 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsReplaced {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usDSPFKihEPoHhcSyUgRhzIVykqd));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usDSPFKihEPoHhcSyUgRhzIVykqd));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced));
                             *(bool*)第0引数 = value;
                         }
                     }
 
                     public unsafe bool IsConflicting {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNqAIpCNeTMjkDvxMyKEPlCZgAIYA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNqAIpCNeTMjkDvxMyKEPlCZgAIYA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting));
                             *(bool*)第0引数 = value;
                         }
                     }
@@ -154,7 +154,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Rewired.MouseMap PrimaryMouseMap {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_veUxMBWkzBqGhNFWSRfiPqLEIpaT));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMouseMap));
                             var 本来の戻り値 = *(nint*)第0引数;
                             var 差し替え後 = 本来の戻り値 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.MouseMap>(本来の戻り値) : null;
                             return 差し替え後;
@@ -162,7 +162,7 @@ namespace Rewired {
 
                         set {
                             var 第0引数インスタンス = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_veUxMBWkzBqGhNFWSRfiPqLEIpaT)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMouseMap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -192,24 +192,24 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsKeyboardConflict {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tDkJKfbeGOfvmrgupypQAfOWaigEA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsKeyboardConflict));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tDkJKfbeGOfvmrgupypQAfOWaigEA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsKeyboardConflict));
                             *(bool*)第0引数 = value;
                         }
                     }
 
                     public unsafe bool IsMouseConflict {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drokovmZvqaNnGQMEgWsKFkdfMnp));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMouseConflict));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drokovmZvqaNnGQMEgWsKFkdfMnp));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMouseConflict));
                             *(bool*)第0引数 = value;
                         }
                     }
@@ -220,24 +220,24 @@ namespace Rewired {
                     /// </summary>
                     public unsafe bool IsAssigned {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aMbCJkIQPhSpUZKokdoQerNCBWLJ));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aMbCJkIQPhSpUZKokdoQerNCBWLJ));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned));
                             *(bool*)第0引数 = value;
                         }
                     }
 
                     public unsafe bool IsCleared {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NFOVxmpbHaXnmrpIacnqIyxceFdSA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCleared));
                             return *(bool*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NFOVxmpbHaXnmrpIacnqIyxceFdSA));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCleared));
                             *(bool*)第0引数 = value;
                         }
                     }
@@ -249,7 +249,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.Player> AffectedPlayers {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hsEGLCkCugMshTHkkGaHiJPoTeSU));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AffectedPlayers));
                             var 本来の戻り値 = *(nint*)第0引数;
                             // As with the maps, a zero field gives null. Callers must handle a
                             // missing list before counting or indexing players.
@@ -259,7 +259,7 @@ namespace Rewired {
 
                         set {
                             var 第0引数インスタンス = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hsEGLCkCugMshTHkkGaHiJPoTeSU)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AffectedPlayers)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -269,12 +269,12 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int ScanCount {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLXqXzdoUJRmWMfBoblLaMTLPsDt));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanCount));
                             return *(int*)第0引数;
                         }
 
                         set {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLXqXzdoUJRmWMfBoblLaMTLPsDt));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanCount));
                             *(int*)第0引数 = value;
                         }
                     }
@@ -286,7 +286,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> ConflictEnumerator {
                         get {
-                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ArVmjNtnEczRQTQqPbPwLfrffMdb));
+                            var 第0引数 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
                             var 本来の戻り値 = *(nint*)第0引数;
                             // A zero field gives null, so callers must check before calling
                             // MoveNext or reading Current on the result.
@@ -298,7 +298,7 @@ namespace Rewired {
                             var 第0引数インスタンス = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Replacing or clearing the stored iterator goes through the write
                             // barrier like the other reference fields.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ArVmjNtnEczRQTQqPbPwLfrffMdb)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(第0引数インスタンス, (nint)((byte*)第0引数インスタンス + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

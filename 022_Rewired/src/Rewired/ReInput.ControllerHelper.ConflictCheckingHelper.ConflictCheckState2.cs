@@ -38,30 +38,30 @@ namespace Rewired{
 						// Position or CurrentConflict access asks il2cpp_field_get_offset for the
 						// offset again using these handles.
 						ConflictEnumeratorFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "GnPqxwTzaYfCrrMqNJtjVppyjnwBA");
-						NativeFieldInfoPtr_ljMFBjhoTQWfaNcfzmBOFnoVVxxm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ljMFBjhoTQWfaNcfzmBOFnoVVxxm");
-						NativeFieldInfoPtr_vwTHysZADPurSTzahLTDrLWFLGtC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "vwTHysZADPurSTzahLTDrLWFLGtC");
-						NativeFieldInfoPtr_ZMBIavLAijAmvfVlEaKzHjagfeDCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ZMBIavLAijAmvfVlEaKzHjagfeDCA");
-						NativeFieldInfoPtr_fVLdNeFUtmKTyACYOZpunQrkHoIU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "fVLdNeFUtmKTyACYOZpunQrkHoIU");
-						NativeFieldInfoPtr_YSaBflMqFsiLMfdBGfsMlvDYgubcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "YSaBflMqFsiLMfdBGfsMlvDYgubcb");
-						NativeFieldInfoPtr_KiAcbmltwIfpEUuOCdMIsPSOMwkj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "KiAcbmltwIfpEUuOCdMIsPSOMwkj");
-						NativeFieldInfoPtr_usDSPFKihEPoHhcSyUgRhzIVykqd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "usDSPFKihEPoHhcSyUgRhzIVykqd");
-						NativeFieldInfoPtr_aNqAIpCNeTMjkDvxMyKEPlCZgAIYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "aNqAIpCNeTMjkDvxMyKEPlCZgAIYA");
-						NativeFieldInfoPtr_veUxMBWkzBqGhNFWSRfiPqLEIpaT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "veUxMBWkzBqGhNFWSRfiPqLEIpaT");
+						NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ljMFBjhoTQWfaNcfzmBOFnoVVxxm");
+						NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "vwTHysZADPurSTzahLTDrLWFLGtC");
+						NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ZMBIavLAijAmvfVlEaKzHjagfeDCA");
+						NativeFieldInfoPtr_ConflictPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "fVLdNeFUtmKTyACYOZpunQrkHoIU");
+						NativeFieldInfoPtr_ReplacementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "YSaBflMqFsiLMfdBGfsMlvDYgubcb");
+						NativeFieldInfoPtr_ConflictMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "KiAcbmltwIfpEUuOCdMIsPSOMwkj");
+						NativeFieldInfoPtr_IsReplaced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "usDSPFKihEPoHhcSyUgRhzIVykqd");
+						NativeFieldInfoPtr_IsConflicting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "aNqAIpCNeTMjkDvxMyKEPlCZgAIYA");
+						NativeFieldInfoPtr_PrimaryMouseMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "veUxMBWkzBqGhNFWSRfiPqLEIpaT");
 						ConflictEnumeratorFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "MwgdNfFrhJauHMGvnhDDKQLrbPsEb");
-						NativeFieldInfoPtr_tDkJKfbeGOfvmrgupypQAfOWaigEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "tDkJKfbeGOfvmrgupypQAfOWaigEA");
-						NativeFieldInfoPtr_drokovmZvqaNnGQMEgWsKFkdfMnp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "drokovmZvqaNnGQMEgWsKFkdfMnp");
-						NativeFieldInfoPtr_aMbCJkIQPhSpUZKokdoQerNCBWLJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "aMbCJkIQPhSpUZKokdoQerNCBWLJ");
-						NativeFieldInfoPtr_NFOVxmpbHaXnmrpIacnqIyxceFdSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "NFOVxmpbHaXnmrpIacnqIyxceFdSA");
-						NativeFieldInfoPtr_hsEGLCkCugMshTHkkGaHiJPoTeSU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "hsEGLCkCugMshTHkkGaHiJPoTeSU");
-						NativeFieldInfoPtr_HLXqXzdoUJRmWMfBoblLaMTLPsDt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "HLXqXzdoUJRmWMfBoblLaMTLPsDt");
-						NativeFieldInfoPtr_ArVmjNtnEczRQTQqPbPwLfrffMdb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ArVmjNtnEczRQTQqPbPwLfrffMdb");
+						NativeFieldInfoPtr_IsKeyboardConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "tDkJKfbeGOfvmrgupypQAfOWaigEA");
+						NativeFieldInfoPtr_IsMouseConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "drokovmZvqaNnGQMEgWsKFkdfMnp");
+						NativeFieldInfoPtr_IsAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "aMbCJkIQPhSpUZKokdoQerNCBWLJ");
+						NativeFieldInfoPtr_IsCleared = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "NFOVxmpbHaXnmrpIacnqIyxceFdSA");
+						NativeFieldInfoPtr_AffectedPlayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "hsEGLCkCugMshTHkkGaHiJPoTeSU");
+						NativeFieldInfoPtr_ScanCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "HLXqXzdoUJRmWMfBoblLaMTLPsDt");
+						NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, "ArVmjNtnEczRQTQqPbPwLfrffMdb");
 						// Methods are resolved by metadata token rather than by name, and each
 						// handle is later passed unchanged to il2cpp_runtime_invoke, so a wrong
 						// token would make the matching wrapper call the wrong native method.
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669202);
 						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669203);
 						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669204);
-						NativeMethodInfoPtr_KdMewUGfVJuzceGecxSNBMFWYkEW_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669205);
+						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669205);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669206);
 						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669207);
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2>.NativeClassPtr, 100669208);
@@ -115,7 +115,7 @@ namespace Rewired{
 						IntPtr ret;
 						// Invokes a private native method that takes no arguments and returns
 						// nothing; any exception it raises is rethrown by the next line.
-						ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KdMewUGfVJuzceGecxSNBMFWYkEW_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+						ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 					
@@ -229,7 +229,7 @@ namespace Rewired{
 						get {
 							// Uses the same base-plus-offset addressing as Position, but with the
 							// other cached field handle.
-							IntPtr objectPointer = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ljMFBjhoTQWfaNcfzmBOFnoVVxxm);
+							IntPtr objectPointer = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
 							// Copies the whole struct out of native memory by value, so the result
 							// does not follow later changes to the field.
 							return *((ElementAssignmentConflictInfo*) (objectPointer));
@@ -239,7 +239,7 @@ namespace Rewired{
 							// The setter overwrites the entire struct in place at the field's
 							// address; no native code runs, so this is a raw memory store into the
 							// live object.
-							IntPtr obj_ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ljMFBjhoTQWfaNcfzmBOFnoVVxxm);
+							IntPtr obj_ptr = ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
 							*((ElementAssignmentConflictInfo*) (obj_ptr)) = value;
 						}
 					}

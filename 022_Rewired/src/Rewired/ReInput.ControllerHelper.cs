@@ -33,7 +33,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The offset counts from the start of the native object. If the object
                         // sits at address A and the runtime reports an offset of 0x18, the int is
                         // read from A+0x18.
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VbUIctdEJLAYDevGpUiNmYFKTsccA);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2);
                         // No range check is applied: the property returns whatever the native side
                         // last stored.
                         return *(int*)num;
@@ -42,7 +42,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // collector has to track.
                     set
                     {
-                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VbUIctdEJLAYDevGpUiNmYFKTsccA)) = value;
+                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId2)) = value;
                     }
                 }
 
@@ -54,12 +54,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyzzFPgCCGBjrIlBgNTVvDEraoxK);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex2);
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyzzFPgCCGBjrIlBgNTVvDEraoxK)) = value;
+                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex2)) = value;
                     }
                 }
 
@@ -70,12 +70,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KQRtIqsBlkvNcdWtUrpQHaTPpchy);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId2);
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KQRtIqsBlkvNcdWtUrpQHaTPpchy)) = value;
+                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId2)) = value;
                     }
                 }
 
@@ -87,7 +87,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coNFGseismvwbbPNOxFazTZQXMSK);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap2);
                         // The field holds a pointer to another native object rather than the
                         // object itself, so the pointer is loaded first and checked.
                         nint num2 = *(nint*)num;
@@ -108,7 +108,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // collector registers the new reference. A raw pointer write, like the int
                         // setters use, could leave the referenced object untracked during
                         // collection.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coNFGseismvwbbPNOxFazTZQXMSK), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplacementMap2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -120,7 +120,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dUpgTLmEeMfhgAyAoLkYSgQGWWJL);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingMap2);
                         nint num2 = *(nint*)num;
                         if (num2 != 0)
                         {
@@ -131,7 +131,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     set
                     {
                         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dUpgTLmEeMfhgAyAoLkYSgQGWWJL), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingMap2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -143,12 +143,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNqmritJwHpOrGOxxdAIwypqVGYR);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing2);
                         return *(bool*)num;
                     }
                     set
                     {
-                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNqmritJwHpOrGOxxdAIwypqVGYR)) = value;
+                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing2)) = value;
                     }
                 }
 
@@ -176,7 +176,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phhLaaVIKVLZiXkqwngyvBUmKsN);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardConflictMap2);
                         nint num2 = *(nint*)num;
                         if (num2 != 0)
                         {
@@ -191,7 +191,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Only the native pointer is stored, so later changes made through the
                         // assigned map are also seen by this native object.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phhLaaVIKVLZiXkqwngyvBUmKsN), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardConflictMap2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -203,7 +203,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZVGxvwsuFTejXikpbJOYAKKSUmGEA);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateKeyboardMap2);
                         nint num2 = *(nint*)num;
                         if (num2 != 0)
                         {
@@ -214,7 +214,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     set
                     {
                         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZVGxvwsuFTejXikpbJOYAKKSUmGEA), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateKeyboardMap2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -225,12 +225,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IGlWUWbcPaWpELrlAoqSmdKMeDco);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowModifiers2);
                         return *(bool*)num;
                     }
                     set
                     {
-                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IGlWUWbcPaWpELrlAoqSmdKMeDco)) = value;
+                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowModifiers2)) = value;
                     }
                 }
 
@@ -242,12 +242,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UvHiyrxSxVnMsGOFIeYvIqyuDLlr);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreDuplicates2);
                         return *(bool*)num;
                     }
                     set
                     {
-                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UvHiyrxSxVnMsGOFIeYvIqyuDLlr)) = value;
+                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreDuplicates2)) = value;
                     }
                 }
 
@@ -259,12 +259,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prCwMIoUphNKvkYKwmYNtQhkBDAH);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified2);
                         return *(bool*)num;
                     }
                     set
                     {
-                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prCwMIoUphNKvkYKwmYNtQhkBDAH)) = value;
+                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified2)) = value;
                     }
                 }
 
@@ -275,12 +275,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CSclqCaWYVXmfJIRNiflPlqJgWly);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked2);
                         return *(bool*)num;
                     }
                     set
                     {
-                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CSclqCaWYVXmfJIRNiflPlqJgWly)) = value;
+                        *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked2)) = value;
                     }
                 }
 
@@ -292,7 +292,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MlrHppKYjtIoGbeFwpksoGUuZrpb);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players52);
                         nint num2 = *(nint*)num;
                         if (num2 != 0)
                         {
@@ -308,7 +308,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Stores only the list's native pointer, so the native object shares the
                         // assigned list rather than receiving a copy.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MlrHppKYjtIoGbeFwpksoGUuZrpb), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players52), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -320,12 +320,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uYlyaRjDHstnRvVdAxnaONsbwVKX);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModifierIndex2);
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uYlyaRjDHstnRvVdAxnaONsbwVKX)) = value;
+                        *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModifierIndex2)) = value;
                     }
                 }
 
@@ -337,7 +337,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDoriFuoOwsBjLFIrArqAbbbUChw);
+                        nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator);
                         nint num2 = *(nint*)num;
                         if (num2 != 0)
                         {
@@ -354,7 +354,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Replacing the enumerator goes through the write barrier like the other
                         // reference setters. The previously stored enumerator is simply
                         // overwritten, with no disposal step in this setter.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDoriFuoOwsBjLFIrArqAbbbUChw), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
             }
