@@ -13,8 +13,8 @@ namespace Rewired
             {
                 partial class ControllerPollingEnumerator3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_SjZbjoNiTXHaXvozuaVTCtBtmwfaA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "SjZbjoNiTXHaXvozuaVTCtBtmwfaA");
-                    internal static IntPtr NativeFieldInfoPtr_iTiFIbgxmECqnrTrNwYdQKGLRUUuA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "iTiFIbgxmECqnrTrNwYdQKGLRUUuA");
+                    internal static IntPtr NativeFieldInfoPtr_PollingInfo2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "SjZbjoNiTXHaXvozuaVTCtBtmwfaA");
+                    internal static IntPtr NativeFieldInfoPtr_Joysticks122 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "iTiFIbgxmECqnrTrNwYdQKGLRUUuA");
                 }
             }
         }

@@ -19,9 +19,9 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumerator");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "AWsLPNldGaUIvWxmPhmwMpkrPhJG");
-                    internal static IntPtr NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TbTteWDoQbYlzcqRZJfCDEDHtteg");
-                    internal static IntPtr NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XhToCKsASvnuacHNNlBZcaFtsYTP");
+                    internal static IntPtr NativeFieldInfoPtr_Length => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "AWsLPNldGaUIvWxmPhmwMpkrPhJG");
+                    internal static IntPtr NativeFieldInfoPtr_Count => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TbTteWDoQbYlzcqRZJfCDEDHtteg");
+                    internal static IntPtr NativeFieldInfoPtr_InfoSource => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XhToCKsASvnuacHNNlBZcaFtsYTP");
                     internal static IntPtr NativeControllerListFieldInfoPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "ControllerList");
                 }
             }

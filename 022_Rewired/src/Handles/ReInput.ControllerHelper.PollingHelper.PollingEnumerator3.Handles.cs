@@ -13,9 +13,9 @@ namespace Rewired
             {
                 partial class PollingEnumerator3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_FffpTygrddUDzyFqzkgPJWiXrWvG => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "FffpTygrddUDzyFqzkgPJWiXrWvG");
-                    internal static IntPtr NativeFieldInfoPtr_pYMCKSgFsaaHrtpULRfRxryEfIgg => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "pYMCKSgFsaaHrtpULRfRxryEfIgg");
-                    internal static IntPtr NativeFieldInfoPtr_qqYegSHlAMwxKEfgSakKZxyKFWKNA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "qqYegSHlAMwxKEfgSakKZxyKFWKNA");
+                    internal static IntPtr NativeFieldInfoPtr_Sequence => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "FffpTygrddUDzyFqzkgPJWiXrWvG");
+                    internal static IntPtr NativeFieldInfoPtr_Controllers11 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "pYMCKSgFsaaHrtpULRfRxryEfIgg");
+                    internal static IntPtr NativeFieldInfoPtr_Priority => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "qqYegSHlAMwxKEfgSakKZxyKFWKNA");
                 }
             }
         }

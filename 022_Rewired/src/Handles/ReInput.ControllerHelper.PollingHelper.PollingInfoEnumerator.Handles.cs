@@ -19,10 +19,10 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator");
                     }
 
-                    internal static IntPtr NativeFieldInfoPtr_CXMEeobOXyhdylixNdUFxpaxfKOJA => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "CXMEeobOXyhdylixNdUFxpaxfKOJA");
-                    internal static IntPtr NativeFieldInfoPtr_IZUifPAnkQWTYCQkGLAjKJekKqWw => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "IZUifPAnkQWTYCQkGLAjKJekKqWw");
-                    internal static IntPtr NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "eXpsghskTPajGaITTkoXDwfEtwkL");
-                    internal static IntPtr NativeFieldInfoPtr_wjpUEpBViqpiftbsMFIHczdVozOM => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "wjpUEpBViqpiftbsMFIHczdVozOM");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentIndex => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "CXMEeobOXyhdylixNdUFxpaxfKOJA");
+                    internal static IntPtr NativeFieldInfoPtr_CurrentInfo => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "IZUifPAnkQWTYCQkGLAjKJekKqWw");
+                    internal static IntPtr NativeFieldInfoPtr_Devices => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "eXpsghskTPajGaITTkoXDwfEtwkL");
+                    internal static IntPtr NativeFieldInfoPtr_StateCode => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "wjpUEpBViqpiftbsMFIHczdVozOM");
                     internal static IntPtr flagsFieldPtr => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "Flags");
                     internal static IntPtr nativeFieldPtrPollings => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "Pollings");
                 }

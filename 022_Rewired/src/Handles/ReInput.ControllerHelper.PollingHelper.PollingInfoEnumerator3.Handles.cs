@@ -13,9 +13,9 @@ namespace Rewired
             {
                 partial class PollingInfoEnumerator3
                 {
-                    internal static IntPtr NativeFieldInfoPtr_WSWvPewPItTfMlLXhfqlbblCBNuV => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "WSWvPewPItTfMlLXhfqlbblCBNuV");
-                    internal static IntPtr NativeFieldInfoPtr_nIADFZCKVOplwxdrvfiHstngMLKs => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "nIADFZCKVOplwxdrvfiHstngMLKs");
-                    internal static IntPtr NativeFieldInfoPtr_vmnmsmNvkfitBWAqXmAOsnDVVSBX => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "vmnmsmNvkfitBWAqXmAOsnDVVSBX");
+                    internal static IntPtr NativeFieldInfoPtr_Infos2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "WSWvPewPItTfMlLXhfqlbblCBNuV");
+                    internal static IntPtr NativeFieldInfoPtr_Count2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "nIADFZCKVOplwxdrvfiHstngMLKs");
+                    internal static IntPtr NativeFieldInfoPtr_Controllers102 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "vmnmsmNvkfitBWAqXmAOsnDVVSBX");
                 }
             }
         }

@@ -20,8 +20,8 @@ namespace Rewired
 
                     internal static IntPtr NativeFieldInfoPtr_Slot => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "Slot");
                     internal static IntPtr NativeFieldInfoPtr_NWbArkdRrkijRjbfasmGbkXikIuf => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "NWbArkdRrkijRjbfasmGbkXikIuf");
-                    internal static IntPtr NativeFieldInfoPtr_jUtFLLdJnKkjBXGREtgCSFeHwxvY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "jUtFLLdJnKkjBXGREtgCSFeHwxvY");
-                    internal static IntPtr NativeFieldInfoPtr_eNGUnugCtaDAhhACKzCcQhGcfObY => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "eNGUnugCtaDAhhACKzCcQhGcfObY");
+                    internal static IntPtr NativeFieldInfoPtr_Index => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "jUtFLLdJnKkjBXGREtgCSFeHwxvY");
+                    internal static IntPtr NativeFieldInfoPtr_Controllers => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "eNGUnugCtaDAhhACKzCcQhGcfObY");
                     // No piece of this class holds its pointer constructor; the proxies' usual one:
                     public PollingInfoIterator(IntPtr pointer) : base(pointer) { }
                 }

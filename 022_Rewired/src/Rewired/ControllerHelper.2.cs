@@ -35,12 +35,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						// The NotNull pointer conversion rejects a wrapper with no native object.
 						// Adding the field offset gives the address of the int inside that object.
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CXMEeobOXyhdylixNdUFxpaxfKOJA));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex));
 						return *(int*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CXMEeobOXyhdylixNdUFxpaxfKOJA)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex)) = value;
 					}
 				}
 
@@ -52,7 +52,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IZUifPAnkQWTYCQkGLAjKJekKqWw));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 						// il2cpp_value_box copies the struct bytes at this address into a new
 						// native box of the ControllerPollingInfo class, and the wrapper keeps
 						// that box.
@@ -68,12 +68,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjpUEpBViqpiftbsMFIHczdVozOM));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode));
 						return *(int*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjpUEpBViqpiftbsMFIHczdVozOM)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode)) = value;
 					}
 				}
 
@@ -85,7 +85,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices));
 						// The field holds a pointer to the native list object, so it is
 						// dereferenced once to get the object's address.
 						IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -111,7 +111,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Il2CppObjectBaseToPtr, unlike the NotNull variant, is used for the
 						// value, so assigning null stores a null pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eXpsghskTPajGaITTkoXDwfEtwkL)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 

@@ -324,12 +324,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TbTteWDoQbYlzcqRZJfCDEDHtteg)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
                     }
                 }
 
@@ -375,12 +375,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AWsLPNldGaUIvWxmPhmwMpkrPhJG)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
                     }
                 }
 
@@ -392,7 +392,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoSource));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> @object;
                         if (!(intPtr2 == IntPtr.Zero))
@@ -410,7 +410,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     set
                     {
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XhToCKsASvnuacHNNlBZcaFtsYTP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

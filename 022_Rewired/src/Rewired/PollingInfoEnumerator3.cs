@@ -56,7 +56,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmnmsmNvkfitBWAqXmAOsnDVVSBX));
+						nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers102));
 						return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(num) : null;
 					}
 					set
@@ -66,7 +66,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// write, so the native garbage collector records the new reference. Unlike
 						// this, the value is converted without a not-null check, so a null value
 						// becomes a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull, (IntPtr)((byte*)(void*)objectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmnmsmNvkfitBWAqXmAOsnDVVSBX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull, (IntPtr)((byte*)(void*)objectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers102)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -77,11 +77,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nIADFZCKVOplwxdrvfiHstngMLKs));
+						return *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2));
 					}
 					set
 					{
-						*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nIADFZCKVOplwxdrvfiHstngMLKs)) = value;
+						*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count2)) = value;
 					}
 				}
 
@@ -93,13 +93,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WSWvPewPItTfMlLXhfqlbblCBNuV));
+						nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos2));
 						return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(num) : null;
 					}
 					set
 					{
 						IntPtr objectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull, (IntPtr)((byte*)(void*)objectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WSWvPewPItTfMlLXhfqlbblCBNuV)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(objectBaseToPtrNotNull, (IntPtr)((byte*)(void*)objectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -79,7 +79,7 @@ namespace Rewired
                         System.IntPtr exc = default;
                         // Uses the same sequence as the other void methods: resolve this pointer,
                         // invoke with no arguments, then check exc.
-                        System.IntPtr NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -94,7 +94,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_BeginPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -108,7 +108,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_EndPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -123,7 +123,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -271,21 +271,21 @@ namespace Rewired
                         // Field handles are looked up by their native names. Each handle is later
                         // passed to il2cpp_field_get_offset to find where that field sits inside
                         // an instance.
-                        ControllerPollingEnumerator.NativeFieldInfoPtr_oVAQSvOtdluZKtZsBtyoKPYYJKLu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "oVAQSvOtdluZKtZsBtyoKPYYJKLu");
-                        ControllerPollingEnumerator.NativeFieldInfoPtr_PpFCoEeGYLpXiBIIgCpsMGwXHzrOc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "PpFCoEeGYLpXiBIIgCpsMGwXHzrOc");
-                        ControllerPollingEnumerator.NativeFieldInfoPtr_xhxERzEBhbQUeIvUthcyMfoJyPvNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "xhxERzEBhbQUeIvUthcyMfoJyPvNA");
-                        ControllerPollingEnumerator.NativeFieldInfoPtr_ssddRVitMxjvaukdMhlnyucjYAPJA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "ssddRVitMxjvaukdMhlnyucjYAPJA");
-                        ControllerPollingEnumerator.NativeFieldInfoPtr_EdEJhPBDvilYUHipRbcmLUHozOaA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "EdEJhPBDvilYUHipRbcmLUHozOaA");
+                        ControllerPollingEnumerator.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "oVAQSvOtdluZKtZsBtyoKPYYJKLu");
+                        ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "PpFCoEeGYLpXiBIIgCpsMGwXHzrOc");
+                        ControllerPollingEnumerator.NativeFieldInfoPtr_ThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "xhxERzEBhbQUeIvUthcyMfoJyPvNA");
+                        ControllerPollingEnumerator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "ssddRVitMxjvaukdMhlnyucjYAPJA");
+                        ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "EdEJhPBDvilYUHipRbcmLUHozOaA");
                         // Method handles are resolved from metadata tokens rather than by name.
                         // Each is then passed unchanged to il2cpp_runtime_invoke by the member
                         // that uses it.
                         ControllerPollingEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668964);
                         ControllerPollingEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668965);
                         ControllerPollingEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668966);
-                        ControllerPollingEnumerator.NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668967);
-                        ControllerPollingEnumerator.NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668968);
-                        ControllerPollingEnumerator.NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668969);
-                        ControllerPollingEnumerator.NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668970);
+                        ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668967);
+                        ControllerPollingEnumerator.NativeMethodInfoPtr_BeginPoll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668968);
+                        ControllerPollingEnumerator.NativeMethodInfoPtr_EndPoll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668969);
+                        ControllerPollingEnumerator.NativeMethodInfoPtr_Finish_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668970);
                         ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668971);
                         ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668972);
                         ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100668973);
@@ -313,7 +313,7 @@ namespace Rewired
                         {
                             // The offset is fetched from the runtime on every access rather than
                             // cached, and is added to the native object pointer as a byte offset.
-                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_oVAQSvOtdluZKtZsBtyoKPYYJKLu));
+                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
                             return *(int*)value;
                         }
                         // Writes straight into native memory without a write barrier. This is
@@ -321,7 +321,7 @@ namespace Rewired
                         // collector to track.
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_oVAQSvOtdluZKtZsBtyoKPYYJKLu)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State)) = value;
                         }
                     }
 
@@ -335,7 +335,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PpFCoEeGYLpXiBIIgCpsMGwXHzrOc));
+                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
                         }
                     }
@@ -350,12 +350,12 @@ namespace Rewired
                         {
                             // The field address is computed the same way as for State: native
                             // object pointer plus runtime field offset.
-                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_xhxERzEBhbQUeIvUthcyMfoJyPvNA));
+                            System.IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_ThreadId));
                             return *(int*)value;
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_xhxERzEBhbQUeIvUthcyMfoJyPvNA)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_ThreadId)) = value;
                         }
                     }
 
@@ -367,7 +367,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_ssddRVitMxjvaukdMhlnyucjYAPJA));
+                            System.IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
                             // Dereferences the field slot to get the referenced object's native
                             // address.
                             nint objectPtr = *(nint*)fieldPtr;
@@ -391,7 +391,7 @@ namespace Rewired
                             // garbage collector records the new reference, which a raw pointer
                             // write would bypass. Il2CppObjectBaseToPtr yields zero for a null
                             // value, so assigning null clears the field instead of throwing.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_ssddRVitMxjvaukdMhlnyucjYAPJA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

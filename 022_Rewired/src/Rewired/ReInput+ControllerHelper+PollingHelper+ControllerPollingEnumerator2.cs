@@ -83,7 +83,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iGujfMsdXHtfFTKmLaWqcIxuHLtsA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -99,7 +99,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RhAbFbIkyrQTsMdfWVQivIIOsgFw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishPolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -114,7 +114,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BJjJbvUiYOjUEFwuMQzbJgMalCzG_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPollingCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -129,7 +129,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ROGaDOCiwzuXkYXDINoNGXNztxkp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleasePollingHandles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -275,7 +275,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // The address is the object's base pointer plus the runtime-reported field
                         // offset. For example, base 0x1000 and offset 0x10 give address 0x1010.
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rlDvdEwbhudUfATjGoaJHNkIDygb));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode));
                         return *(int*)(void*)intPtr2;
                     }
                     set
@@ -283,7 +283,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Writing an int needs no GC write barrier because the field holds no
                         // object reference. Changing it alters the native enumerator's state
                         // without going through MoveNext.
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rlDvdEwbhudUfATjGoaJHNkIDygb));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode));
                         *(int*)(void*)intPtr2 = value;
                     }
                 }
@@ -296,7 +296,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sKmKMRnacjdkEckOYQzzcPDoetqgA));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
                         // The field holds an inline struct, not a reference. The struct is
                         // therefore boxed from its address with the struct's native class pointer,
                         // and the resulting boxed object is wrapped.
@@ -312,14 +312,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOBJYbqRdVwtAXoMzxTfiWXgBlIw));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingCount));
                         return *(int*)(void*)intPtr2;
                     }
                     set
                     {
                         // Plain int store with no write barrier. Nothing checks the range of the
                         // value, so negative or oversized counts are written unchanged.
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOBJYbqRdVwtAXoMzxTfiWXgBlIw));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingCount));
                         *(int*)(void*)intPtr2 = value;
                     }
                 }
@@ -332,7 +332,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IPpbfIhhnMltWrFAXhObySTLUnar));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         // The field holds an object pointer, so it is dereferenced once to get the
                         // referenced object's address.
                         IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
@@ -354,7 +354,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Reference fields are written through the GC write barrier so that the
                         // garbage collector tracks the new reference. Il2CppObjectBaseToPtr turns
                         // a null value into a zero pointer, which clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IPpbfIhhnMltWrFAXhObySTLUnar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -368,7 +368,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // Reads the raw object pointer from the field at its runtime offset before
                         // deciding between null and a pooled wrapper.
-                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CkIlNIRSxirfpTrctODcZsCkPSWs));
+                        IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator));
                         IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         if (intPtr3 == IntPtr.Zero)
@@ -386,7 +386,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Uses the write barrier because this field holds a managed reference.
                         // Storing null clears it.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CkIlNIRSxirfpTrctODcZsCkPSWs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }
@@ -397,11 +397,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 /// Static handles to five native fields of the enumerator. They are read-only once
                 /// the type has been initialised.
                 /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_oVAQSvOtdluZKtZsBtyoKPYYJKLu;
-                private static readonly IntPtr NativeFieldInfoPtr_PpFCoEeGYLpXiBIIgCpsMGwXHzrOc;
-                private static readonly IntPtr NativeFieldInfoPtr_xhxERzEBhbQUeIvUthcyMfoJyPvNA;
-                private static readonly IntPtr NativeFieldInfoPtr_ssddRVitMxjvaukdMhlnyucjYAPJA;
-                private static readonly IntPtr NativeFieldInfoPtr_EdEJhPBDvilYUHipRbcmLUHozOaA;
+                private static readonly IntPtr NativeFieldInfoPtr_State;
+                private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_ThreadId;
+                private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly IntPtr NativeFieldInfoPtr_PollingInfos;
                 /// <summary>
                 /// Static handles to twelve native methods: a constructor that takes an Int32,
                 /// Dispose, MoveNext, four parameterless void methods, both Current getters, Reset
@@ -410,10 +410,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                private static readonly IntPtr NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0;
-                private static readonly IntPtr NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0;
-                private static readonly IntPtr NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0;
-                private static readonly IntPtr NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_BeginPoll_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EndPoll_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Finish_Private_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

@@ -36,7 +36,7 @@ public abstract partial class ReInput
 						// The field address is the object address plus the field offset; for
 						// example, an object at 0x1000 with offset 0x18 gives 0x1018. The offset
 						// is looked up again on every access rather than cached.
-						nint  num = (nint  )((long  )this.Pointer + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_SjZbjoNiTXHaXvozuaVTCtBtmwfaA));
+						nint  num = (nint  )((long  )this.Pointer + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_PollingInfo2));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
 					}
 				}
@@ -67,14 +67,14 @@ public abstract partial class ReInput
 					get
 					{
 						nint   num = this.Pointer;
-						nint   num2 = (nint  )((long  )num + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_iTiFIbgxmECqnrTrNwYdQKGLRUUuA));
+						nint   num2 = (nint  )((long  )num + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Joysticks122));
 						nint  pointer = *(nint  *)(void*)num2;
 						return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(pointer);
 					}
 					set
 					{
 						nint   num = this.Pointer;
-						nint   pointer = (nint  )((long  )num + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_iTiFIbgxmECqnrTrNwYdQKGLRUUuA));
+						nint   pointer = (nint  )((long  )num + (long  )(int  )IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator3.NativeFieldInfoPtr_Joysticks122));
 						// Stores the new reference through the write barrier rather than a raw
 						// write, so the native garbage collector sees the updated reference from
 						// this object.

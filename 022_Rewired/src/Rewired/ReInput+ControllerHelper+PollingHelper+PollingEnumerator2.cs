@@ -40,13 +40,13 @@ public abstract partial class ReInput
 				/// Like the next three handles, resolved by its own field name in the static
 				/// constructor.
 				/// </summary>
-				private static readonly nint NativeFieldInfoPtr_nKnJePViRvXgLQqABFHmkhayQPAhA;
+				private static readonly nint NativeFieldInfoPtr_PollingInfo;
 
-				private static readonly nint NativeFieldInfoPtr_syDbgycQgabnrceTHWjNgTbjNedeA;
+				private static readonly nint NativeFieldInfoPtr_ControllerIndex;
 
-				private static readonly nint NativeFieldInfoPtr_CtsayBSyPIOepORiUdFzeLwIxGeK;
+				private static readonly nint NativeFieldInfoPtr_Joysticks;
 
-				private static readonly nint NativeFieldInfoPtr_ddxAlDiohqweHuGVhspYkjXXaKxhb;
+				private static readonly nint NativeFieldInfoPtr_PollCount;
 
 				/// <summary>
 				/// Bound to a native field whose name differs from this handle's name; the static
@@ -245,10 +245,10 @@ public abstract partial class ReInput
 					// or method handle is taken from it.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr);
 					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_nRJbPoKIUfdJHDMxcMxNTJsASqzlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "nRJbPoKIUfdJHDMxcMxNTJsASqzlA");
-					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_nKnJePViRvXgLQqABFHmkhayQPAhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "nKnJePViRvXgLQqABFHmkhayQPAhA");
-					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_syDbgycQgabnrceTHWjNgTbjNedeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "syDbgycQgabnrceTHWjNgTbjNedeA");
-					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_CtsayBSyPIOepORiUdFzeLwIxGeK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "CtsayBSyPIOepORiUdFzeLwIxGeK");
-					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_ddxAlDiohqweHuGVhspYkjXXaKxhb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "ddxAlDiohqweHuGVhspYkjXXaKxhb");
+					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "nKnJePViRvXgLQqABFHmkhayQPAhA");
+					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "syDbgycQgabnrceTHWjNgTbjNedeA");
+					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "CtsayBSyPIOepORiUdFzeLwIxGeK");
+					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "ddxAlDiohqweHuGVhspYkjXXaKxhb");
 					// This lookup maps the PollingInfos handle to the native field named in the
 					// string.
 					ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollingInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "psYJZwvBKPwvdGDehxlIMyfytAEV");

@@ -37,7 +37,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // The offset comes from the field handle on each call. For example, a base
                         // pointer of 0x1000 with an offset of 0x18 gives the field address 0x1018.
-                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_qqYegSHlAMwxKEfgSakKZxyKFWKNA));
+                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Priority));
                         // A raw four-byte read with no type or bounds check, so the handle must
                         // describe an int field of this class.
                         return *(int*)(void*)value;
@@ -46,7 +46,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // object reference the collector must track.
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_qqYegSHlAMwxKEfgSakKZxyKFWKNA)) = value;
+                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Priority)) = value;
                     }
                 }
 
@@ -59,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_pYMCKSgFsaaHrtpULRfRxryEfIgg));
+                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Controllers11));
                         // The field's contents are themselves a native object pointer, which is
                         // read here before any wrapping.
                         IntPtr ptr = *(IntPtr*)(void*)value;
@@ -76,7 +76,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Storing a reference must go through il2cpp_gc_wbarrier_set_field so the
                         // native collector records the new reference. Il2CppObjectBaseToPtr gives
                         // zero for a null value, so assigning null clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_pYMCKSgFsaaHrtpULRfRxryEfIgg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Controllers11)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -88,12 +88,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_FffpTygrddUDzyFqzkgPJWiXrWvG));
+                        IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Sequence));
                         return *(int*)(void*)value;
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_FffpTygrddUDzyFqzkgPJWiXrWvG)) = value;
+                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator3.NativeFieldInfoPtr_Sequence)) = value;
                     }
                 }
 

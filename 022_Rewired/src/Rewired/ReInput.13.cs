@@ -39,7 +39,7 @@ namespace Rewired
                         // IntPtr.Zero fills the instance slot because the target is static; ex is
                         // passed by reference so the runtime can report an exception thrown inside
                         // the native call.
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zZcAYpHVgocfijRBfBEsPwIILKRuB_Internal_Static_get_PollingHelper_0, IntPtr.Zero, (void**)intPtr, ref ex);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0, IntPtr.Zero, (void**)intPtr, ref ex);
                         // Must run before num is used: a non-zero ex becomes a thrown managed
                         // exception here, so a failed native call never reaches the wrapping step
                         // below.
@@ -286,7 +286,7 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     // Same instance call with no arguments as the poll methods; the result pointer
                     // is wrapped without a zero test.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_YVHEdOUzYTHYwULDFhZyfcgJqLNe_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchPrimaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -303,7 +303,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_yTKJQBtAixJtgNFYUfVBPHMySvkU_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchSecondaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     // A native exception is rethrown in managed form before any wrapper is built.
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
@@ -321,7 +321,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_LaHlcbMDmHmiXbNywbJGzQgheiRF_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchTertiaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     // Built from the raw pointer with no zero test, like every single-result
                     // method here.
@@ -340,7 +340,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_wMKRkucLCFhIUbvEOWgghuuXScQAA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchQuaternaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     // Must come before the return so that a failed native call throws instead of
                     // producing a wrapper.
                     Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -361,7 +361,7 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     // This helper's native pointer fills the instance slot, and the null array
                     // means no arguments are passed.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_tKGvtQOJeDsJTcmgJzWxetlUgqEM_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchQuinaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -378,7 +378,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_mFnVuvWFXiGzeAZoFiVHtRumMiQCb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchSenaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -395,7 +395,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_IfaEjXpjxHHixhQNqqVmGGViYGru_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchSeptenaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -412,7 +412,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ewIFQbeLdBgBdqIzRXjycbzhuwAc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchOctonaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -429,7 +429,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_aZCUOYsUzUMCMMtsvFKKsatJQOuu_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchNonaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     return new ControllerPollingInfo(num);
                 }
@@ -446,7 +446,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr ex = default;
                     IntPtr* intPtr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_PmWfMQAOyJjTrOrAShhheVkAeikp_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FetchDenaryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref ex);
                     // The last exception check in the class; as in every method here, it runs
                     // before the returned pointer is used.
                     Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -37,7 +37,7 @@ namespace Rewired
                     // The null argument array matches a native method that takes no parameters,
                     // and exc is passed by reference so the runtime can report a thrown exception
                     // instead of letting it cross into managed code.
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_keRKuPhVBCAunKCDzWaqFrTiFGyc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Must run before resultPtr is used, because when the native call throws,
                     // resultPtr carries no valid result. For example, a nonzero exc makes this
                     // line throw, and the wrapper on the next line is never built.
@@ -62,7 +62,7 @@ namespace Rewired
                     IntPtr exc = default;
                     // The only change from the previous method is the method pointer, so swapping
                     // two of these fields would silently swap the two getters' results.
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ElXgEeCDLTLEOtmUHAcYLvXpIxvrA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
@@ -78,7 +78,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetActivePollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_pMmeADMQjDjzzZYhkKBhhLKGnTJr_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetActivePollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Throws before any wrapper exists, so a caller never receives a
                     // ControllerPollingInfo from a failed call.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,7 +96,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetNextPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_jjUScddhraGMqcZAgFFJkxfpvikNA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetNextPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero resultPtr is not filtered here and reaches the constructor unchanged.
                     return new ControllerPollingInfo(resultPtr);
@@ -112,7 +112,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetPreviousPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wMuFPScpgMDPJmLMxhdgGNvRJItLA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPreviousPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
@@ -128,7 +128,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetFirstPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_OlTwmzLZApOaZLgsandHImpnciAO_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
@@ -143,7 +143,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetLastPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_gnoNiozoZEfWigxSGhcNPwlTkqJRA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetLastPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
@@ -160,7 +160,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetAllPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wWkhtiljHyhAcETFSqRXNnspaNkeb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Again comes before resultPtr is read, so a native exception surfaces as a
                     // managed throw rather than as a null or stale collection.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -182,7 +182,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPollingInfoList()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_cJKKupGVtWEfdBakngsxJWVKxwXW_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoList_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A null return here means the native method returned no object and raised no
                     // exception.
@@ -200,7 +200,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPollingInfoSequence()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_thRiQkrQSyxoOaMVlGZxADGsfZNd_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -216,7 +216,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> EnumeratePollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_cazgkEfyQtgpuekViIVRtGHiioIY_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -232,7 +232,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetConnectedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ZmMBBgOffpwEyCNffSYAwDliotYE_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetConnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The returned object stays backed by native memory, so each enumeration goes
                     // through the runtime rather than a managed copy taken at call time.
@@ -250,7 +250,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPressedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_AralTjnEeTrjVgILEpmyVrrHgnHU_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPressedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -266,7 +266,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetReleasedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_pKRCAfvRKFPFTaZyOsLCeMnboKlF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetReleasedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -282,7 +282,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetHeldPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_CaqPIWVPoFHbENQzcOgZrJmkoodh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetHeldPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -298,7 +298,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetChangedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GwsEnXpiGninpPTBBlWqHVrxbYSn_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetChangedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -314,7 +314,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetDisconnectedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_esgGJWDkYFOFcyUmAeBDOuurVDhdA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetDisconnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -330,7 +330,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetElementPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ChhFaxHlpAHDtYUNYNcrfxZbKFeOA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetElementPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -347,7 +347,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetAxisPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_JiZdeCxZjDEqKzZUICvpLVpUVVUg_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetAxisPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // For example, if the native call returns IntPtr.Zero with no exception,
                     // __result is null and the caller receives null instead of an empty sequence.

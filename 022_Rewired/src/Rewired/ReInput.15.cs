@@ -232,7 +232,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					nint x;
 					// Copies the static field's current object pointer into x; the address of x is
 					// passed so the runtime can write into it.
-					IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.PollingHelper.NativeFieldInfoPtr_lfBcIHfpRkIuvEiqGPHASvosBOokb, &x);
+					IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.PollingHelper.NativeFieldInfoPtr_Instance22, &x);
 					nint num = x;
 					ReInput.ControllerHelper.PollingHelper result;
 					// A zero pointer means the native field holds no object, so the getter returns
@@ -253,7 +253,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					// Il2CppObjectBaseToPtr turns a null value into a zero pointer, so assigning
 					// null clears the native static field.
-					IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.PollingHelper.NativeFieldInfoPtr_lfBcIHfpRkIuvEiqGPHASvosBOokb, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.PollingHelper.NativeFieldInfoPtr_Instance22, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -269,7 +269,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				nint exception = default;
 				// No arguments are passed; the result is the native object pointer of the returned
 				// sequence, or zero.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_OKUJnWbReCGIAWmstMwqNjwfDPbJ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_GetPollingInfos1_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Raised before the pointer is inspected, so a native failure surfaces as an
 				// exception and not as a null result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -300,7 +300,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_YtRgBWTWlRTCXylGhdlBZxlfQXWT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_GetPollingInfos2_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -325,7 +325,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_rSsEkOhrFkEUUvEeQkgOIrTpbCVT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_GetPollingInfos3_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -350,7 +350,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_zQIqJPaFGQpllVnHkCSzbRrAsKWUA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_GetPollingInfos4_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -375,7 +375,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_TUtmdzzCWVVIpbETlFbhTPOZPEPr_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_GetPollingInfos5_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;

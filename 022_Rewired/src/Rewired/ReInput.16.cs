@@ -37,7 +37,7 @@ namespace Rewired
                             // The field's address is the object's base address plus the byte
                             // offset the runtime reports for that field; for example, a base of
                             // 0x1000 and an offset of 0x18 put the field at 0x1018.
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_EdEJhPBDvilYUHipRbcmLUHozOaA));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfos));
                             // Dereferencing that address yields the stored reference as a raw
                             // native pointer, which is zero when the field holds no object.
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -66,7 +66,7 @@ namespace Rewired
                             // pointer write, so the runtime's garbage collector is told about the
                             // new reference; the value is converted with Il2CppObjectBaseToPtr
                             // rather than the NotNull variant used for the owner.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_EdEJhPBDvilYUHipRbcmLUHozOaA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfos)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -44,13 +44,13 @@ public abstract partial class ReInput : Object
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						// The offset is counted from the start of the native object. For example,
 						// an object at 0x1000 with an offset of 16 has its int at 0x1010.
-						nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jUtFLLdJnKkjBXGREtgCSFeHwxvY);
+						nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
 						return *(int*)num2;
 					}
 					set
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-						nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jUtFLLdJnKkjBXGREtgCSFeHwxvY);
+						nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
 						*(int*)num2 = value;
 					}
 				}
@@ -61,7 +61,7 @@ public abstract partial class ReInput : Object
 					{
 						// The field holds a native object pointer, so the field's address is
 						// dereferenced to get the list's address.
-						nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eNGUnugCtaDAhhACKzCcQhGcfObY));
+						nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers));
 						// A zero pointer means the native field is null, and null is returned
 						// rather than a wrapper around address zero.
 						if (intPtr != 0)
@@ -78,7 +78,7 @@ public abstract partial class ReInput : Object
 						// A plain store would hide the new reference from the native garbage
 						// collector, so the write goes through the runtime's write barrier.
 						// Assigning null stores a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eNGUnugCtaDAhhACKzCcQhGcfObY), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 

@@ -33,7 +33,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKnJePViRvXgLQqABFHmkhayQPAhA));
+						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, valuePointer));
 					}
 				}
@@ -46,12 +46,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_syDbgycQgabnrceTHWjNgTbjNedeA));
+						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex));
 						return *(int*)(void*)valuePointer;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_syDbgycQgabnrceTHWjNgTbjNedeA)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex)) = value;
 					}
 				}
 
@@ -59,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CtsayBSyPIOepORiUdFzeLwIxGeK));
+						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks));
 						// The field holds a pointer to the native list, so it is dereferenced once
 						// to get the object address, and zero maps to null.
 						nint nativeObjectPointer = *(IntPtr*)(void*)valuePointer;
@@ -81,7 +81,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// the native garbage collector records the new reference; a null value is
 						// written as zero.
 						nint intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint intPtr3 = intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CtsayBSyPIOepORiUdFzeLwIxGeK);
+						nint intPtr3 = intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks);
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr3, (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 					}
 				}
@@ -93,12 +93,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ddxAlDiohqweHuGVhspYkjXXaKxhb));
+						nint valuePointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount));
 						return *(int*)(void*)valuePointer;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ddxAlDiohqweHuGVhspYkjXXaKxhb)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount)) = value;
 					}
 				}
 

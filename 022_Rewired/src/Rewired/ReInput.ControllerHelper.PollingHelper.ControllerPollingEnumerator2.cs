@@ -26,11 +26,11 @@ namespace Rewired
                     /// constructor. il2cpp_field_get_offset accepts such a handle to find where the
                     /// field sits inside an instance.
                     /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtr_rlDvdEwbhudUfATjGoaJHNkIDygb;
-                    private static readonly IntPtr NativeFieldInfoPtr_sKmKMRnacjdkEckOYQzzcPDoetqgA;
-                    private static readonly IntPtr NativeFieldInfoPtr_kOBJYbqRdVwtAXoMzxTfiWXgBlIw;
-                    private static readonly IntPtr NativeFieldInfoPtr_IPpbfIhhnMltWrFAXhObySTLUnar;
-                    private static readonly IntPtr NativeFieldInfoPtr_CkIlNIRSxirfpTrctODcZsCkPSWs;
+                    private static readonly IntPtr NativeFieldInfoPtr_StateCode;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingEnumerator;
                     /// <summary>
                     /// Native method handles, each assigned from a metadata token in the static
                     /// constructor. il2cpp_runtime_invoke takes such a handle to call the method on
@@ -39,10 +39,10 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_iGujfMsdXHtfFTKmLaWqcIxuHLtsA_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_RhAbFbIkyrQTsMdfWVQivIIOsgFw_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_BJjJbvUiYOjUEFwuMQzbJgMalCzG_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_ROGaDOCiwzuXkYXDINoNGXNztxkp_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_PrepareInputState_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_FinishPolling_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearPollingCache_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ReleasePollingHandles_Private_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
@@ -67,20 +67,20 @@ namespace Rewired
                         // the class.
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
                         // Each field lookup matches an exact name string on the native class.
-                        NativeFieldInfoPtr_rlDvdEwbhudUfATjGoaJHNkIDygb = IL2CPP.GetIl2CppField(classPtr, "rlDvdEwbhudUfATjGoaJHNkIDygb");
-                        NativeFieldInfoPtr_sKmKMRnacjdkEckOYQzzcPDoetqgA = IL2CPP.GetIl2CppField(classPtr, "sKmKMRnacjdkEckOYQzzcPDoetqgA");
-                        NativeFieldInfoPtr_kOBJYbqRdVwtAXoMzxTfiWXgBlIw = IL2CPP.GetIl2CppField(classPtr, "kOBJYbqRdVwtAXoMzxTfiWXgBlIw");
-                        NativeFieldInfoPtr_IPpbfIhhnMltWrFAXhObySTLUnar = IL2CPP.GetIl2CppField(classPtr, "IPpbfIhhnMltWrFAXhObySTLUnar");
-                        NativeFieldInfoPtr_CkIlNIRSxirfpTrctODcZsCkPSWs = IL2CPP.GetIl2CppField(classPtr, "CkIlNIRSxirfpTrctODcZsCkPSWs");
+                        NativeFieldInfoPtr_StateCode = IL2CPP.GetIl2CppField(classPtr, "rlDvdEwbhudUfATjGoaJHNkIDygb");
+                        NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(classPtr, "sKmKMRnacjdkEckOYQzzcPDoetqgA");
+                        NativeFieldInfoPtr_PollingCount = IL2CPP.GetIl2CppField(classPtr, "kOBJYbqRdVwtAXoMzxTfiWXgBlIw");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(classPtr, "IPpbfIhhnMltWrFAXhObySTLUnar");
+                        NativeFieldInfoPtr_PollingEnumerator = IL2CPP.GetIl2CppField(classPtr, "CkIlNIRSxirfpTrctODcZsCkPSWs");
                         // Methods are resolved by metadata token instead of by name, with each
                         // token mapping to one native method of this class.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668952);
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668953);
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668954);
-                        NativeMethodInfoPtr_iGujfMsdXHtfFTKmLaWqcIxuHLtsA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668955);
-                        NativeMethodInfoPtr_RhAbFbIkyrQTsMdfWVQivIIOsgFw_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668956);
-                        NativeMethodInfoPtr_BJjJbvUiYOjUEFwuMQzbJgMalCzG_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668957);
-                        NativeMethodInfoPtr_ROGaDOCiwzuXkYXDINoNGXNztxkp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668958);
+                        NativeMethodInfoPtr_PrepareInputState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668955);
+                        NativeMethodInfoPtr_FinishPolling_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668956);
+                        NativeMethodInfoPtr_ClearPollingCache_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668957);
+                        NativeMethodInfoPtr_ReleasePollingHandles_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668958);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668959);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668960);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668961);

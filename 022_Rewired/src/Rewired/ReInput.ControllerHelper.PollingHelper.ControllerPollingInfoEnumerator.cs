@@ -39,7 +39,7 @@ namespace Rewired
                         
                         IntPtr num = default;
                         IntPtr* intPtr = null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bbGeNsZQgImfjbWJYKXfqGgFZCiJ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNativeVoidOne_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                         // When num is nonzero, the native exception is raised here as a managed
                         // exception, so callers see the failure instead of a silent return.
                         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -57,7 +57,7 @@ namespace Rewired
                         
                         IntPtr num = default;
                         IntPtr* intPtr = null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zCzujceCJEqSHDgcvHXSyVfegsai_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNativeVoidTwo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                     }
                     
@@ -163,15 +163,15 @@ namespace Rewired
                     /// the value is not a reference, no write barrier is involved.
                     /// </summary>
                     public unsafe int State {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vageDdkLuWxKEFBRvKtNAEIspKzeb));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vageDdkLuWxKEFBRvKtNAEIspKzeb)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
                     }
                     
                     public unsafe ControllerPollingInfo Current {
                         get {
                             // This computes the address of the field rather than loading its
                             // contents, because the field holds the struct itself inline.
-                            IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ytOnerElOVgLgCQzzqGCQXzWSYlr));
+                            IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current));
                             // Boxing the struct bytes found at that address with
                             // ControllerPollingInfo's registered native class yields an object
                             // pointer that the wrapper can hold.
@@ -183,15 +183,15 @@ namespace Rewired
                     /// Uses the same raw int access as State, but at a different field offset.
                     /// </summary>
                     public unsafe int ThreadId {
-                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jCvURHNiMiEpcEozadndWXytAHI));
-                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jCvURHNiMiEpcEozadndWXytAHI)) = value;
+                        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId));
+                        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId)) = value;
                     }
                     
                     public unsafe ReInput.ControllerHelper.PollingHelper Owner {
                         get {
                             // The field holds an object reference, so the getter loads a
                             // pointer-sized value and maps zero to null.
-                            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_irYgbNeTzCdHweitiJlaorkwCwKEA));
+                            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.PollingHelper>(num);
                         }
 
@@ -200,7 +200,7 @@ namespace Rewired
                             // The store goes through il2cpp_gc_wbarrier_set_field so the native
                             // garbage collector records the new reference. Il2CppObjectBaseToPtr,
                             // unlike the NotNull variant, accepts a null value.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_irYgbNeTzCdHweitiJlaorkwCwKEA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     
@@ -208,7 +208,7 @@ namespace Rewired
                         get {
                             // Loads the stored enumerator reference from its field and wraps it
                             // the same way Owner does.
-                            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TaOAUeEwPHJfBnPArlhXjylUaKHE));
+                            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator<ControllerPollingInfo>>(num);
                         }
 
@@ -216,7 +216,7 @@ namespace Rewired
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Writes through the GC write barrier for the same reason as the Owner
                             // setter.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TaOAUeEwPHJfBnPArlhXjylUaKHE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
