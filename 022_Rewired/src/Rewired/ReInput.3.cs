@@ -92,11 +92,11 @@ namespace Rewired
 		public static float unityUnscaledDeltaTimePrev => InvokeValue<float>(NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0);
 		public static double realTime => InvokeValue<double>(NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0);
 		public static int currentUnityFrame => InvokeValue<int>(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0);
-		public static bool IsInternalSetupComplete => InvokeValue<bool>(NativeMethodInfoPtr_NaNcvXDJOVIGZyVHsRNLrAUqwxteA_Private_Static_get_Boolean_0);
+		public static bool IsInternalSetupComplete => InvokeValue<bool>(NativeMethodInfoPtr_get_IsInternalSetupComplete_Private_Static_get_Boolean_0);
 		public static bool isAllowedEditorWindowFocused => InvokeValue<bool>(NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0);
 		public static bool isUnityEditorFocused => InvokeValue<bool>(NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0);
 		public static bool isWindowsStandaloneWebplayerOrEditorPlatform => InvokeValue<bool>(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0);
-		public static bool IsPlatformFlagSet => InvokeValue<bool>(NativeMethodInfoPtr_hOWLcxwxunaHpLTGIoSHbBOhdTpkA_Private_Static_get_Boolean_0);
+		public static bool IsPlatformFlagSet => InvokeValue<bool>(NativeMethodInfoPtr_get_IsPlatformFlagSet_Private_Static_get_Boolean_0);
 		public static bool applicationIsFocused => InvokeValue<bool>(NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0);
 		public static bool applicationIsPaused => InvokeValue<bool>(NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0);
 		public static bool applicationIsFullScreen => InvokeValue<bool>(NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0);

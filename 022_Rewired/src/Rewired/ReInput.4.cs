@@ -176,7 +176,7 @@ namespace Rewired
         public static unsafe void ReleaseStartupState()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_DFrVuEnOkCrEtWOSASAkrDgCBzse_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ReleaseStartupState_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -205,7 +205,7 @@ namespace Rewired
             // Swapping any two of the assignments above would hand an object to the wrong native
             // parameter, with no managed type check to catch it, because the block holds untyped
             // pointers.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_DWxsqOSIxChqCEhqSvvHsJewazPfb_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_StIgCRgsklQdBuXGCpKvcsOPHcHhb_Action_1_Platform_Action_1_mDgyADDglGQPlMONtRWxEsDTqPKX_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_InitializeInputSystem_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_StIgCRgsklQdBuXGCpKvcsOPHcHhb_Action_1_Platform_Action_1_mDgyADDglGQPlMONtRWxEsDTqPKX_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -217,7 +217,7 @@ namespace Rewired
         public static unsafe void ResetInternalState()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_BiGoqugNtSNAzAgIwoSbZBKRsIfB_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ResetInternalState_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -229,7 +229,7 @@ namespace Rewired
         public static unsafe void HandleApplicationQuit()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ydCAHBijPoDCJcHDtRQtahvetMEAc_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_HandleApplicationQuit_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -241,7 +241,7 @@ namespace Rewired
         public static unsafe void UpdateInternal()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_VdSVLOdsuIIINIqAieoudpWwoKAo_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_UpdateInternal_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -264,7 +264,7 @@ namespace Rewired
         public static unsafe void ProcessPendingUpdates()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_nEfDdbNdFfuayIferPrVrvGJgHAi_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ProcessPendingUpdates_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -276,7 +276,7 @@ namespace Rewired
         public static unsafe void ClearJoystickState()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_VhMBVNfZYaefnruNYVRBKbWACPdF_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ClearJoystickState_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -288,7 +288,7 @@ namespace Rewired
         public static unsafe void ReloadControllerMaps()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_JaMoNsWpzEptBLjpjYuwNwuXEaOv_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ReloadControllerMaps_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -375,7 +375,7 @@ namespace Rewired
         public static unsafe void RefreshDeviceList()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_etvVyNKCZehEyMowuRqYpWXYbskH_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_RefreshDeviceList_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -398,7 +398,7 @@ namespace Rewired
         public static unsafe float GetTimeScaleValue()
         {
             IntPtr intPtr = default;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_kddaDXMucKDMHHoHoGfEpEaRsVfwA_Internal_Static_Single_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_GetTimeScaleValue_Internal_Static_Single_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed Single is read through the unboxed pointer as a 4-byte float.
             return *(float*)IL2CPP.il2cpp_object_unbox(value);
@@ -424,7 +424,7 @@ namespace Rewired
         public static unsafe void ShutdownPlatform()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_YWbdYPhUkNsJhuzHqthGhhFSSQAJA_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ShutdownPlatform_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -436,7 +436,7 @@ namespace Rewired
         public static unsafe void ReleaseResources()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_FOFeLakCFHxrCjFDEgpTwWRMCwae_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ReleaseResources_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -450,7 +450,7 @@ namespace Rewired
             IntPtr intPtr = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(a);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_JZVjFnUOlspogfNSjbOVjWbYyfAfA_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_WriteDebugLog_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -462,7 +462,7 @@ namespace Rewired
         public static unsafe void ResetPlayerAssignments()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_knWhEoThuJvwMKpsbrLYbADGIRww_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ResetPlayerAssignments_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -474,7 +474,7 @@ namespace Rewired
         public static unsafe void CleanupTemporaryData()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_axSwwsMdJdcTYbypVNNVuuAtaKOxA_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CleanupTemporaryData_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -44,7 +44,7 @@ namespace Rewired
 			IntPtr exception = IntPtr.Zero;
 			// The runtime reads argument i from args[i], and for reference-type parameters that
 			// slot holds the object pointer itself.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VhvkucmArxchvYrYSDDacGEoUENe_Private_Static_Void_BridgedController_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeBridgedController_Private_Static_Void_BridgedController_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -59,7 +59,7 @@ namespace Rewired
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WJDRDixzatdhyFxNbJcpKGWeTpnH_Private_Static_Void_ControllerDisconnectedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaiseControllerDisconnected_Private_Static_Void_ControllerDisconnectedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -75,7 +75,7 @@ namespace Rewired
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GVDsRgaSfUSWjGRpOJtoJIfcCUKX_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaiseControllerStatusChanged_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -86,7 +86,7 @@ namespace Rewired
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CRoJMAeytQLXPMFaQEXNDhkrJLQO_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeControllerStatusChangedListeners_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -101,7 +101,7 @@ namespace Rewired
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_daxFlYbFnsalbyfJPpPahJKgeYOoA_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeControllerStatusChangedHandlers_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -115,7 +115,7 @@ namespace Rewired
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YfYbJcOQAuhiWGyMHQLBvOqrwbbqA_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaiseUpdateControllerInfo_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -128,7 +128,7 @@ namespace Rewired
 		public static unsafe void InitializeInputSystem()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TteyEJVBkWuPjNrTNtPZotBTLjRO_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInputSystem_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -141,7 +141,7 @@ namespace Rewired
 		public static unsafe void ShutdownInputSystem()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KYHSYfxQABnMYMlXIdiNehuunjAMA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -162,7 +162,7 @@ namespace Rewired
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(timeSource));
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(platformCallback);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AroNjGKbBsWJpndNHeRFYEesRbok_Private_Static_Void_Func_2_ConfigVars_Object_StIgCRgsklQdBuXGCpKvcsOPHcHhb_Action_1_Platform_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadConfigWithCallbacks_Private_Static_Void_Func_2_ConfigVars_Object_StIgCRgsklQdBuXGCpKvcsOPHcHhb_Action_1_Platform_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -174,7 +174,7 @@ namespace Rewired
 		public static unsafe void RefreshControllerMaps()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YgRkLubWsHosJOiGQLnxxUczEFKR_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllerMaps_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -187,7 +187,7 @@ namespace Rewired
 		public static unsafe void ReleaseInputResources()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QIfsjpnPJaEbRaLDhRNWmQJItkaV_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseInputResources_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -299,14 +299,14 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cDVMhrNPKDHilizCWRqmajBwasQJ, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentInputManager2, &pointer);
 				// For example, a field that has never been assigned reads as zero and returns
 				// null, not a wrapper around an empty pointer.
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputManager_Base>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_cDVMhrNPKDHilizCWRqmajBwasQJ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CurrentInputManager2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -318,12 +318,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zNGjjScruOFRrdIdVfVzDkdgujPhA, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlatformInput2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputManager>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zNGjjScruOFRrdIdVfVzDkdgujPhA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PlatformInput2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -336,12 +336,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_stWBKWMOrAnxQyItwkKzVuulIRgF, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InputSettings2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputHandler>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_stWBKWMOrAnxQyItwkKzVuulIRgF, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_InputSettings2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -353,12 +353,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FoarDfUMCtoVFquEtrllUhEjZUUn, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Bridge, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerBridge>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_FoarDfUMCtoVFquEtrllUhEjZUUn, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Bridge, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -388,12 +388,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LWRgoiKgeHjHOiswhfZqkdDTTXODA, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ControllerData2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ControllerDataFiles>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LWRgoiKgeHjHOiswhfZqkdDTTXODA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerData2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -438,12 +438,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GUjvmeafVeXwsTBJxzvZxvAaPGij, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ConfigData2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GUjvmeafVeXwsTBJxzvZxvAaPGij, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ConfigData2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace Rewired
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ATiGsPhUPWKdkmfLpiSUBNiehnaxb, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSupported2, &value);
 				return value;
 			}
 		}
@@ -483,7 +483,7 @@ namespace Rewired
 			get
 			{
 				Rewired.Platforms.Platform value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YiqdXGalePxrTOWNrrBdjDnMPESK, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentPlatform2, &value);
 				return value;
 			}
 		}
@@ -496,7 +496,7 @@ namespace Rewired
 			get
 			{
 				Rewired.Platforms.WebplayerPlatform value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_nSCJWWZEcfAdabVylbtGymPFXRrd, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WebPlayer2, &value);
 				return value;
 			}
 		}
@@ -523,7 +523,7 @@ namespace Rewired
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZoDfMkswRdFTiHHAMvPMWBnixlkoA, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsReady2, &value);
 				return value;
 			}
 		}
@@ -537,12 +537,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mEEbMtrbvWLYXANsTfSEAKpKWRkL, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MainTimer2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.TimerAbs>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_mEEbMtrbvWLYXANsTfSEAKpKWRkL, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MainTimer2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -555,12 +555,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hSvDRPkauaeZKJDlzLyieMTBASFlB, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveStateCache2, &pointer);
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<FrameTimer>(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_hSvDRPkauaeZKJDlzLyieMTBASFlB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ActiveStateCache2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -573,12 +573,12 @@ namespace Rewired
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IeahfihEauzEOJPDSsYYdCknikKq, &pointer);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StoredBranchName2, &pointer);
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_IeahfihEauzEOJPDSsYYdCknikKq, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_StoredBranchName2, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace Rewired
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AVPemOcKfkWYczVANhlzVYKIhviJ, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsDebugEnabled2, &value);
 				return value;
 			}
 		}
@@ -604,7 +604,7 @@ namespace Rewired
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vxPlmHYxBOeFdFDgWaImlOtSGVBn, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsInitialized2, &value);
 				return value;
 			}
 		}
@@ -617,7 +617,7 @@ namespace Rewired
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xYguSnTeeRsxZfJtIDfsqfBUgSzd, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSuspended2, &value);
 				return value;
 			}
 		}
@@ -630,7 +630,7 @@ namespace Rewired
 			get
 			{
 				int value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qFYFOBhjpaStBAWdPBCGiiHUXUDgA, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxControllers2, &value);
 				return value;
 			}
 		}
@@ -670,7 +670,7 @@ namespace Rewired
 			get
 			{
 				int value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hwRjxtaUUIaMTBTKOHKSbdMABPKU, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TimeoutSeconds2, &value);
 				return value;
 			}
 		}

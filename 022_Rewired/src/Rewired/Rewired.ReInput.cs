@@ -43,14 +43,14 @@ namespace Rewired
             get
             {
                 IntPtr ret;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OjKFfdgrEOqUiTMwAwpqFvbEcakEb, &ret);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FullScreenModeChanged2, &ret);
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<UnityEngine.FullScreenMode>>(ret);
             }
             set
             {
                 // As with the other events, this writes the delegate's native pointer directly,
                 // and null stores zero.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OjKFfdgrEOqUiTMwAwpqFvbEcakEb, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_FullScreenModeChanged2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -74,12 +74,12 @@ namespace Rewired
             get
             {
                 IntPtr ret;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vfwBoiEWnkPcDieMiMihGvIMYMghA, &ret);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ApplicationPauseChanged2, &ret);
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(ret);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_vfwBoiEWnkPcDieMiMihGvIMYMghA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ApplicationPauseChanged2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
