@@ -10,7 +10,7 @@ namespace Rewired
         partial class ConfigHelper
         {
             internal static IntPtr StoredFloatOneFieldInfoPtr;
-            internal static IntPtr NativeMethodInfoPtr_wSlNPhFqxztfgZDpeGhZHhFBWIXVA_Internal_Static_get_ConfigHelper_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, false, "wSlNPhFqxztfgZDpeGhZHhFBWIXVA", "");
+            internal static IntPtr NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ConfigHelper_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, false, "wSlNPhFqxztfgZDpeGhZHhFBWIXVA", "");
         }
     }
 }

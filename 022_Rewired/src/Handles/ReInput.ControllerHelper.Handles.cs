@@ -11,7 +11,7 @@ namespace Rewired
         {
             internal static IntPtr NativeFieldInfoPtr_Instance2;
             internal static IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
-            internal static IntPtr NativeFieldInfoPtr_dkElXyQnzxrXuvRemqEYcPTuXWsS => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "dkElXyQnzxrXuvRemqEYcPTuXWsS");
+            internal static IntPtr NativeFieldInfoPtr_Instance22 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "dkElXyQnzxrXuvRemqEYcPTuXWsS");
         }
     }
 }

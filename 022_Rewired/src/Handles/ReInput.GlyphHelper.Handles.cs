@@ -8,7 +8,7 @@ namespace Rewired
     {
         partial class GlyphHelper
         {
-            internal static IntPtr NativeFieldInfoPtr_UhuFBxcbOFxOrspQcYxhsdmlRnTO => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlyphHelper>.NativeClassPtr, "UhuFBxcbOFxOrspQcYxhsdmlRnTO");
+            internal static IntPtr NativeFieldInfoPtr_Instance2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlyphHelper>.NativeClassPtr, "UhuFBxcbOFxOrspQcYxhsdmlRnTO");
         }
     }
 }

@@ -9,16 +9,16 @@ namespace Rewired
     {
         partial class InputEventHelper
         {
-            internal static IntPtr NativeFieldInfoPtr_zPoAsRMylaokWCNvjIrKsKUbDctX;
-            internal static IntPtr NativeFieldInfoPtr_bZykPhWdHEGTeESTOVyggnACZscX;
-            internal static IntPtr NativeFieldInfoPtr_UTXFtWfATWRgjRymvWXWRkQeHmPo;
-            internal static IntPtr NativeFieldInfoPtr_FatGjtZSkCjvOinZoTxDBsswvbWi;
-            internal static IntPtr NativeFieldInfoPtr_HheEceOeRgELVvWhzrrYxxaRriGi;
-            internal static IntPtr NativeMethodInfoPtr_tftYhzpkMyTnrDGRtAbEjjCNPGMV_Public_Void_0;
-            internal static IntPtr NativeMethodInfoPtr_AmoYkDYJkUSqFWmfZXmupuyepfQl_Public_Void_0;
-            internal static IntPtr NativeFieldInfoPtr_rCTftDWWynDPIdXOxJzufkZyAppS;
-            internal static IntPtr NativeFieldInfoPtr_DorhhtzMOCBEoCAFbgkcdflbyOgxb;
-            internal static IntPtr NativeMethodInfoPtr_JnyOxjJSATytASXYvQMyilJkxLQh_Public_get_Int32_0;
+            internal static IntPtr NativeFieldInfoPtr_EnabledWatcher;
+            internal static IntPtr NativeFieldInfoPtr_LevelWatcher;
+            internal static IntPtr NativeFieldInfoPtr_ScaleWatcher;
+            internal static IntPtr NativeFieldInfoPtr_DirtyWatcher;
+            internal static IntPtr NativeFieldInfoPtr_Watchers;
+            internal static IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_Reset3_Public_Void_0;
+            internal static IntPtr NativeFieldInfoPtr_ConnectedWatcher;
+            internal static IntPtr NativeFieldInfoPtr_VisibleWatcher;
+            internal static IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
         }
     }
 }

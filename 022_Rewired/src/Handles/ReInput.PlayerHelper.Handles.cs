@@ -9,7 +9,7 @@ namespace Rewired
     {
         partial class PlayerHelper
         {
-            internal static IntPtr NativeFieldInfoPtr_jyWOlbMYKLzfSPLIqlWEWElHRSJh => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "jyWOlbMYKLzfSPLIqlWEWElHRSJh");
+            internal static IntPtr NativeFieldInfoPtr_Instance2 => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "jyWOlbMYKLzfSPLIqlWEWElHRSJh");
         }
     }
 }

@@ -138,12 +138,12 @@ namespace Rewired
                     IntPtr ptr;
                     // Copies the field's object pointer into the local ptr, which is filled only
                     // by this call.
-                    IL2CPP.il2cpp_field_static_get_value(PlayerHelper.NativeFieldInfoPtr_jyWOlbMYKLzfSPLIqlWEWElHRSJh, (void*)(&ptr));
+                    IL2CPP.il2cpp_field_static_get_value(PlayerHelper.NativeFieldInfoPtr_Instance2, (void*)(&ptr));
                     var intPtr = ptr;
                     // An unset static field reads as zero and yields null.
                     return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.ReInput.PlayerHelper>(intPtr));
                 }
-                set => IL2CPP.il2cpp_field_static_set_value(PlayerHelper.NativeFieldInfoPtr_jyWOlbMYKLzfSPLIqlWEWElHRSJh, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                set => IL2CPP.il2cpp_field_static_set_value(PlayerHelper.NativeFieldInfoPtr_Instance2, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>

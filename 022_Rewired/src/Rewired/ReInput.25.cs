@@ -32,7 +32,7 @@ namespace Rewired
 					IntPtr exc = default;
 					// A null argument array, because the native getter takes no parameters.
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_cnwenAOrAQgMzbvcSraXykYFOuVc_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_LastUpdateTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					// Must run before unboxing: if the native call threw, the returned pointer may
 					// be zero, and dereferencing it would read invalid memory.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_RzxRYmDPNrePvcXCzYiWirLOkvrh_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_DeltaTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -64,7 +64,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_uovcvlEgWpllGIPeuDElNoUVmXpY_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_UnscaledDeltaTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -82,7 +82,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_kQVmClzfTnaWSplgzLkRNDdkDsydA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_TimeScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -96,7 +96,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_JcqdhWXVEoZZRmczmfXeeFzUfnyMA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_FixedTimeStep_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -110,7 +110,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_TvvVxxpaSJuAWCONuRefEsoaswwJ_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_InternalTime_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -128,7 +128,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_puSQFDfmgBzEbYLirTDmqgtiMxau_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_FrameCount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(uint*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -142,7 +142,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_iafdxsLlGwYNGEgSyPahQHzuNUVk_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_UpdateCount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(uint*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -156,7 +156,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
 					void** ptr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_lgJeGvIryeuARpstrbBQwLqMmBUj_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_get_PhysicsStepCount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(uint*)((void*)IL2CPP.il2cpp_object_unbox(value));
 				}
@@ -181,7 +181,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				void** ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_mFgzgVCFqSMBYBpaBAjoCKdMnQHG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_ResetTimers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -192,7 +192,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				void** ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_hNiPXTnheEgAYOtBwAVJXCzLCwNr_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(FrameTimer.NativeMethodInfoPtr_UpdateTimers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -210,7 +210,7 @@ namespace Rewired
 				{
 					// Adds the field's offset to the object's base address and reads the stored
 					// native reference.
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_JZpEPMjMAnyKoHgGPeEfjnaFrBOIA));
+					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_FrameStopwatch2));
 					// A zero pointer means the native field holds null, so null is returned
 					// instead of a wrapper around address zero.
 					if (value == IntPtr.Zero)
@@ -227,7 +227,7 @@ namespace Rewired
 					// The store goes through the write barrier so the garbage collector tracks the
 					// new reference. Il2CppObjectBaseToPtr turns a null value into a zero pointer,
 					// so assigning null clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_JZpEPMjMAnyKoHgGPeEfjnaFrBOIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_FrameStopwatch2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -238,11 +238,11 @@ namespace Rewired
 					// A plain double stored inline in the object is read straight from memory with
 					// no native call. Writes need no write barrier because a double holds no
 					// object reference.
-					return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_niFeLFcnOsXVyaUdBVApUORImRLsA));
+					return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_AccumulatedTime2));
 				}
 				set
 				{
-					*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_niFeLFcnOsXVyaUdBVApUORImRLsA)) = value;
+					*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_AccumulatedTime2)) = value;
 				}
 			}
 
@@ -254,7 +254,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_TXeavlekKaqaXQqPwDVGPuVHNDEE));
+					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_CurrentEntry2));
 					if (value == IntPtr.Zero)
 					{
 						return null;
@@ -264,7 +264,7 @@ namespace Rewired
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_TXeavlekKaqaXQqPwDVGPuVHNDEE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_CurrentEntry2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -276,7 +276,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_sydZElMxQvoIutzpeFfGuHTpPSdE));
+					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_Entries2));
 					if (value == IntPtr.Zero)
 					{
 						return null;
@@ -286,7 +286,7 @@ namespace Rewired
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_sydZElMxQvoIutzpeFfGuHTpPSdE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_Entries2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -298,11 +298,11 @@ namespace Rewired
 			{
 				get
 				{
-					return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_QnwOBecywMkffXyUpftEBSAmUNUy));
+					return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_FrameCount22));
 				}
 				set
 				{
-					*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_QnwOBecywMkffXyUpftEBSAmUNUy)) = value;
+					*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FrameTimer.NativeFieldInfoPtr_FrameCount22)) = value;
 				}
 			}
 

@@ -27,7 +27,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				nint exception = default;
 				// The method takes no arguments, so a null argument array is passed. The return
 				// value is a boxed object, not a raw int.
-				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JnyOxjJSATytASXYvQMyilJkxLQh_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				// This check has to come before the unbox, because after a native throw the result
 				// is not a valid boxed Int32.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,7 +45,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// The field's address is the object's base pointer plus the offset the runtime
 				// reports for the field handle. The slot holds an object pointer, which is read as
 				// 64 bits, and zero means the field is null.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rCTftDWWynDPIdXOxJzufkZyAppS));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedWatcher));
 				// A zero pointer maps to null, so no wrapper is ever built around address zero.
 				// Any other pointer is turned into a managed wrapper by the pool.
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<bool>>((nint)num) : null;
@@ -55,7 +55,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// A plain store would hide the new reference from the garbage collector, so the
 				// write barrier is needed. Il2CppObjectBaseToPtr is used here, not the NotNull
 				// form, so assigning null clears the field.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rCTftDWWynDPIdXOxJzufkZyAppS)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectedWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -79,12 +79,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			get
 			{
 				// Same pointer read as the other watcher getters. Only the field handle differs.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DorhhtzMOCBEoCAFbgkcdflbyOgxb));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VisibleWatcher));
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<bool>>((nint)num) : null;
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DorhhtzMOCBEoCAFbgkcdflbyOgxb)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VisibleWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -94,12 +94,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				// The field handle selects which native slot is read. Swapping handles between
 				// properties would silently return another watcher.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPoAsRMylaokWCNvjIrKsKUbDctX));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnabledWatcher));
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<bool>>((nint)num) : null;
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPoAsRMylaokWCNvjIrKsKUbDctX)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnabledWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -109,12 +109,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				// The type argument here, int, decides which wrapper class is requested from the
 				// pool. It must agree with the native field's watcher type.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bZykPhWdHEGTeESTOVyggnACZscX));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelWatcher));
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<int>>((nint)num) : null;
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bZykPhWdHEGTeESTOVyggnACZscX)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -124,12 +124,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				// This getter asks the pool for a float watcher wrapper, and the rest matches the
 				// other getters.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTXFtWfATWRgjRymvWXWRkQeHmPo));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScaleWatcher));
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<float>>((nint)num) : null;
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTXFtWfATWRgjRymvWXWRkQeHmPo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScaleWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -154,12 +154,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				// This getter reads the last bool watcher slot, using the same null-to-null
 				// mapping.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FatGjtZSkCjvOinZoTxDBsswvbWi));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DirtyWatcher));
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ValueWatcher<bool>>((nint)num) : null;
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FatGjtZSkCjvOinZoTxDBsswvbWi)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DirtyWatcher)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -182,7 +182,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			get
 			{
 				// This slot holds a native array pointer, not a single watcher.
-				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HheEceOeRgELVvWhzrrYxxaRriGi));
+				long num = *(long*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watchers));
 				// The wrapped array uses the non-generic ValueWatcher as its element type, so code
 				// that reads an element gets the base wrapper rather than a typed watcher.
 				return (num != 0L) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<ValueWatcher>>((nint)num) : null;
@@ -191,7 +191,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				// Replacing the array goes through the write barrier like the other reference
 				// fields. A null value clears the native array field.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HheEceOeRgELVvWhzrrYxxaRriGi)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watchers)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -216,7 +216,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exception = default;
 			// Runs the native method resolved from the third token, with this object and no
 			// arguments.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tftYhzpkMyTnrDGRtAbEjjCNPGMV_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			// A native failure surfaces here as a managed exception.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -228,7 +228,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exception = default;
 			// Runs the native method resolved from the fourth token in the same way as Refresh,
 			// with no arguments and no return value.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AmoYkDYJkUSqFWmfZXmupuyepfQl_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset3_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -250,29 +250,29 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr);
 			// Field handles are looked up by their native names. The offsets used by the property
 			// accessors are read from these handles each time.
-			NativeFieldInfoPtr_rCTftDWWynDPIdXOxJzufkZyAppS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "rCTftDWWynDPIdXOxJzufkZyAppS");
+			NativeFieldInfoPtr_ConnectedWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "rCTftDWWynDPIdXOxJzufkZyAppS");
 			// This handle and the other named handles set here are what link each property to its
 			// native slot.
 			nativeFocusWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "fprvKTDGpmgCSdvSGFkvXVgHfahr");
-			NativeFieldInfoPtr_DorhhtzMOCBEoCAFbgkcdflbyOgxb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "DorhhtzMOCBEoCAFbgkcdflbyOgxb");
-			NativeFieldInfoPtr_zPoAsRMylaokWCNvjIrKsKUbDctX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "zPoAsRMylaokWCNvjIrKsKUbDctX");
-			NativeFieldInfoPtr_bZykPhWdHEGTeESTOVyggnACZscX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "bZykPhWdHEGTeESTOVyggnACZscX");
-			NativeFieldInfoPtr_UTXFtWfATWRgjRymvWXWRkQeHmPo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "UTXFtWfATWRgjRymvWXWRkQeHmPo");
+			NativeFieldInfoPtr_VisibleWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "DorhhtzMOCBEoCAFbgkcdflbyOgxb");
+			NativeFieldInfoPtr_EnabledWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "zPoAsRMylaokWCNvjIrKsKUbDctX");
+			NativeFieldInfoPtr_LevelWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "bZykPhWdHEGTeESTOVyggnACZscX");
+			NativeFieldInfoPtr_ScaleWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "UTXFtWfATWRgjRymvWXWRkQeHmPo");
 			nativeLabelWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "QzIqsXbpOGekmiBGLFqApRXgsaqAA");
-			NativeFieldInfoPtr_FatGjtZSkCjvOinZoTxDBsswvbWi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "FatGjtZSkCjvOinZoTxDBsswvbWi");
+			NativeFieldInfoPtr_DirtyWatcher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "FatGjtZSkCjvOinZoTxDBsswvbWi");
 			// This is the only inline int field, and Revision reads and writes it directly.
 			nativeRevisionField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "qQpyHawUFQGFKzVEmlyuZTVyqZWN");
-			NativeFieldInfoPtr_HheEceOeRgELVvWhzrrYxxaRriGi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "HheEceOeRgELVvWhzrrYxxaRriGi");
+			NativeFieldInfoPtr_Watchers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, "HheEceOeRgELVvWhzrrYxxaRriGi");
 			// Methods are resolved by metadata token, not by name, so each token must match the
 			// loaded assembly's metadata. This one backs the Count getter.
-			NativeMethodInfoPtr_JnyOxjJSATytASXYvQMyilJkxLQh_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669380);
+			NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669380);
 			// This token backs the native parameterless constructor invoked by the public
 			// constructor.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669381);
 			// This token backs Refresh.
-			NativeMethodInfoPtr_tftYhzpkMyTnrDGRtAbEjjCNPGMV_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669382);
+			NativeMethodInfoPtr_Refresh_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669382);
 			// This token backs Reset3.
-			NativeMethodInfoPtr_AmoYkDYJkUSqFWmfZXmupuyepfQl_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669383);
+			NativeMethodInfoPtr_Reset3_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHelper>.NativeClassPtr, 100669383);
 		}
 	}
 }

@@ -99,7 +99,7 @@ namespace Rewired
                     IntPtr value = default(IntPtr);
                     // Copies the static field's current object pointer into the local. The field
                     // handle must already identify the static field of this class.
-                    IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_UhuFBxcbOFxOrspQcYxhsdmlRnTO, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_Instance2, (void*)(&value));
                     IntPtr intPtr = value;
                     ReInput.GlyphHelper result;
                     // A zero pointer means the native static is unset. The getter returns null
@@ -120,7 +120,7 @@ namespace Rewired
                 {
                     // Stores the native pointer of the given wrapper into the static field, so
                     // native code reading the field sees the new object at once.
-                    IL2CPP.il2cpp_field_static_set_value(ReInput.GlyphHelper.NativeFieldInfoPtr_UhuFBxcbOFxOrspQcYxhsdmlRnTO, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(ReInput.GlyphHelper.NativeFieldInfoPtr_Instance2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

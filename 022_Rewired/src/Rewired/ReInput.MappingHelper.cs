@@ -272,7 +272,7 @@ namespace Rewired
                 // The target is the native method held in
                 // NativeMethodInfoPtr_NJrjePNqkDFCpGkllEQBbfEFVZaX_Internal_InputBehavior_String_0,
                 // not the one used by GetSystemPlayerInputBehavior.
-                var il2cppReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NJrjePNqkDFCpGkllEQBbfEFVZaX_Internal_InputBehavior_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                var il2cppReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return il2cppReturnValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.InputBehavior>(il2cppReturnValue);
             }

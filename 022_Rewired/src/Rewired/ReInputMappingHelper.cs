@@ -31,7 +31,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 // The first argument of il2cpp_runtime_invoke is the method-info pointer held in
                 // the static field named here, and that pointer alone picks which native method
                 // runs.
-                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JCxcMuRwzBQtVOjKDGuyDMAvUxtR_Internal_Static_get_MappingHelper_0, System.IntPtr.Zero, (void**)null, ref ___exception);
+                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, System.IntPtr.Zero, (void**)null, ref ___exception);
                 // When the native call threw, ___exception is non-zero and this line throws it as
                 // a managed exception, so the return expression below is reached only after a call
                 // that succeeded.

@@ -22,7 +22,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			get {
 				IntPtr z = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wSlNPhFqxztfgZDpeGhZHhFBWIXVA_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)ptr, ref z);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)ptr, ref z);
 				Il2CppException.RaiseExceptionIfNecessary(z);
 				IntPtr intPtr2 = intPtr;
 				ReInput.ConfigHelper o;

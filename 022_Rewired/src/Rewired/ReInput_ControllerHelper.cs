@@ -134,11 +134,11 @@ namespace Rewired
 			        // The static field's value is copied into val through its address; a zero
 			        // pointer means no instance is stored and yields null, otherwise the object
 			        // pool supplies the managed wrapper.
-			        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_dkElXyQnzxrXuvRemqEYcPTuXWsS, &val);
+			        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance22, &val);
 			        return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHelper>(val);
                 }
 				// Stores the native pointer of value, so assigning null writes a zero pointer.
-				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_dkElXyQnzxrXuvRemqEYcPTuXWsS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance22, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 			
 			public unsafe PollingHelper polling
