@@ -79,7 +79,7 @@ namespace Rewired
                         System.IntPtr exc = default;
                         // Uses the same sequence as the other void methods: resolve this pointer,
                         // invoke with no arguments, then check exc.
-                        System.IntPtr NativeMethodInfoPtr_kphsRlMFwzBmLnBAOlygMUDPnkXJ_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -94,7 +94,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_xptNrutSRfTuBcKpQmNHioGFdLyp_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_BeginPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_BeginPoll_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_BeginPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -108,7 +108,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_szNLvASUfVDeLcwGRSUTNuamVcQy_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_EndPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_EndPoll_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_EndPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -123,7 +123,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        System.IntPtr NativeMethodInfoPtr_AfjOjappHYaJvDduLHQxwIiOAcAhA_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr NativeMethodInfoPtr_Finish_Private_Void_0 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
