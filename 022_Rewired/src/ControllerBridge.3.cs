@@ -68,7 +68,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
         {
             unsafe
             {
-                // Offset comes from NativeFieldInfoPtr_sYfKfyGoCeCLvjAEvCQgLhtZMbCcA, after which
+                // Offset comes from NativeFieldInfoPtr_ReadOnlyControllers, after which
                 // the base-plus-offset and dereference steps match Controllers.
                 nint il2cppPointer1 = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ControllerBridge.NativeFieldInfoPtr_ReadOnlyControllers);
                 nint il2cppPointer2 = *(IntPtr*) (nint) il2cppPointer1;
@@ -117,7 +117,7 @@ public sealed partial class ControllerBridge : Il2CppSystem.Object
 
     /// <summary>
     /// Mouse reference read and written with the same slot rules as Keyboard, but through its own
-    /// field handle, NativeFieldInfoPtr_nsRtkUIduvbzdzdONcpKgCDGweMrA.
+    /// field handle, NativeFieldInfoPtr_Mouse2.
     /// </summary>
     public Rewired.Mouse Mouse2
     {

@@ -242,7 +242,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layout));
 							// Wraps the pointer stored in the field identified by
-							// NativeFieldInfoPtr_NKjitKyRzfiGwotmJqvuNCUFFnliA as a
+							// NativeFieldInfoPtr_Layout as a
 							// global::ControllerMapping, or returns null for a zero pointer.
 							return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::ControllerMapping>(intPtr);
 						}

@@ -135,7 +135,7 @@ namespace Rewired
 
                     /// <summary>
                     /// A second flag, at the offset from
-                    /// NativeFieldInfoPtr_mnaJSFrpkieQGDaIMqZjbpAcJLhIB, accessed the same way as
+                    /// NativeFieldInfoPtr_IsDefault2, accessed the same way as
                     /// IsEnabled.
                     /// </summary>
                     public unsafe bool IsDefault

@@ -92,7 +92,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Player reference held in a native field located by
-                /// NativeFieldInfoPtr_fjigivZpzAPHFCyeaiNCiGwNAbWf; reads build a wrapper and
+                /// NativeFieldInfoPtr_FirstPlayer2; reads build a wrapper and
                 /// writes store the raw pointer.
                 /// </summary>
                 public unsafe Player FirstPlayer

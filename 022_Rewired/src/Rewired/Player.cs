@@ -88,7 +88,7 @@ namespace Rewired
 
         /// <summary>
         /// Same read and write pattern as name, but bound to its own getter field and to the setter
-        /// field NativeMethodInfoPtr_pjQWVGbfThvcFatJafKVHAJbPxjE_Internal_set_Void_String_0.
+        /// field NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0.
         /// </summary>
         public unsafe string descriptiveName
         {

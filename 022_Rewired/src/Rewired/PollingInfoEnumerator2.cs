@@ -43,7 +43,7 @@ public sealed partial class Player : Il2CppSystem.Object {
 
 				/// <summary>
 				/// Invokes the native method held in
-				/// NativeMethodInfoPtr_UlLQpnApjsezOGGBJgyWAjjCgxpsB with no arguments. The
+				/// NativeMethodInfoPtr_ClearPollingState with no arguments. The
 				/// returned pointer is ignored because the call returns nothing.
 				/// </summary>
 				[CallerCount(0)]
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object {
 
 				/// <summary>
 				/// Reads and writes the int stored at the object's address plus the offset of
-				/// NativeFieldInfoPtr_LDMuSJcZnBfyGDFRceVXYudoxNtl, and the offset is looked up on
+				/// NativeFieldInfoPtr_State, and the offset is looked up on
 				/// each access. Plain int writes need no GC write barrier, and no range check is
 				/// applied.
 				/// </summary>
@@ -177,7 +177,7 @@ public sealed partial class Player : Il2CppSystem.Object {
 
 				/// <summary>
 				/// Same raw int access as State, for the
-				/// NativeFieldInfoPtr_YwEgikUGKoiXNVDfTOlhllwlNPOR field.
+				/// NativeFieldInfoPtr_ThreadId field.
 				/// </summary>
 				public unsafe System.Int32 ThreadId {
 					get {

@@ -273,7 +273,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Single-result call like the poll methods, but it invokes
-                /// NativeMethodInfoPtr_YVHEdOUzYTHYwULDFhZyfcgJqLNe_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_FetchPrimaryPollingInfo_Private_ControllerPollingInfo_0.
                 /// Which native method this public name reaches is fixed only by that field, so
                 /// changing the field changes the behaviour while the name stays the same.
                 /// </summary>
@@ -293,7 +293,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_yTKJQBtAixJtgNFYUfVBPHMySvkU_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchSecondaryPollingInfo_Private_ControllerPollingInfo_0
                 /// on this object and wraps its single result.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
@@ -311,7 +311,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_LaHlcbMDmHmiXbNywbJGzQgheiRF_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchTertiaryPollingInfo_Private_ControllerPollingInfo_0
                 /// on this object; same invoke, check and wrap sequence as the other Fetch methods.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
@@ -330,7 +330,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_wMKRkucLCFhIUbvEOWgghuuXScQAA_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchQuaternaryPollingInfo_Private_ControllerPollingInfo_0
                 /// and wraps the single result.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
@@ -349,7 +349,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_tKGvtQOJeDsJTcmgJzWxetlUgqEM_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchQuinaryPollingInfo_Private_ControllerPollingInfo_0
                 /// on this helper's native object.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
@@ -368,7 +368,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_mFnVuvWFXiGzeAZoFiVHtRumMiQCb_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchSenaryPollingInfo_Private_ControllerPollingInfo_0
                 /// and wraps its single result.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -385,7 +385,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_IfaEjXpjxHHixhQNqqVmGGViYGru_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchSeptenaryPollingInfo_Private_ControllerPollingInfo_0
                 /// on this object; same sequence as the other Fetch methods.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -402,7 +402,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_ewIFQbeLdBgBdqIzRXjycbzhuwAc_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchOctonaryPollingInfo_Private_ControllerPollingInfo_0
                 /// and wraps the result.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -419,7 +419,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_aZCUOYsUzUMCMMtsvFKKsatJQOuu_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchNonaryPollingInfo_Private_ControllerPollingInfo_0
                 /// on this helper's native object.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -436,7 +436,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes
-                /// NativeMethodInfoPtr_PmWfMQAOyJjTrOrAShhheVkAeikp_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_FetchDenaryPollingInfo_Private_ControllerPollingInfo_0
                 /// and wraps the single result.
                 /// </summary>
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

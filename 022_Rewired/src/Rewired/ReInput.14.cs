@@ -22,7 +22,7 @@ namespace Rewired
             {
                 /// <summary>
                 /// Invokes the native method held in
-                /// NativeMethodInfoPtr_keRKuPhVBCAunKCDzWaqFrTiFGyc_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0
                 /// on this instance and wraps its return pointer in a new ControllerPollingInfo.
                 /// The other single-value getters below repeat these steps and differ only in which
                 /// method pointer they pass.
@@ -51,7 +51,7 @@ namespace Rewired
                 /// <summary>
                 /// Same invoke, check and wrap sequence as GetPollingInfo, but it calls the method
                 /// behind
-                /// NativeMethodInfoPtr_ElXgEeCDLTLEOtmUHAcYLvXpIxvrA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0.
                 /// The wrapper only receives the pointer that native code hands back, so any
                 /// copying happens on the native side.
                 /// </summary>
@@ -69,7 +69,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Calls the native method behind
-                /// NativeMethodInfoPtr_pMmeADMQjDjzzZYhkKBhhLKGnTJr_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetActivePollingInfo_Private_ControllerPollingInfo_0
                 /// on this instance. Its exception handling and unchecked wrapping match
                 /// GetPollingInfo.
                 /// </summary>
@@ -87,7 +87,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Wraps the result of the native method behind
-                /// NativeMethodInfoPtr_jjUScddhraGMqcZAgFFJkxfpvikNA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetNextPollingInfo_Private_ControllerPollingInfo_0.
                 /// Calling it twice makes two separate native invocations and yields two separate
                 /// wrapper objects.
                 /// </summary>
@@ -104,7 +104,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_wMuFPScpgMDPJmLMxhdgGNvRJItLA_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetPreviousPollingInfo_Private_ControllerPollingInfo_0
                 /// and uses the same exception check before wrapping.
                 /// </summary>
                 [CallerCount(2)]
@@ -119,7 +119,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_OlTwmzLZApOaZLgsandHImpnciAO_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0.
                 /// Its result is wrapped without a zero check, as in the other single-value
                 /// getters.
                 /// </summary>
@@ -135,7 +135,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_gnoNiozoZEfWigxSGhcNPwlTkqJRA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetLastPollingInfo_Private_ControllerPollingInfo_0.
                 /// It is the last single-value getter, and the methods after it return collections.
                 /// </summary>
                 [CallerCount(2)]
@@ -150,7 +150,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Invokes the native method behind
-                /// NativeMethodInfoPtr_wWkhtiljHyhAcETFSqRXNnspaNkeb_Private_IEnumerable_1_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0
                 /// and returns its result as an Il2CppSystem enumerable. That type is distinct from
                 /// System.Collections.Generic.IEnumerable&lt;T&gt;, so it cannot be passed where
                 /// the managed interface is expected.
@@ -173,7 +173,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Same shape as GetAllPollingInfos but calls the method behind
-                /// NativeMethodInfoPtr_cJKKupGVtWEfdBakngsxJWVKxwXW_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetPollingInfoList_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Despite the method's name, the declared result is an enumerable, not a list
                 /// type.
                 /// </summary>
@@ -192,7 +192,7 @@ namespace Rewired
                 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_thRiQkrQSyxoOaMVlGZxADGsfZNd_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null when that method returns a zero pointer.
                 /// </summary>
                 [CallerCount(0)]
@@ -208,7 +208,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_cazgkEfyQtgpuekViIVRtGHiioIY_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Its null handling matches the other collection getters.
                 /// </summary>
                 [CallerCount(0)]
@@ -224,7 +224,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_ZmMBBgOffpwEyCNffSYAwDliotYE_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetConnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Which entries it contains is decided entirely on the native side.
                 /// </summary>
                 [CallerCount(0)]
@@ -242,7 +242,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_AralTjnEeTrjVgILEpmyVrrHgnHU_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetPressedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -258,7 +258,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_pKRCAfvRKFPFTaZyOsLCeMnboKlF_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetReleasedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -274,7 +274,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_CaqPIWVPoFHbENQzcOgZrJmkoodh_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetHeldPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// It follows the same invoke, check, null-or-pool steps.
                 /// </summary>
                 [CallerCount(0)]
@@ -290,7 +290,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_GwsEnXpiGninpPTBBlWqHVrxbYSn_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetChangedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -306,7 +306,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_esgGJWDkYFOFcyUmAeBDOuurVDhdA_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetDisconnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -322,7 +322,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_ChhFaxHlpAHDtYUNYNcrfxZbKFeOA_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetElementPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// The invoke, check and wrap sequence is unchanged.
                 /// </summary>
                 [CallerCount(0)]
@@ -338,7 +338,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_JiZdeCxZjDEqKzZUICvpLVpUVVUg_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetAxisPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// It is the last collection getter and behaves like the others: throw on a native
                 /// exception, null on a zero pointer, and a pooled wrapper otherwise.
                 /// </summary>

@@ -27,7 +27,7 @@ namespace Rewired
                     /// <summary>
                     /// Exposes a reference field of the native object as a typed enumerator
                     /// wrapper; the field is located through the handle
-                    /// NativeFieldInfoPtr_EdEJhPBDvilYUHipRbcmLUHozOaA, which both accessors pass
+                    /// NativeFieldInfoPtr_PollingInfos, which both accessors pass
                     /// to il2cpp_field_get_offset.
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingInfos

@@ -34,7 +34,7 @@ public abstract partial class ReInput : Object
 			{
 				/// <summary>
 				/// Reads and writes the int field behind
-				/// NativeFieldInfoPtr_jUtFLLdJnKkjBXGREtgCSFeHwxvY directly in native memory, so a
+				/// NativeFieldInfoPtr_Index directly in native memory, so a
 				/// change is seen at once by the native code sharing this object.
 				/// </summary>
 				public unsafe int Index

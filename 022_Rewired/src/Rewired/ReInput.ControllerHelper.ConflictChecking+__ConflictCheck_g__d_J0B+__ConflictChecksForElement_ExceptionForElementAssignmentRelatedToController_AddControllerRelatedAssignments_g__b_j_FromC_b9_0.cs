@@ -63,7 +63,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
         /// <summary>
         /// Same single-byte read and write as CheckFlagA, at the offset of
-        /// NativeFieldInfoPtr_NplLbgizINhbiorsMJxGKEenVAb.
+        /// NativeFieldInfoPtr_CheckFlagB.
         /// </summary>
         public unsafe bool CheckFlagB
         {
@@ -131,7 +131,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
         /// <summary>
         /// Same single-byte pattern, at the offset of
-        /// NativeFieldInfoPtr_zWaksVIUKZQKZxNSfENiEcodnQVcb.
+        /// NativeFieldInfoPtr_HasPendingConflicts.
         /// </summary>
         public unsafe bool HasPendingConflicts
         {

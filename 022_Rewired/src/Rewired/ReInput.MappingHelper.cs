@@ -270,7 +270,7 @@ namespace Rewired
                 args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(behaviorName);
                 System.IntPtr exc = System.IntPtr.Zero;
                 // The target is the native method held in
-                // NativeMethodInfoPtr_NJrjePNqkDFCpGkllEQBbfEFVZaX_Internal_InputBehavior_String_0,
+                // NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0,
                 // not the one used by GetSystemPlayerInputBehavior.
                 var il2cppReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
