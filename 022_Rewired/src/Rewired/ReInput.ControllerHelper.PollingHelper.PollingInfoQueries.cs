@@ -22,7 +22,7 @@ namespace Rewired
             {
                 /// <summary>
                 /// Invokes the native method held in
-                /// NativeMethodInfoPtr_keRKuPhVBCAunKCDzWaqFrTiFGyc_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0
                 /// on this instance and wraps its return pointer in a new ControllerPollingInfo.
                 /// The other single-value getters below repeat these steps and differ only in which
                 /// method pointer they pass.
@@ -37,7 +37,7 @@ namespace Rewired
                     // The null argument array matches a native method that takes no parameters,
                     // and exc is passed by reference so the runtime can report a thrown exception
                     // instead of letting it cross into managed code.
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_keRKuPhVBCAunKCDzWaqFrTiFGyc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Must run before resultPtr is used, because when the native call throws,
                     // resultPtr carries no valid result. For example, a nonzero exc makes this
                     // line throw, and the wrapper on the next line is never built.
@@ -51,7 +51,7 @@ namespace Rewired
                 /// <summary>
                 /// Same invoke, check and wrap sequence as GetPollingInfo, but it calls the method
                 /// behind
-                /// NativeMethodInfoPtr_ElXgEeCDLTLEOtmUHAcYLvXpIxvrA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0.
                 /// The wrapper only receives the pointer that native code hands back, so any
                 /// copying happens on the native side.
                 /// </summary>
@@ -62,14 +62,14 @@ namespace Rewired
                     IntPtr exc = default;
                     // The only change from the previous method is the method pointer, so swapping
                     // two of these fields would silently swap the two getters' results.
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ElXgEeCDLTLEOtmUHAcYLvXpIxvrA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
 
                 /// <summary>
                 /// Calls the native method behind
-                /// NativeMethodInfoPtr_pMmeADMQjDjzzZYhkKBhhLKGnTJr_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetActivePollingInfo_Private_ControllerPollingInfo_0
                 /// on this instance. Its exception handling and unchecked wrapping match
                 /// GetPollingInfo.
                 /// </summary>
@@ -78,7 +78,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetActivePollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_pMmeADMQjDjzzZYhkKBhhLKGnTJr_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetActivePollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Throws before any wrapper exists, so a caller never receives a
                     // ControllerPollingInfo from a failed call.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -87,7 +87,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Wraps the result of the native method behind
-                /// NativeMethodInfoPtr_jjUScddhraGMqcZAgFFJkxfpvikNA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetNextPollingInfo_Private_ControllerPollingInfo_0.
                 /// Calling it twice makes two separate native invocations and yields two separate
                 /// wrapper objects.
                 /// </summary>
@@ -96,7 +96,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetNextPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_jjUScddhraGMqcZAgFFJkxfpvikNA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetNextPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero resultPtr is not filtered here and reaches the constructor unchanged.
                     return new ControllerPollingInfo(resultPtr);
@@ -104,7 +104,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_wMuFPScpgMDPJmLMxhdgGNvRJItLA_Private_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetPreviousPollingInfo_Private_ControllerPollingInfo_0
                 /// and uses the same exception check before wrapping.
                 /// </summary>
                 [CallerCount(2)]
@@ -112,14 +112,14 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetPreviousPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wMuFPScpgMDPJmLMxhdgGNvRJItLA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPreviousPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_OlTwmzLZApOaZLgsandHImpnciAO_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0.
                 /// Its result is wrapped without a zero check, as in the other single-value
                 /// getters.
                 /// </summary>
@@ -128,14 +128,14 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetFirstPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_OlTwmzLZApOaZLgsandHImpnciAO_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
 
                 /// <summary>
                 /// Forwards to the native method behind
-                /// NativeMethodInfoPtr_gnoNiozoZEfWigxSGhcNPwlTkqJRA_Private_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetLastPollingInfo_Private_ControllerPollingInfo_0.
                 /// It is the last single-value getter, and the methods after it return collections.
                 /// </summary>
                 [CallerCount(2)]
@@ -143,14 +143,14 @@ namespace Rewired
                 public unsafe ControllerPollingInfo GetLastPollingInfo()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_gnoNiozoZEfWigxSGhcNPwlTkqJRA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetLastPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(resultPtr);
                 }
 
                 /// <summary>
                 /// Invokes the native method behind
-                /// NativeMethodInfoPtr_wWkhtiljHyhAcETFSqRXNnspaNkeb_Private_IEnumerable_1_ControllerPollingInfo_0
+                /// NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0
                 /// and returns its result as an Il2CppSystem enumerable. That type is distinct from
                 /// System.Collections.Generic.IEnumerable&lt;T&gt;, so it cannot be passed where
                 /// the managed interface is expected.
@@ -160,7 +160,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetAllPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wWkhtiljHyhAcETFSqRXNnspaNkeb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Again comes before resultPtr is read, so a native exception surfaces as a
                     // managed throw rather than as a null or stale collection.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -173,7 +173,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Same shape as GetAllPollingInfos but calls the method behind
-                /// NativeMethodInfoPtr_cJKKupGVtWEfdBakngsxJWVKxwXW_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetPollingInfoList_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Despite the method's name, the declared result is an enumerable, not a list
                 /// type.
                 /// </summary>
@@ -182,7 +182,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPollingInfoList()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_cJKKupGVtWEfdBakngsxJWVKxwXW_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoList_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A null return here means the native method returned no object and raised no
                     // exception.
@@ -192,7 +192,7 @@ namespace Rewired
                 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_thRiQkrQSyxoOaMVlGZxADGsfZNd_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null when that method returns a zero pointer.
                 /// </summary>
                 [CallerCount(0)]
@@ -200,7 +200,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPollingInfoSequence()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_thRiQkrQSyxoOaMVlGZxADGsfZNd_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -208,7 +208,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_cazgkEfyQtgpuekViIVRtGHiioIY_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Its null handling matches the other collection getters.
                 /// </summary>
                 [CallerCount(0)]
@@ -216,7 +216,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> EnumeratePollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_cazgkEfyQtgpuekViIVRtGHiioIY_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -224,7 +224,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_ZmMBBgOffpwEyCNffSYAwDliotYE_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetConnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// Which entries it contains is decided entirely on the native side.
                 /// </summary>
                 [CallerCount(0)]
@@ -232,7 +232,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetConnectedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ZmMBBgOffpwEyCNffSYAwDliotYE_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetConnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The returned object stays backed by native memory, so each enumeration goes
                     // through the runtime rather than a managed copy taken at call time.
@@ -242,7 +242,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_AralTjnEeTrjVgILEpmyVrrHgnHU_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetPressedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -250,7 +250,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetPressedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_AralTjnEeTrjVgILEpmyVrrHgnHU_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetPressedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -258,7 +258,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_pKRCAfvRKFPFTaZyOsLCeMnboKlF_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetReleasedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -266,7 +266,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetReleasedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_pKRCAfvRKFPFTaZyOsLCeMnboKlF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetReleasedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -274,7 +274,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_CaqPIWVPoFHbENQzcOgZrJmkoodh_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetHeldPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// It follows the same invoke, check, null-or-pool steps.
                 /// </summary>
                 [CallerCount(0)]
@@ -282,7 +282,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetHeldPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_CaqPIWVPoFHbENQzcOgZrJmkoodh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetHeldPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -290,7 +290,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_GwsEnXpiGninpPTBBlWqHVrxbYSn_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetChangedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -298,7 +298,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetChangedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GwsEnXpiGninpPTBBlWqHVrxbYSn_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetChangedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -306,7 +306,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_esgGJWDkYFOFcyUmAeBDOuurVDhdA_Private_IEnumerable_1_ControllerPollingInfo_0,
+                /// NativeMethodInfoPtr_GetDisconnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0,
                 /// or null for a zero result.
                 /// </summary>
                 [CallerCount(0)]
@@ -314,7 +314,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetDisconnectedPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_esgGJWDkYFOFcyUmAeBDOuurVDhdA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetDisconnectedPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -322,7 +322,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_ChhFaxHlpAHDtYUNYNcrfxZbKFeOA_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetElementPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// The invoke, check and wrap sequence is unchanged.
                 /// </summary>
                 [CallerCount(0)]
@@ -330,7 +330,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetElementPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_ChhFaxHlpAHDtYUNYNcrfxZbKFeOA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetElementPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(resultPtr);
                     return __result;
@@ -338,7 +338,7 @@ namespace Rewired
 
                 /// <summary>
                 /// Returns the enumerable from the native method behind
-                /// NativeMethodInfoPtr_JiZdeCxZjDEqKzZUICvpLVpUVVUg_Private_IEnumerable_1_ControllerPollingInfo_0.
+                /// NativeMethodInfoPtr_GetAxisPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0.
                 /// It is the last collection getter and behaves like the others: throw on a native
                 /// exception, null on a zero pointer, and a pooled wrapper otherwise.
                 /// </summary>
@@ -347,7 +347,7 @@ namespace Rewired
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> GetAxisPollingInfos()
                 {
                     IntPtr exc = default;
-                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_JiZdeCxZjDEqKzZUICvpLVpUVVUg_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var resultPtr = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_GetAxisPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // For example, if the native call returns IntPtr.Zero with no exception,
                     // __result is null and the caller receives null instead of an empty sequence.
