@@ -89,6 +89,10 @@ public class Part020NpcTests
         coop.PreloadTimeline();
         coop.PerformCoopInteraction();
         Assert.Null(coop.m_GameObject.GetComponent<PlayableDirector>());
+
+        // Preloaded again with the finish already loaded: the finish waits for the effort's end.
+        coop.PreloadTimeline();
+        Assert.Null(coop.m_GameObject.GetComponent<PlayableDirector>());
     }
 
     private static TimelineAsset Timeline(string name) =>

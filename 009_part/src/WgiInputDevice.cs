@@ -843,8 +843,8 @@ public class WgiInputDevice : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Overrides a base member on the managed side, and on the native side dispatches through this
-	/// object's runtime class.
+	/// Virtual on the managed side, as the base declares no such member; on the native side it
+	/// dispatches through this object's runtime class.
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1069603, XrefRangeEnd = 1069604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

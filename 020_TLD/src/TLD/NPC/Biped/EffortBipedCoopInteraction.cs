@@ -3,9 +3,8 @@
  * order: intro, effort, then finish. It can also show a tap-effort meter. PreloadTimeline starts
  * the loads and hooks their completion callbacks. PerformCoopInteraction builds the meter and
  * starts playback on m_GameObject, and CleanupTimeline releases whichever handles are still valid.
- * The intro load callback ties the finish timeline to the end of the intro, while the effort load
- * callback tries to play the finish timeline at once, and Update advances m_CurrentProgress on its
- * own every frame.
+ * The intro and effort load callbacks tie the finish timeline to the end of the intro and of the
+ * effort, and Update advances m_CurrentProgress on its own every frame.
  */
 using System;
 using TLD.AddressableAssets;
@@ -229,18 +228,18 @@ public class EffortBipedCoopInteraction : BaseBipedCoopInteraction
 	}
 
 	/// <summary>
-	/// Called when the effort load finishes; the finish load is requested after the effort load, so
-	/// if its asset has not arrived yet, nothing plays here.
+	/// Called when the effort load finishes, not when it plays; it passes OnEffortComplete to
+	/// RegisterOnTimelineComplete for the effort timeline.
 	/// </summary>
 	private void OnEffortTimelineComplete()
 	{
 		Debug.Log((object)"[EffortBipedCoopInteraction.OnEffortTimelineComplete] Effort timeline completed");
-		if (m_CompleteTimelineReference != null && m_CompleteTimelineReference.m_AssetRef.asset != null)
+		if (m_EffortTimelineReference != null && m_EffortTimelineReference.m_AssetRef.asset != null)
 		{
-			TimelineAsset val = m_CompleteTimelineReference.m_AssetRef.asset as TimelineAsset;
+			TimelineAsset val = m_EffortTimelineReference.m_AssetRef.asset as TimelineAsset;
 			if (val != null)
 			{
-				m_GameObject.PlayTimeline(val, DirectorWrapMode.None);
+				RegisterOnTimelineComplete(val, OnEffortComplete);
 			}
 		}
 	}
